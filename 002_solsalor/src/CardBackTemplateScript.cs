@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Swaps the card-back sprite on this object's SpriteRenderer.
+/// </summary>
+public class CardBackTemplateScript : MonoBehaviour {
+	public void SetBackSprite(Sprite sprite) {
+		GetComponent <SpriteRenderer> ().sprite = sprite;
+    }
+}
