@@ -27,7 +27,7 @@ namespace solsalor.quamelia.proto {
     static PokerGamePlaying() {
       // Touching a static member runs the static initializer of global::poker, so the descriptor
       // exists before this type uses it. The comparison result itself is discarded.
-      object.ReferenceEquals(global::poker.Descriptor, null);
+      object.ReferenceEquals(poker.Descriptor, null);
     }
     public static PokerGamePlaying DefaultInstance {
       get { return defaultInstance; }
@@ -42,11 +42,11 @@ namespace solsalor.quamelia.proto {
     }
     
     public static pbd::MessageDescriptor Descriptor {
-      get { return global::poker.internal__static_PokerGamePlaying__Descriptor; }
+      get { return poker.internal__static_PokerGamePlaying__Descriptor; }
     }
     
     protected override pb::FieldAccess.FieldAccessorTable<PokerGamePlaying, PokerGamePlaying.Builder> InternalFieldAccessors {
-      get { return global::poker.internal__static_PokerGamePlaying__FieldAccessorTable; }
+      get { return poker.internal__static_PokerGamePlaying__FieldAccessorTable; }
     }
     
     public const int IsPlayingFieldNumber = 1;
