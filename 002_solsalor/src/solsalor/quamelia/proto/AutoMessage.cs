@@ -295,7 +295,7 @@ namespace solsalor.quamelia.proto {
             case 24:
             case 26: {
               scg::ICollection<object> unknownItems;
-              input.ReadEnumArray<global::solsalor.quamelia.proto.ListAction>(tag, field_name, result.actions_, out unknownItems);
+              input.ReadEnumArray(tag, field_name, result.actions_, out unknownItems);
               if (unknownItems != null) {
                 if (unknownFields == null) {
                   unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);

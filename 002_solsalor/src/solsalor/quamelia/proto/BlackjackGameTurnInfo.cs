@@ -372,7 +372,7 @@ namespace solsalor.quamelia.proto {
             case 88:
             case 90: {
               scg::ICollection<object> unknownItems;
-              input.ReadEnumArray<global::solsalor.quamelia.proto.BlackjackAction>(tag, field_name, result.listAction_, out unknownItems);
+              input.ReadEnumArray(tag, field_name, result.listAction_, out unknownItems);
               if (unknownItems != null) {
                 if (unknownFields == null) {
                   unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);

@@ -353,7 +353,7 @@ namespace solsalor.quamelia.proto {
             case 40:
             case 42: {
               scg::ICollection<object> unknownItems;
-              input.ReadEnumArray<global::solsalor.quamelia.proto.TaiXiuSlot>(tag, field_name, result.betSlotResult_, out unknownItems);
+              input.ReadEnumArray(tag, field_name, result.betSlotResult_, out unknownItems);
               if (unknownItems != null) {
                 if (unknownFields == null) {
                   unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
