@@ -19,10 +19,6 @@ namespace Google.ProtocolBuffers
         bool ReadSInt64(ref long value);
         bool ReadFixed32(ref uint value);
         bool ReadFixed64(ref ulong value);
-        bool ReadSFixed32(ref int value);
-        bool ReadSFixed64(ref long value);
-        bool ReadFloat(ref float value);
-        bool ReadDouble(ref double value);
         bool ReadBool(ref bool value);
         bool ReadString(ref string value);
         bool ReadBytes(ref ByteString value);
@@ -31,8 +27,6 @@ namespace Google.ProtocolBuffers
         void ReadGroup(int fieldNumber, IBuilder builder, ExtensionRegistry extensionRegistry);
         void ReadUnknownGroup(int fieldNumber, UnknownFieldSet.Builder builder);
         void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list);
-        void ReadInt64Array(uint fieldTag, string fieldName, ICollection<long> list);
-        void ReadBoolArray(uint fieldTag, string fieldName, ICollection<bool> list);
         void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list);
         void ReadEnumArray<T>(uint fieldTag, string fieldName, ICollection<T> list, out ICollection<object> unknown) where T : struct, IComparable, IFormattable;
         void ReadMessageArray<T>(uint fieldTag, string fieldName, ICollection<T> list, T messageType, ExtensionRegistry registry) where T : IMessage;
@@ -56,7 +50,6 @@ namespace Google.ProtocolBuffers
         }
 
         public static CodedInputStream CreateInstance(byte[] buffer) { return new CodedInputStream(buffer, 0, buffer.Length); }
-        public static CodedInputStream CreateInstance(byte[] buffer, int offset, int length) { return new CodedInputStream(buffer, offset, length); }
 
         /// <summary>The message runs to the end of the stream, so the stream is read up to its end.</summary>
         public static CodedInputStream CreateInstance(Stream input)
@@ -99,10 +92,6 @@ namespace Google.ProtocolBuffers
         public bool ReadSInt64(ref long value) { ulong n = ReadRawVarint64(); value = (long)(n >> 1) ^ -(long)(n & 1); return true; }
         public bool ReadFixed32(ref uint value) { value = ReadRawLittleEndian32(); return true; }
         public bool ReadFixed64(ref ulong value) { value = ReadRawLittleEndian64(); return true; }
-        public bool ReadSFixed32(ref int value) { value = (int)ReadRawLittleEndian32(); return true; }
-        public bool ReadSFixed64(ref long value) { value = (long)ReadRawLittleEndian64(); return true; }
-        public bool ReadFloat(ref float value) { value = BitConverter.Int32BitsToSingle((int)ReadRawLittleEndian32()); return true; }
-        public bool ReadDouble(ref double value) { value = BitConverter.Int64BitsToDouble((long)ReadRawLittleEndian64()); return true; }
         public bool ReadBool(ref bool value) { value = ReadRawVarint64() != 0; return true; }
 
         public bool ReadString(ref string value)
@@ -157,16 +146,6 @@ namespace Google.ProtocolBuffers
         public void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list)
         {
             ReadArray(fieldTag, WireFormat.WireType.Varint, delegate { list.Add((int)ReadRawVarint64()); });
-        }
-
-        public void ReadInt64Array(uint fieldTag, string fieldName, ICollection<long> list)
-        {
-            ReadArray(fieldTag, WireFormat.WireType.Varint, delegate { list.Add((long)ReadRawVarint64()); });
-        }
-
-        public void ReadBoolArray(uint fieldTag, string fieldName, ICollection<bool> list)
-        {
-            ReadArray(fieldTag, WireFormat.WireType.Varint, delegate { list.Add(ReadRawVarint64() != 0); });
         }
 
         public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list)
@@ -237,7 +216,7 @@ namespace Google.ProtocolBuffers
             return true;
         }
 
-        public int PushLimit(int byteLimit)
+        private int PushLimit(int byteLimit)
         {
             if (byteLimit < 0) throw InvalidProtocolBufferException.NegativeSize();
             int newLimit = position + byteLimit;
@@ -247,7 +226,7 @@ namespace Google.ProtocolBuffers
             return oldLimit;
         }
 
-        public void PopLimit(int oldLimit) { currentLimit = oldLimit; }
+        private void PopLimit(int oldLimit) { currentLimit = oldLimit; }
 
         private int ReadLength()
         {
@@ -256,13 +235,13 @@ namespace Google.ProtocolBuffers
             return size;
         }
 
-        public byte ReadRawByte()
+        private byte ReadRawByte()
         {
             if (position >= currentLimit) throw InvalidProtocolBufferException.TruncatedMessage();
             return buffer[position++];
         }
 
-        public byte[] ReadRawBytes(int size)
+        private byte[] ReadRawBytes(int size)
         {
             if (size < 0) throw InvalidProtocolBufferException.NegativeSize();
             if (size > currentLimit - position) throw InvalidProtocolBufferException.TruncatedMessage();
@@ -287,13 +266,13 @@ namespace Google.ProtocolBuffers
         /// <summary>A negative int32 is sent as ten bytes; the upper bits are dropped.</summary>
         public uint ReadRawVarint32() { return (uint)ReadRawVarint64(); }
 
-        public uint ReadRawLittleEndian32()
+        private uint ReadRawLittleEndian32()
         {
             byte[] b = ReadRawBytes(4);
             return b[0] | (uint)b[1] << 8 | (uint)b[2] << 16 | (uint)b[3] << 24;
         }
 
-        public ulong ReadRawLittleEndian64()
+        private ulong ReadRawLittleEndian64()
         {
             uint low = ReadRawLittleEndian32();
             return low | (ulong)ReadRawLittleEndian32() << 32;

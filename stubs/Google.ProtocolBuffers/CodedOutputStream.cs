@@ -18,10 +18,6 @@ namespace Google.ProtocolBuffers
         void WriteSInt64(int fieldNumber, string fieldName, long value);
         void WriteFixed32(int fieldNumber, string fieldName, uint value);
         void WriteFixed64(int fieldNumber, string fieldName, ulong value);
-        void WriteSFixed32(int fieldNumber, string fieldName, int value);
-        void WriteSFixed64(int fieldNumber, string fieldName, long value);
-        void WriteFloat(int fieldNumber, string fieldName, float value);
-        void WriteDouble(int fieldNumber, string fieldName, double value);
         void WriteBool(int fieldNumber, string fieldName, bool value);
         void WriteString(int fieldNumber, string fieldName, string value);
         void WriteBytes(int fieldNumber, string fieldName, ByteString value);
@@ -29,8 +25,6 @@ namespace Google.ProtocolBuffers
         void WriteMessage(int fieldNumber, string fieldName, IMessage value);
         void WriteGroup(int fieldNumber, string fieldName, IMessage value);
         void WriteInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list);
-        void WriteInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list);
-        void WriteBoolArray(int fieldNumber, string fieldName, IEnumerable<bool> list);
         void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list);
         void WriteEnumArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : struct, IComparable, IFormattable;
         void WriteMessageArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : IMessage;
@@ -70,10 +64,6 @@ namespace Google.ProtocolBuffers
         public void WriteSInt64(int fieldNumber, string fieldName, long value) { WriteTag(fieldNumber, WireFormat.WireType.Varint); WriteRawVarint64(EncodeZigZag64(value)); }
         public void WriteFixed32(int fieldNumber, string fieldName, uint value) { WriteTag(fieldNumber, WireFormat.WireType.Fixed32); WriteRawLittleEndian32(value); }
         public void WriteFixed64(int fieldNumber, string fieldName, ulong value) { WriteTag(fieldNumber, WireFormat.WireType.Fixed64); WriteRawLittleEndian64(value); }
-        public void WriteSFixed32(int fieldNumber, string fieldName, int value) { WriteFixed32(fieldNumber, fieldName, (uint)value); }
-        public void WriteSFixed64(int fieldNumber, string fieldName, long value) { WriteFixed64(fieldNumber, fieldName, (ulong)value); }
-        public void WriteFloat(int fieldNumber, string fieldName, float value) { WriteFixed32(fieldNumber, fieldName, (uint)BitConverter.SingleToInt32Bits(value)); }
-        public void WriteDouble(int fieldNumber, string fieldName, double value) { WriteFixed64(fieldNumber, fieldName, (ulong)BitConverter.DoubleToInt64Bits(value)); }
         public void WriteBool(int fieldNumber, string fieldName, bool value) { WriteTag(fieldNumber, WireFormat.WireType.Varint); WriteRawByte(value ? (byte)1 : (byte)0); }
         public void WriteEnum(int fieldNumber, string fieldName, int value, object rawValue) { WriteInt32(fieldNumber, fieldName, value); }
 
@@ -108,8 +98,6 @@ namespace Google.ProtocolBuffers
 
         // Repeated fields are written unpacked: every element with its own tag.
         public void WriteInt32Array(int fieldNumber, string fieldName, IEnumerable<int> list) { foreach (int v in list) WriteInt32(fieldNumber, fieldName, v); }
-        public void WriteInt64Array(int fieldNumber, string fieldName, IEnumerable<long> list) { foreach (long v in list) WriteInt64(fieldNumber, fieldName, v); }
-        public void WriteBoolArray(int fieldNumber, string fieldName, IEnumerable<bool> list) { foreach (bool v in list) WriteBool(fieldNumber, fieldName, v); }
         public void WriteStringArray(int fieldNumber, string fieldName, IEnumerable<string> list) { foreach (string v in list) WriteString(fieldNumber, fieldName, v); }
         public void WriteMessageArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : IMessage { foreach (T v in list) WriteMessage(fieldNumber, fieldName, v); }
         public void WriteGroupArray<T>(int fieldNumber, string fieldName, IEnumerable<T> list) where T : IMessage { foreach (T v in list) WriteGroup(fieldNumber, fieldName, v); }
@@ -195,7 +183,6 @@ namespace Google.ProtocolBuffers
         public static int ComputeUInt64SizeNoTag(ulong value) { return ComputeRawVarint64Size(value); }
         public static int ComputeSInt32SizeNoTag(int value) { return ComputeRawVarint32Size(EncodeZigZag32(value)); }
         public static int ComputeSInt64SizeNoTag(long value) { return ComputeRawVarint64Size(EncodeZigZag64(value)); }
-        public static int ComputeBoolSizeNoTag(bool value) { return 1; }
         public static int ComputeEnumSizeNoTag(int value) { return ComputeInt32SizeNoTag(value); }
         public static int ComputeStringSizeNoTag(string value) { return ComputeLengthDelimitedSize(Encoding.UTF8.GetByteCount(value)); }
         public static int ComputeBytesSizeNoTag(ByteString value) { return ComputeLengthDelimitedSize(value.Length); }
@@ -210,10 +197,6 @@ namespace Google.ProtocolBuffers
         public static int ComputeSInt64Size(int fieldNumber, long value) { return ComputeTagSize(fieldNumber) + ComputeSInt64SizeNoTag(value); }
         public static int ComputeFixed32Size(int fieldNumber, uint value) { return ComputeTagSize(fieldNumber) + 4; }
         public static int ComputeFixed64Size(int fieldNumber, ulong value) { return ComputeTagSize(fieldNumber) + 8; }
-        public static int ComputeSFixed32Size(int fieldNumber, int value) { return ComputeTagSize(fieldNumber) + 4; }
-        public static int ComputeSFixed64Size(int fieldNumber, long value) { return ComputeTagSize(fieldNumber) + 8; }
-        public static int ComputeFloatSize(int fieldNumber, float value) { return ComputeTagSize(fieldNumber) + 4; }
-        public static int ComputeDoubleSize(int fieldNumber, double value) { return ComputeTagSize(fieldNumber) + 8; }
         public static int ComputeBoolSize(int fieldNumber, bool value) { return ComputeTagSize(fieldNumber) + 1; }
         public static int ComputeEnumSize(int fieldNumber, int value) { return ComputeTagSize(fieldNumber) + ComputeEnumSizeNoTag(value); }
         public static int ComputeStringSize(int fieldNumber, string value) { return ComputeTagSize(fieldNumber) + ComputeStringSizeNoTag(value); }

@@ -62,10 +62,4 @@ namespace Google.ProtocolBuffers.Collections
         /// <summary>The list itself if it is already read-only, otherwise a read-only view of it.</summary>
         public static IList<T> AsReadOnly<T>(IList<T> list) { return list.IsReadOnly ? list : new ReadOnlyCollection<T>(list); }
     }
-
-    public static class Lists<T>
-    {
-        private static readonly ReadOnlyCollection<T> empty = new ReadOnlyCollection<T>(new T[0]);
-        public static ReadOnlyCollection<T> Empty { get { return empty; } }
-    }
 }

@@ -152,27 +152,17 @@ namespace Google.ProtocolBuffers.Descriptors
         public MessageDescriptor ContainingType { get; private set; }
     }
 
-    /// <summary>An enum type (EnumDescriptorProto: name=1, value=2 with EnumValueDescriptorProto name=1, number=2).</summary>
+    /// <summary>An enum type (EnumDescriptorProto: name=1).</summary>
     public sealed class EnumDescriptor
     {
-        private readonly SortedDictionary<int, string> values = new SortedDictionary<int, string>();
-
         internal EnumDescriptor(byte[] data, FileDescriptor file, MessageDescriptor containingType, string scope)
         {
             File = file;
             ContainingType = containingType;
             string name = "";
             DescriptorReader.Read(data, delegate(int field, DescriptorReader r) {
-                if (field == 1) { name = r.String(); return true; }
-                if (field != 2) return false;
-                string valueName = "";
-                int number = 0;
-                DescriptorReader.Read(r.Bytes(), delegate(int f, DescriptorReader v) {
-                    if (f == 1) { valueName = v.String(); return true; }
-                    if (f == 2) { number = v.Int32(); return true; }
-                    return false;
-                });
-                if (!values.ContainsKey(number)) values[number] = valueName;
+                if (field != 1) return false;
+                name = r.String();
                 return true;
             });
             Name = name;
@@ -183,13 +173,6 @@ namespace Google.ProtocolBuffers.Descriptors
         public string FullName { get; private set; }
         public FileDescriptor File { get; private set; }
         public MessageDescriptor ContainingType { get; private set; }
-
-        /// <summary>The name of the value with that number, or null.</summary>
-        public string FindValueNameByNumber(int number)
-        {
-            string name;
-            return values.TryGetValue(number, out name) ? name : null;
-        }
     }
 
     /// <summary>Walks the fields of one encoded descriptor message; fields the callback leaves are skipped.</summary>
