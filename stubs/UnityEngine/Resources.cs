@@ -1,0 +1,84 @@
+// Stands in for the Unity engine: Resources. Prefabs are plain JSON files under Host.ResourcesRoot
+// ({"name":"X","active":true,"components":["Full.Type.Name"],"children":[...]}) loaded as prefab assets (objects that
+// are not live: no Awake, not found by Find; Instantiate makes live copies). Art (Sprite, Texture2D, AudioClip, ...)
+// loads as a blank placeholder object.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+
+namespace UnityEngine
+{
+    public static class Resources
+    {
+        static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
+        static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
+
+        internal static void Reset() { prefabs.Clear(); }
+
+        public static Object Load(string path) { return LoadPrefab(path); }
+
+        public static T Load<T>(string path) where T : Object
+        {
+            if (typeof(T) == typeof(GameObject) || typeof(T) == typeof(Object)) return (T)(Object)LoadPrefab(path);
+            if (typeof(Component).IsAssignableFrom(typeof(T)))
+            {
+                var go = LoadPrefab(path);
+                return go == null ? null : go.GetComponent<T>();
+            }
+            var art = (T)Activator.CreateInstance(typeof(T), true);
+            art.name = Path.GetFileName(path);
+            return art;
+        }
+
+        public static T[] LoadAll<T>(string path) where T : Object { return new T[0]; }
+
+        static GameObject LoadPrefab(string path)
+        {
+            path = path.Replace('\\', '/');
+            GameObject go;
+            if (prefabs.TryGetValue(path, out go)) return go;
+            var file = Host.ResourcesRoot + "/" + path + ".json";
+            if (!File.Exists(file)) { Debug.LogError("Resources.Load: no prefab at " + file); return null; }
+            Engine.makingAsset = true;
+            try
+            {
+                using (var doc = JsonDocument.Parse(File.ReadAllText(file)))
+                    go = Build(doc.RootElement, file);
+            }
+            finally { Engine.makingAsset = false; }
+            return prefabs[path] = go;
+        }
+
+        static GameObject Build(JsonElement e, string file)
+        {
+            JsonElement v;
+            var go = new GameObject(e.TryGetProperty("name", out v) ? v.GetString() : "GameObject");
+            if (e.TryGetProperty("active", out v)) go.active = v.GetBoolean();
+            if (e.TryGetProperty("components", out v))
+                foreach (var c in v.EnumerateArray())
+                {
+                    var t = TypeOf(c.GetString());
+                    if (t == null) Debug.LogError(file + ": unknown component type " + c.GetString());
+                    else go.AddComponent(t);
+                }
+            if (e.TryGetProperty("children", out v))
+                foreach (var c in v.EnumerateArray()) Build(c, file).transform.SetParent(go.transform, false);
+            return go;
+        }
+
+        // a type by full name, over all loaded assemblies
+        internal static Type TypeOf(string fullName)
+        {
+            Type t;
+            if (types.TryGetValue(fullName, out t) && t != null) return t;
+            t = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName, false)).FirstOrDefault(x => x != null);
+            return types[fullName] = t;
+        }
+    }
+
+    public class Texture : Object { }
+    public class Texture2D : Texture { }
+    public class Sprite : Object { }
+}
