@@ -115,3 +115,13 @@ namespace UnityEngine
         public static bool GetKeyDown(KeyCode key) { return false; }
     }
 }
+
+namespace UnityEngine
+{
+    // JSON of an object's public fields, as JsonUtility reads it
+    public static class JsonUtility
+    {
+        static readonly System.Text.Json.JsonSerializerOptions options = new System.Text.Json.JsonSerializerOptions { IncludeFields = true };
+        public static T FromJson<T>(string json) { return System.Text.Json.JsonSerializer.Deserialize<T>(json, options); }
+    }
+}
