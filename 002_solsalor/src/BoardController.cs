@@ -1,4 +1,3 @@
-using Poker.Scene;
 using SmartLocalization;
 using System;
 using System.Collections;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Network;
 using SimpleJSON;
 public class ConnectSocketController : MonoBehaviour {
 

@@ -3,7 +3,6 @@ using NativeUtilities.PhoneNative;
 using NativeUtilities.Product;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Events;
 
 /// <summary>
 /// Receives all IAP results because it passes itself as the delegate in OnInit.

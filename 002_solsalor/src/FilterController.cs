@@ -20,9 +20,9 @@ public class FilterController : MonoBehaviour
         bool isHideLock = PlayerLocalSetting.GetInstance().IsHideLockedTable;
         bool isHideEmpty = PlayerLocalSetting.GetInstance().IsHideEmptyTable;
         bool isHideFull = PlayerLocalSetting.GetInstance().IsHideFullTable;
-        CheckBoxScript.Status hideLockStt = isHideLock ? CheckBoxScript.Status.TICK : CheckBoxScript.Status.UNTICK;
-        CheckBoxScript.Status hideEmptyStt = isHideEmpty ? CheckBoxScript.Status.TICK : CheckBoxScript.Status.UNTICK;
-        CheckBoxScript.Status hideFullStt = isHideFull ? CheckBoxScript.Status.TICK : CheckBoxScript.Status.UNTICK;
+        CheckBoxScript.Status hideLockStt = isHideLock ? CheckBoxScript.Status.TICK : CheckBoxScript.Status.NO_TICK;
+        CheckBoxScript.Status hideEmptyStt = isHideEmpty ? CheckBoxScript.Status.TICK : CheckBoxScript.Status.NO_TICK;
+        CheckBoxScript.Status hideFullStt = isHideFull ? CheckBoxScript.Status.TICK : CheckBoxScript.Status.NO_TICK;
         // Sets the checkboxes from saved settings before the callbacks are added in the lines
         // below.
         _hideLockRoom.CurStt = hideLockStt;

@@ -1,4 +1,3 @@
-using Language;
 using SmartLocalization;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,4 +1,3 @@
-using Language;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -53,7 +52,7 @@ public class FreeCoinTypeButton : MonoBehaviour
         _contentText.text = model.Title;
 		// The notice dot shows for AVAILABLE and PROCESSING, and stays hidden for any other
 		// status.
-		bool _showNotice = (model.ReceiveStatus == FreeCoinReceiveStatusType.AVAILABLE || model.ReceiveStatus == FreeCoinReceiveStatusType.PROCESSING);
+		bool _showNotice = (model.ReceiveStatus == FreeCoinReceiveStatusType.NOT_RECEIVE || model.ReceiveStatus == FreeCoinReceiveStatusType.PROCESSING);
 		_notice.SetActive(_showNotice);
 	}
 }

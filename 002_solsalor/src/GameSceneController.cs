@@ -423,7 +423,7 @@ public class GameSceneController : BaseScene
     public void OnAllInClicked()
     {
         AudioManager.GetInstance().PlaySoundEffect(AudioName.BUTTON_TAP);
-        GlobalService.GetIntansce().OnPokerRequestAction(PokerModel.Action.ALL_IN);
+        GlobalService.GetIntansce().OnPokerRequestAction(PokerModel.Action.ALL_IN, 0);
         _pokerButtonManager.HideAllPokerButton();
     }
 
@@ -522,7 +522,7 @@ public class GameSceneController : BaseScene
     private void UpdateSB_BBPanelUI(int nSeatDisplay, long nStack, ActionModel actionData)
     {
         _listPanelUser[nSeatDisplay].UpdateMoneyWithAction(nStack);
-        _listPanelUser[nSeatDisplay].UpdateAction(actionData);
+        _listPanelUser[nSeatDisplay].UpdateAction(actionData, true);
         _listUIChip[nSeatDisplay].UpdateChipWithAction(actionData.Money, GetPosPanelUserForChip(nSeatDisplay));
     }
     private void ReceiveStartGame()
@@ -1617,7 +1617,7 @@ public class GameSceneController : BaseScene
             return;
         }
 
-        _listPanelUser[nSeatDisplay].UpdateAction(pokerModel.ActionData);
+        _listPanelUser[nSeatDisplay].UpdateAction(pokerModel.ActionData, true);
 
         ///*** HIEEUJ UNG CHO NGUOI FOLD BAI
         if (_ingameController.ViewStatus == IngameController.STATE.SIT)

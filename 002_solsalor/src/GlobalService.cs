@@ -309,7 +309,7 @@ public class GlobalService
     /// Channel ID and level come from the current board list. The room ID and password come from
     /// the caller.
     /// </summary>
-    public void OnInGameRequestJoinBoard(int roomID, string pass)
+    public void OnInGameRequestJoinBoard(int roomID, string pass = "")
     {
         BoardListModel boardModel = IngameController.GetInstance().BoardListData;
         DataTable dt;

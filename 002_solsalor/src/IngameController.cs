@@ -181,7 +181,7 @@ public class IngameController : BaseController
                 userApply.Update(User);
                 // Every updated user is reset to PLAYING or NO_READY, based on IsGamePlaying from
                 // the server. Any earlier ready state is overwritten.
-                userApply.Status = userApply.IsGamePlaying ? UserGameModel.STT_IN_GAME.PLAYING : UserGameModel.STT_IN_GAME.NO_READY;
+                userApply.Status = userApply.IsGamePlaying ? UserGameModel.STT_IN_GAME.PLAYING : UserGameModel.STT_IN_GAME.WAITING;
 
                 //Owner
                 userApply.IsHost = userApply.UserID == _boardModel.OwnerID ? true:false;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using GameCore.Model;
 using UnityEngine.UI;
 
 /// <summary>

@@ -1,12 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Services.proto;
-using VelretorCommon;
-using Com.Net.Velretor;
-using com.ootii.Messages;
 using UnityEngine.UI;
-using solsalor.quamelia.commons.domains;
-using solsalor.quamelia.proto.commons;
 
 /// <summary>
 /// Lobby screen: shows the player's name, balance and avatar, fills the top-players list and routes

@@ -3,8 +3,6 @@ using System;
 using SmartLocalization;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using Com.Net.Velretor;
-using com.ootii.Messages;
 using solsalor.quamelia.proto;
 
 /// <summary>

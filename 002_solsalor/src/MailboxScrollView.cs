@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using com.ootii.Messages;
 
 /// <summary>
 /// Scroll view for mail rows; grows or shrinks rows on expand and fades out rows whose reward was

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using MessageCommand;
+using static MessageCommand;
 
 /// <summary>
 /// Lazily created singleton that routes each main command to its controller singleton.

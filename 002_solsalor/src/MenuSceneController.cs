@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using NativeUtilities;
 using NativeUtilities.SocialNative;
 using UnityEngine.UI;
-using UnityEngine.Advertisements;
 
 public class MenuSceneController : BaseScene
 {
@@ -649,7 +648,7 @@ public class MenuSceneController : BaseScene
 		TagDialog tagDialog = (TagDialog)nTagDialog;
 		switch (tagDialog)
 		{
-		case TagDialog.QUIT:
+		case TagDialog.LOG_OUT:
 			//Logout facebook
 			LogoutFacebook();
 			break;
@@ -769,7 +768,7 @@ public class MenuSceneController : BaseScene
 	private void OnLogOut()
 	{
 		DialogManager.GetInstance().AddDialog(SmartLocalization.LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_LogOutTitle),
-		                                      SmartLocalization.LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_LogOut), (int)TagDialog.QUIT, null, DialogManager.TypeDialog.TWO_BUTTON, false, false);
+		                                      SmartLocalization.LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_LogOut), (int)TagDialog.LOG_OUT, null, DialogManager.TypeDialog.TWO_BUTTON, false, false);
 	}
 	#endregion
 

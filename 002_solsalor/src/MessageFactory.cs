@@ -1,4 +1,3 @@
-using MessageID;
 using System.Collections.Generic;
 using UnityEngine;
 

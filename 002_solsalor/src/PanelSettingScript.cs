@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Mp.Pvp;
 using SmartLocalization;
 
 public class PanelSettingScript : MonoBehaviour

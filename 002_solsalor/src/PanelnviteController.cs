@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
 using SmartLocalization;
-using Mp.Pvp;
 
 /// <summary>
 /// Slide-in panel for picking up to MAX_INVITE friends or lobby players to invite to the table.

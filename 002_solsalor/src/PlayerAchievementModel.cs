@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using com.calrania.quamelia.cuongutils;
 using UnityEngine;
 
 /// <summary>

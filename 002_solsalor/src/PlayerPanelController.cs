@@ -140,7 +140,7 @@ public class PlayerPanelController : BasePlayerPanelController
     {
         AudioManager.GetInstance().PlaySoundEffect(AudioName.BUTTON_TAP);
         // In a locked view, tapping your own seat does nothing while it is empty or waiting.
-        if (_seat == 0 && IngameController.GetInstance().ViewStatus == IngameController.ViewType.LOCK)
+        if (_seat == 0 && IngameController.GetInstance().ViewStatus == IngameController.STATE.SIT)
         {
             if (_sttUser == UserGameModel.STT_IN_GAME.NO_PLAYER
             || _sttUser == UserGameModel.STT_IN_GAME.WAITING)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MessageCommand;
 using SubCommand;
 
 /// <summary>

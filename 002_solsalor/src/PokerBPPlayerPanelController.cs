@@ -1,6 +1,3 @@
-using Cinema;
-using Config;
-using DG.Tweening;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;

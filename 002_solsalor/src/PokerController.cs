@@ -227,7 +227,7 @@ public class PokerController : BaseGameController
 			if ( userModel == null )
 				continue;
 			// If the table is not in a hand, every listed player is marked FOLD, not PLAYING.
-			userModel.Status = IsPlaying ? UserGameModel.STT_IN_GAME.PLAYING : UserGameModel.STT_IN_GAME.FOLD;
+			userModel.Status = IsPlaying ? UserGameModel.STT_IN_GAME.PLAYING : UserGameModel.STT_IN_GAME.WAITING;
 			userModel.Stack = pokerData.Stack;
 			userModel.BetMoneyPoker = pokerData.BetMoneyPoker;
 			log += "UserName: " + userModel.UserName + " --- UserID: " + userModel.UserID + " --- Stack: " + userModel.Stack + " --- Status: " + userModel.Status + "\n";
@@ -299,7 +299,7 @@ public class PokerController : BaseGameController
 			PokerModel userModel = (PokerModel)_ingameController.FindUserWithID ( userData.UserID );
 			userModel.Stack = userData.Stack;
 			userModel.IsPlaying = userData.IsPlaying;
-			userModel.Status = userModel.IsPlaying ? UserGameModel.STT_IN_GAME.PLAYING : UserGameModel.STT_IN_GAME.FOLD;
+			userModel.Status = userModel.IsPlaying ? UserGameModel.STT_IN_GAME.PLAYING : UserGameModel.STT_IN_GAME.WAITING;
 			userModel.ClearHoldCardID();
 			for ( int j = 0; j < userData.ListHoldCard.Count; ++j )
 			{

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using com.lannenia.socket.command;
 
 /// <summary>
 /// Singleton that caches the local player's profile, leaderboards, free avatar list and

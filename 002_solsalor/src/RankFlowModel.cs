@@ -1,6 +1,5 @@
 using UnityEngine;
 using solsalor.quamelia.proto;
-using com.calrania.quamelia.cuongutils;
 
 /// <summary>
 /// Which ranking screen to show (top rich or top player) and for which game.

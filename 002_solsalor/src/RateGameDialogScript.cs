@@ -1,5 +1,4 @@
 using SmartLocalization;
-using TienLen.PopupController;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using GameCore.Model;
 using System.IO;
 
 /// <summary>

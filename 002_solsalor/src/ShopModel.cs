@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using com.calrania.quamelia.cuongutils;
 
 /// <summary>
 /// Cached shop catalogue for each payment type, plus the time and type of the last sync.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MessageCommand;
 using SubCommand;
 
 /// <summary>
@@ -185,7 +184,7 @@ public class SicboController : BaseGameController {
             // NUMBER_ADD 100, ID 105 becomes localized chat 5. IDs at or below it are quick chats
             // left unchanged.
             itemChat.ChatID = nChatID > Sicbo.SicboChatModel.NUMBER_ADD ? nChatID - Sicbo.SicboChatModel.NUMBER_ADD : nChatID;
-            itemChat.TypeChat = nChatID > Sicbo.SicboChatModel.NUMBER_ADD ? PlayerChatManager.Type.LocalizeChat : PlayerChatManager.Type.TexasQuickChat;
+            itemChat.TypeChat = nChatID > Sicbo.SicboChatModel.NUMBER_ADD ? PlayerChatManager.Type.STICKER : PlayerChatManager.Type.EMOTICON;
         }
         commandModel.AddObjectData(chatManager);
     }

@@ -1,4 +1,3 @@
-using com.calrania.quamelia.cuongutils;
 using UnityEngine;
 
 /// <summary>

@@ -87,7 +87,7 @@ public class TestSceneController : BaseScene {
     public void OnPlayNow()
     {
         //Quick Play if null set default
-        GlobalService.GetIntansce().OnInGameRequestQuickPlay(1000);
+        GlobalService.GetIntansce().OnInGameRequestQuickPlay(1000, false);
     }
 
     public void OnLeaveGame()

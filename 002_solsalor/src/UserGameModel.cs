@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using solsalor.quamelia.proto;
-using com.calrania.quamelia.cuongutils;
 
 /// <summary>
 /// A player seated at a game table. It adds seat, ready, host, chat and turn-timer state to

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 
 using System;
-using NGUITween;
 using SmartLocalization;
 /// <summary>
 /// Waiting overlay with a spinner; it is made on first use from a prefab under the "Canvas" object.

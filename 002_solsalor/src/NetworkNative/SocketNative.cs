@@ -8,7 +8,7 @@ namespace NetworkNative
 {
     public class SocketNative
     {
-        private Socket _socket;
+        private System.Net.Sockets.Socket _socket;
         private IPEndPoint _hostEP;
         private bool _isSenderThreadRunning = false;
         private bool _isReceiverThreadRunning = false;
@@ -43,7 +43,7 @@ namespace NetworkNative
             {
                 IPAddress[] ips = Dns.GetHostAddresses( ip );
                 _hostEP = new IPEndPoint(ips[0], port);
-                _socket = new Socket(_hostEP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
+                _socket = new System.Net.Sockets.Socket(_hostEP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
 
             } catch ( SocketException e )
             {
