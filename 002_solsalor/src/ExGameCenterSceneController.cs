@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CoreFramework.CoreUtilities;
 using NativeUtilities.NativeMessenger;
 using NativeUtilities.SocialNative;
 using UnityEngine;

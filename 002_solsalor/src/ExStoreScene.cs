@@ -1,4 +1,3 @@
-using CoreFramework.CoreUtilities;
 using NativeUtilities.PhoneNative;
 using NativeUtilities.Product;
 using UnityEngine;
