@@ -1,9 +1,7 @@
-using CoreFramework.CoreUtilities;
 using NativeUtilities.PhoneNative;
 using NativeUtilities.Product;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Events;
 
 /// <summary>
 /// Receives all IAP results because it passes itself as the delegate in OnInit.
