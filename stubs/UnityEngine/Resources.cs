@@ -77,8 +77,4 @@ namespace UnityEngine
             return types[fullName] = t;
         }
     }
-
-    public class Texture : Object { }
-    public class Texture2D : Texture { }
-    public class Sprite : Object { }
 }

@@ -109,7 +109,48 @@ namespace UnityEngine
             get { return new Vector2(localPosition.x, localPosition.y); }
             set { localPosition = new Vector3(value.x, value.y, localPosition.z); }
         }
-        public Rect rect { get { return new Rect(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y); } }
+        // size: sizeDelta plus the parent's size times the anchors' spread
+        public Rect rect
+        {
+            get
+            {
+                var p = parent as RectTransform;
+                var ps = p == null ? Vector2.zero : p.rect.size;
+                float w = sizeDelta.x + (anchorMax.x - anchorMin.x) * ps.x, h = sizeDelta.y + (anchorMax.y - anchorMin.y) * ps.y;
+                return new Rect(-pivot.x * w, -pivot.y * h, w, h);
+            }
+        }
+        public Vector2 offsetMin
+        {
+            get { return new Vector2(anchoredPosition.x - sizeDelta.x * pivot.x, anchoredPosition.y - sizeDelta.y * pivot.y); }
+            set
+            {
+                var d = value - offsetMin;
+                sizeDelta = sizeDelta - d;
+                anchoredPosition = anchoredPosition + new Vector2(d.x * (1 - pivot.x), d.y * (1 - pivot.y));
+            }
+        }
+        public Vector2 offsetMax
+        {
+            get { return new Vector2(anchoredPosition.x + sizeDelta.x * (1 - pivot.x), anchoredPosition.y + sizeDelta.y * (1 - pivot.y)); }
+            set
+            {
+                var d = value - offsetMax;
+                sizeDelta = sizeDelta + d;
+                anchoredPosition = anchoredPosition + new Vector2(d.x * pivot.x, d.y * pivot.y);
+            }
+        }
+        // anchors the rectangle to one edge of its parent, inset from it, with the given size along that axis
+        public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
+        {
+            bool vertical = edge == Edge.Top || edge == Edge.Bottom, end = edge == Edge.Top || edge == Edge.Right;
+            float a = end ? 1 : 0, pv = vertical ? pivot.y : pivot.x;
+            float pos = end ? -inset - size * (1 - pv) : inset + size * pv;
+            var ap = anchoredPosition;
+            if (vertical) { anchorMin.y = anchorMax.y = a; sizeDelta.y = size; ap.y = pos; }
+            else { anchorMin.x = anchorMax.x = a; sizeDelta.x = size; ap.x = pos; }
+            anchoredPosition = ap;
+        }
 
         internal override void CopyFrom(Transform src)
         {

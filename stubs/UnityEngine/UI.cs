@@ -13,6 +13,7 @@ namespace UnityEngine.UI
     public abstract class Graphic : Behaviour
     {
         public Color color = Color.white;
+        public bool IsActive() { return isActiveAndEnabled; }
     }
 
     public abstract class MaskableGraphic : Graphic { }

@@ -56,8 +56,8 @@ namespace UnityEngine
         public byte[] bytes { get { return done ? _bytes : new byte[0]; } }
         public int bytesDownloaded { get { return bytes.Length; } }
         public string text { get { return System.Text.Encoding.UTF8.GetString(bytes); } }
-        // the image is not decoded: a downloaded body gives a blank texture
-        public Texture2D texture { get { return done && _error == null && _bytes.Length > 0 ? new Texture2D { name = url } : null; } }
+        // a blank texture of the downloaded image's size
+        public Texture2D texture { get { var t = new Texture2D { name = url }; t.LoadImage(bytes); return t; } }
         public void Dispose() { }
     }
 }
