@@ -15,14 +15,14 @@ namespace UnityEngine
         public static void Frame(float deltaTime) { Engine.Frame(deltaTime); }
 
         // folder of prefab files: Resources.Load("a/b") reads ResourcesRoot + "/a/b.json"
-        public static string ResourcesRoot = "Resources";
+        public static string ResourcesRoot { get; set; } = "Resources";
 
         // raised after a scene is built and its objects are awake, with the scene's name
         public static event Action<string> SceneLoaded;
         internal static void RaiseSceneLoaded(string name) { var h = SceneLoaded; if (h != null) h(name); }
 
-        // destroys every object and clears PlayerPrefs, time, coroutines, registered scenes, loaded prefabs
-        // and SceneLoaded handlers, so that each test starts clean
+        // destroys every object and clears PlayerPrefs, time, coroutines, registered scenes, loaded prefabs,
+        // SceneLoaded handlers and the billing test answer, so that each test starts clean
         public static void Reset()
         {
             foreach (var go in Engine.objects.ToArray()) if (go.transform.parent == null) Engine.DestroyNow(go);
@@ -37,6 +37,7 @@ namespace UnityEngine
             Time.Reset();
             Scenes.Reset();
             Resources.Reset();
+            Purchasing.StandardPurchasingModule.TestAnswerPaid = false;
             SceneLoaded = null;
         }
     }

@@ -16,8 +16,8 @@ namespace UnityEngine
 
         public string name
         {
-            get { var c = this as Component; return c != null ? c.gameObject.name : _name; }
-            set { var c = this as Component; if (c != null) c.gameObject.name = value; else _name = value; }
+            get { var c = this as Component; return (object)c != null && (object)c.go != null ? c.go.name : _name; }
+            set { var c = this as Component; if ((object)c != null && (object)c.go != null) c.go.name = value; else _name = value; }
         }
 
         public int GetInstanceID() { return id; }

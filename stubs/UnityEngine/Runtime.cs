@@ -15,7 +15,7 @@ namespace UnityEngine
     {
         static void Write(LogType type, string message, string stack)
         {
-            Console.WriteLine(type == LogType.Log ? message : type + ": " + message);
+            Console.WriteLine(type == LogType.Log ? message : type + ": " + message + (type == LogType.Exception ? "\n" + stack : ""));
             Application.Raise(message, stack, type);
         }
         public static void Log(object message) { Write(LogType.Log, message == null ? "Null" : message.ToString(), ""); }

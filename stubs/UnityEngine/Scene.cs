@@ -38,6 +38,7 @@ namespace UnityEngine
         internal sealed class Entry { public int buildIndex; public string name; public Action build; }
         static readonly List<Entry> registered = new List<Entry>();
         static Entry pendingLoad;
+        static bool loading;
         internal static Scene active;
 
         internal static void Register(int buildIndex, string name, Action build)
@@ -46,19 +47,27 @@ namespace UnityEngine
             registered.Add(new Entry { buildIndex = buildIndex, name = name, build = build });
         }
         internal static Entry Find(Func<Entry, bool> which) { return registered.FirstOrDefault(which); }
-        internal static void Reset() { registered.Clear(); pendingLoad = null; active = new Scene(); }
+        internal static void Reset() { registered.Clear(); pendingLoad = null; loading = false; active = new Scene(); }
 
         // inside a frame the load happens at the start of the next frame; outside a frame at once
+        // (after the scene being loaded, when asked for while it is built)
         internal static void Request(Entry e, string what)
         {
             if (e == null) { Debug.LogError("Scene '" + what + "' couldn't be loaded because it has not been added to the build settings"); return; }
-            if (Engine.inFrame) pendingLoad = e; else Load(e);
+            pendingLoad = e;
+            if (!Engine.inFrame && !loading) LoadPending();
         }
         internal static void LoadPending()
         {
-            var e = pendingLoad;
-            pendingLoad = null;
-            if (e != null) Load(e);
+            while (pendingLoad != null)
+            {
+                var e = pendingLoad;
+                pendingLoad = null;
+                loading = true;
+                try { Load(e); }
+                finally { loading = false; }
+                if (Engine.inFrame) break;
+            }
         }
 
         static void Load(Entry e)
