@@ -59,7 +59,7 @@ namespace SmartLocalization
             string path = Path.Combine(Host.ResourcesRoot, "Localization", "Language." + languageCode + ".json");
             if (!File.Exists(path))
             {
-                Debug.LogError("LanguageManager: no language file " + path + "; keeping " + (_language ?? "no language"));
+                Debug.LogWarning("LanguageManager: no language file " + path + "; keeping " + (_language ?? "no language"));
                 return false;
             }
             _texts = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path));
