@@ -15,7 +15,7 @@ namespace UnityEngine
     {
         static void Write(LogType type, string message, string stack)
         {
-            Console.WriteLine(type == LogType.Log ? message : type + ": " + message);
+            Console.WriteLine(type == LogType.Log ? message : type + ": " + message + (type == LogType.Exception ? "\n" + stack : ""));
             Application.Raise(message, stack, type);
         }
         public static void Log(object message) { Write(LogType.Log, message == null ? "Null" : message.ToString(), ""); }
@@ -113,5 +113,15 @@ namespace UnityEngine
     public static class Input
     {
         public static bool GetKeyDown(KeyCode key) { return false; }
+    }
+}
+
+namespace UnityEngine
+{
+    // JSON of an object's public fields, as JsonUtility reads it
+    public static class JsonUtility
+    {
+        static readonly System.Text.Json.JsonSerializerOptions options = new System.Text.Json.JsonSerializerOptions { IncludeFields = true };
+        public static T FromJson<T>(string json) { return System.Text.Json.JsonSerializer.Deserialize<T>(json, options); }
     }
 }
