@@ -45,7 +45,7 @@ public class BringMoneyScript : BaseDialog {
 
         _autoBuyInCheckBox.OnTickCallback += OnAutoBuyInClick;
         _autoBuyInCheckBox.CurStt = PlayerLocalSetting.GetInstance().AutoBuyIn ? 
-			            CheckBoxScript.Status.TICK : CheckBoxScript.Status.UNTICK;
+			            CheckBoxScript.Status.TICK : CheckBoxScript.Status.NO_TICK;
 
 		_title.text = LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_BringMoneyTitle);
 		_autoBuyInText.text =  LanguageManager.Instance.GetTextValue(LanguageKey.DialogStake_AutoBuyIn);

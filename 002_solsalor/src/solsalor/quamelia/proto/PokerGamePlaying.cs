@@ -25,7 +25,7 @@ namespace solsalor.quamelia.proto {
     private PokerGamePlaying() { }
     
     static PokerGamePlaying() {
-      // Touching a static member runs the static initializer of global::poker, so the descriptor
+      // Touching a static member runs the static initializer of the poker file class, so the descriptor
       // exists before this type uses it. The comparison result itself is discarded.
       object.ReferenceEquals(poker.Descriptor, null);
     }

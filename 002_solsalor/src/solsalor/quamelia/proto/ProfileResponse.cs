@@ -142,7 +142,7 @@ namespace solsalor.quamelia.proto {
 
     public const int LinkFanpageFieldNumber = 12;
     private bool hasLinkFanpage;
-    private string linkFanpage_ = "https://www.facebook.com/nplayfanpage";
+    private string linkFanpage_ = "";
     public bool HasLinkFanpage {
       get { return hasLinkFanpage; }
     }
@@ -152,7 +152,7 @@ namespace solsalor.quamelia.proto {
 
     public const int LinkHelpFieldNumber = 13;
     private bool hasLinkHelp;
-    private string linkHelp_ = "http://nplay.mobi/huong-dan.html";
+    private string linkHelp_ = "";
     public bool HasLinkHelp {
       get { return hasLinkHelp; }
     }
@@ -162,7 +162,7 @@ namespace solsalor.quamelia.proto {
 
     public const int LinkShareFieldNumber = 14;
     private bool hasLinkShare;
-    private string linkShare_ = "http://nplay.mobi/share.html?u=%s";
+    private string linkShare_ = "";
     public bool HasLinkShare {
       get { return hasLinkShare; }
     }
@@ -172,7 +172,7 @@ namespace solsalor.quamelia.proto {
 
     public const int LinkEventFieldNumber = 15;
     private bool hasLinkEvent;
-    private string linkEvent_ = "http://nplay.mobi/su-kien.html";
+    private string linkEvent_ = "";
     public bool HasLinkEvent {
       get { return hasLinkEvent; }
     }
@@ -1006,7 +1006,7 @@ namespace solsalor.quamelia.proto {
       public Builder ClearLinkFanpage() {
         PrepareBuilder();
         result.hasLinkFanpage = false;
-        result.linkFanpage_ = "https://www.facebook.com/nplayfanpage";
+        result.linkFanpage_ = "";
         return this;
       }
 
@@ -1027,7 +1027,7 @@ namespace solsalor.quamelia.proto {
       public Builder ClearLinkHelp() {
         PrepareBuilder();
         result.hasLinkHelp = false;
-        result.linkHelp_ = "http://nplay.mobi/huong-dan.html";
+        result.linkHelp_ = "";
         return this;
       }
 
@@ -1048,7 +1048,7 @@ namespace solsalor.quamelia.proto {
       public Builder ClearLinkShare() {
         PrepareBuilder();
         result.hasLinkShare = false;
-        result.linkShare_ = "http://nplay.mobi/share.html?u=%s";
+        result.linkShare_ = "";
         return this;
       }
 
@@ -1069,7 +1069,7 @@ namespace solsalor.quamelia.proto {
       public Builder ClearLinkEvent() {
         PrepareBuilder();
         result.hasLinkEvent = false;
-        result.linkEvent_ = "http://nplay.mobi/su-kien.html";
+        result.linkEvent_ = "";
         return this;
       }
 
