@@ -1,11 +1,12 @@
 // Stands in for the Unity engine: Resources. Prefabs are plain JSON files under Host.ResourcesRoot
-// ({"name":"X","active":true,"components":["Full.Type.Name"],"children":[...]}) loaded as prefab assets (objects that
+// ({"name":"X","active":true,"components":["Full.Type.Name" or {"type":"Full.Type.Name","field":value}],"children":[...]}) loaded as prefab assets (objects that
 // are not live: no Awake, not found by Find; Instantiate makes live copies). Art (Sprite, Texture2D, AudioClip, ...)
 // loads as a blank placeholder object.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.Json;
 
 namespace UnityEngine
@@ -59,9 +60,17 @@ namespace UnityEngine
             if (e.TryGetProperty("components", out v))
                 foreach (var c in v.EnumerateArray())
                 {
-                    var t = TypeOf(c.GetString());
-                    if (t == null) Debug.LogError(file + ": unknown component type " + c.GetString());
-                    else go.AddComponent(t);
+                    // a type name, or {"type": name, field: value, ...} for the values the Inspector sets
+                    var name = c.ValueKind == JsonValueKind.String ? c.GetString() : c.GetProperty("type").GetString();
+                    var t = TypeOf(name);
+                    if (t == null) { Debug.LogError(file + ": unknown component type " + name); continue; }
+                    var comp = go.AddComponent(t);
+                    if (c.ValueKind == JsonValueKind.Object)
+                        foreach (var p in c.EnumerateObject())
+                        {
+                            var f = p.Name == "type" ? null : t.GetField(p.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                            if (f != null) f.SetValue(comp, p.Value.Deserialize(f.FieldType));
+                        }
                 }
             if (e.TryGetProperty("children", out v))
                 foreach (var c in v.EnumerateArray()) Build(c, file).transform.SetParent(go.transform, false);

@@ -1,0 +1,119 @@
+// The host program in place of the Unity player: it points the game at a server (arguments), registers the
+// scenes, loads StartScene and runs frames in real time. A person's taps come as lines on standard input:
+// "Component.Method args" calls the public method on the live component, as the button wired to it would;
+// "wait SECONDS" lets that much time pass first. It prints each scene load and each dispatched message; the
+// game's own log goes to standard error. After standard input ends it runs on for the seconds given
+// (default 10), then stops.
+using System;
+using System.Collections.Concurrent;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using UnityEngine;
+
+public static class Program
+{
+    const float FRAME = 1f / 30f;
+    static TextWriter _out;
+
+    public static int Main(string[] args)
+    {
+        if (args.Length < 2)
+        {
+            Console.Error.WriteLine("usage: GameHost HOST PORT [SECONDS_AFTER_INPUT]");
+            return 2;
+        }
+        _out = Console.Out;
+        Console.SetOut(Console.Error);
+        Point(args[0], int.Parse(args[1]));
+        float after = args.Length > 2 ? float.Parse(args[2], CultureInfo.InvariantCulture) : 10f;
+        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
+        Host.SceneLoaded += name => Print("scene loaded: " + name);
+        foreach (MessageCommand.MAIN_COMMAND main in Enum.GetValues(typeof(MessageCommand.MAIN_COMMAND)))
+        {
+            MessageCommand.MAIN_COMMAND command = main;
+            Messenger.AddListener<int, BaseModel>("MsgDispatch" + Capitalized(main.ToString()),
+                (sub, model) => Print("dispatch " + command + " " + SubCommandName(command, sub) + " " + (model == null ? "-" : model.GetType().Name)));
+        }
+        GameScenes.Register();
+        UnityEngine.SceneManagement.SceneManager.LoadScene(SceneName.LoginScene);
+
+        BlockingCollection<string> lines = new BlockingCollection<string>();
+        new Thread(() =>
+        {
+            string line;
+            while ((line = Console.In.ReadLine()) != null) lines.Add(line);
+            lines.CompleteAdding();
+        }) { IsBackground = true }.Start();
+
+        float waitUntil = 0f, stopAt = float.MaxValue;
+        while (Time.realtimeSinceStartup < stopAt)
+        {
+            string line;
+            while (Time.realtimeSinceStartup >= waitUntil && lines.TryTake(out line))
+            {
+                line = line.Trim();
+                if (line.StartsWith("wait ")) waitUntil = Time.realtimeSinceStartup + float.Parse(line.Substring(5), CultureInfo.InvariantCulture);
+                else if (line.Length > 0) Print(Tap(line));
+            }
+            if (lines.IsCompleted && stopAt == float.MaxValue) stopAt = Math.Max(waitUntil, Time.realtimeSinceStartup) + after;
+            Host.Frame(FRAME);
+            Thread.Sleep((int)(FRAME * 1000));
+        }
+        Environment.Exit(0); // the game's socket threads would keep the process alive
+        return 0;
+    }
+
+    /// <summary>Points the game's server, its socket port and its address lookup at the host and port.</summary>
+    public static void Point(string host, int port)
+    {
+        GameSetting._IP = host;
+        GameSetting._port = port;
+        GameSetting._url = "http://" + host + ":" + port + "/http_get_server_port";
+    }
+
+    /// <summary>
+    /// Calls "Component.Method args" on the first live component of that type, converting each argument to
+    /// the parameter's type; says what it did.
+    /// </summary>
+    public static string Tap(string line)
+    {
+        string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+        int dot = words[0].LastIndexOf('.');
+        if (dot < 0) return "tap: expected Component.Method, got " + words[0];
+        Type type = typeof(BaseScene).Assembly.GetTypes().FirstOrDefault(t => t.Name == words[0].Substring(0, dot) && typeof(Component).IsAssignableFrom(t));
+        UnityEngine.Object target = type == null ? null : UnityEngine.Object.FindObjectOfType(type);
+        if (target == null) return "tap: no live " + words[0].Substring(0, dot);
+        string[] values = words.Skip(1).ToArray();
+        MethodInfo method = type.GetMethods(BindingFlags.Instance | BindingFlags.Public)
+            .FirstOrDefault(m => m.Name == words[0].Substring(dot + 1) && m.GetParameters().Length == values.Length);
+        if (method == null) return "tap: " + type.Name + " has no public " + words[0].Substring(dot + 1) + " with " + values.Length + " arguments";
+        object[] arguments = method.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray();
+        method.Invoke(target, arguments);
+        return "tap: " + line;
+    }
+
+    static object Convert(string value, Type type)
+    {
+        if (type.IsEnum) return Enum.Parse(type, value, true);
+        return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+    }
+
+    static string SubCommandName(MessageCommand.MAIN_COMMAND main, int sub)
+    {
+        Type names = typeof(BaseScene).Assembly.GetType("SubCommand." + (main == MessageCommand.MAIN_COMMAND.INGAME ? "InGame" : Capitalized(main.ToString())));
+        return names == null || !Enum.IsDefined(names, sub) ? sub.ToString() : Enum.GetName(names, sub) + " (" + sub + ")";
+    }
+
+    static string Capitalized(string word)
+    {
+        return word.Substring(0, 1) + word.Substring(1).ToLowerInvariant();
+    }
+
+    static void Print(string line)
+    {
+        lock (_out) _out.WriteLine(line);
+    }
+}
