@@ -3,6 +3,7 @@
 using System;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 
 public static class GameScenes
 {
@@ -12,7 +13,11 @@ public static class GameScenes
         Scene(SceneNameInt.LoginScene, SceneName.LoginScene, StartScene);
         Scene(SceneNameInt.LobbyScene, SceneName.LobbyScene, typeof(LobbyController));
         Scene(SceneNameInt.RankScene, SceneName.RankScene, typeof(RankController));
-        Scene(SceneNameInt.MenuScene, SceneName.MenuScene, typeof(MenuSceneController));
+        Scene(SceneNameInt.MenuScene, SceneName.MenuScene, typeof(MenuSceneController), menu =>
+        {
+            With(menu, "_username", typeof(Text));
+            With(menu, "_moneyText", typeof(Text));
+        });
         Scene(SceneNameInt.BoardlistScene, SceneName.BoardlistScene, typeof(BoardController));
         Scene(SceneNameInt.FriendScene, SceneName.FriendScene, typeof(FriendSceneController));
         Scene(SceneNameInt.GameScene, SceneName.GameScene, typeof(GameSceneController));
@@ -34,12 +39,14 @@ public static class GameScenes
         Scene(22, "ExPushScene", typeof(ExPushScene));
     }
 
-    static void Scene(int buildIndex, string name, params Type[] controllers)
+    /// <summary>A scene of the canvas and one object with the controller, then what setup adds to it.</summary>
+    static void Scene(int buildIndex, string name, Type controller, Action<Component> setup = null)
     {
         Scene(buildIndex, name, () =>
         {
             Canvas();
-            Root(name, controllers);
+            Component component = Root(name, controller).GetComponent(controller);
+            if (setup != null) setup(component);
         });
     }
 
@@ -53,7 +60,10 @@ public static class GameScenes
         Root("ThingGoAcrossScenes", typeof(ThingGoAcrossScenesScript));
         Canvas();
         GameObject login = Root("Login", typeof(StartSceneController), typeof(SocialLoginController), typeof(ConnectSocketController));
-        login.GetComponent<StartSceneController>()._connectSocket = login.GetComponent<ConnectSocketController>();
+        StartSceneController start = login.GetComponent<StartSceneController>();
+        start._connectSocket = login.GetComponent<ConnectSocketController>();
+        start._canNotLoginDialog = Hidden(login, "CanNotLoginDialog");
+        start._forceUpdateDialog = Hidden(login, "ForceUpdateDialog").AddComponent<ForceUpdateDialog>();
         Root("DispatchManager", typeof(DispatchManager));
         Root("CleanUpManager", typeof(CleanUpManager));
         Root("PingPongObject", typeof(PingPongObject));
@@ -89,6 +99,28 @@ public static class GameScenes
             scene._registerFriend = Overrides(type, "OnFriend");
             scene._registerShop = Overrides(type, "OnShop");
         }
+        return go;
+    }
+
+    /// <summary>
+    /// Sets the owner's serialized field to a new child named after it that carries the components, where a
+    /// scene's field points at an object whose components the code reads.
+    /// </summary>
+    static GameObject With(Component owner, string field, params Type[] components)
+    {
+        GameObject go = new GameObject(field);
+        go.transform.SetParent(owner.transform, false);
+        foreach (Type type in components) go.AddComponent(type);
+        owner.GetType().GetField(field).SetValue(owner, go);
+        return go;
+    }
+
+    /// <summary>A child the scene keeps hidden until the code shows it.</summary>
+    static GameObject Hidden(GameObject parent, string name)
+    {
+        GameObject go = new GameObject(name);
+        go.SetActive(false);
+        go.transform.SetParent(parent.transform, false);
         return go;
     }
 

@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// The program's start (JOBS.md §1): the host's scenes, StartScene, a guest tap, and where the login ends.
+[Collection("engine")]
+public class StartTests : IDisposable
+{
+    public StartTests()
+    {
+        Host.Reset();
+        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
+        GameScenes.Register();
+    }
+
+    public void Dispose()
+    {
+        GlobalService.GetIntansce().CleanUp();
+        Host.Reset();
+    }
+
+    internal static void RunUntil(Func<bool> done, float seconds = 20f)
+    {
+        for (float t = 0; t < seconds && !done(); t += 1f / 30f)
+        {
+            Host.Frame(1f / 30f);
+            Thread.Sleep(2);
+        }
+        Assert.True(done());
+    }
+
+    // Loads StartScene against the port and taps the guest button once the scene is ready.
+    internal static StartSceneController StartAsGuest(int port)
+    {
+        Program.Point("127.0.0.1", port);
+        SceneManager.LoadScene(SceneName.LoginScene);
+        StartSceneController start = UnityEngine.Object.FindObjectOfType<StartSceneController>();
+        RunUntil(() => SceneManagerCustom.GetInstance().CurScene == SceneName.LoginScene);
+        Assert.False(start._canNotLoginDialog.activeSelf);
+        Assert.Equal("tap: SocialLoginController.OnSocialLogin 3", Program.Tap("SocialLoginController.OnSocialLogin 3"));
+        return start;
+    }
+
+    [Fact]
+    public void NoServerEndsInTheCanNotLoginDialog()
+    {
+        TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+        closed.Start();
+        int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+
+        StartSceneController start = StartAsGuest(port);
+
+        RunUntil(() => start._canNotLoginDialog.activeSelf);
+        Assert.Equal(SceneName.LoginScene, SceneManager.GetActiveScene().name);
+    }
+}
