@@ -1,0 +1,171 @@
+// Stands in for the game's server: one client connection. It reads the game's frames (varint length, main-command
+// byte, protobuf body) with the game's own ProtoUtils, logs each request and reply on one line, and routes each
+// request to its area's handler (Login.cs, Profile.cs, Menu.cs). A connection starting "GET " is the HTTP
+// request GameSetting._url names, answered with this server's address.
+using System;
+using System.IO;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using solsalor.quamelia.proto;
+
+namespace GameServer
+{
+    partial class Session
+    {
+        readonly Server _server;
+        readonly TcpClient _client;
+        readonly NetworkStream _stream;
+        readonly int _number;
+        Player _player;
+        ClientInfor _clientInfo;
+        AppsFlyerMessage _appsFlyer;
+
+        public Session(Server server, TcpClient client, int number)
+        {
+            _server = server;
+            _client = client;
+            _stream = client.GetStream();
+            _number = number;
+        }
+
+        public void Run()
+        {
+            try
+            {
+                // After a one-byte length such as 'G' a frame has its main command (1 to 5), so "GE" only starts an HTTP GET.
+                byte[] head = new byte[2];
+                int got;
+                while ((got = _client.Client.Receive(head, 2, SocketFlags.Peek)) == 1)
+                {
+                    Thread.Sleep(10);
+                }
+                if (got < 2)
+                {
+                    return;
+                }
+                if (head[0] == 'G' && head[1] == 'E')
+                {
+                    AnswerServerAddress();
+                    return;
+                }
+                while (true)
+                {
+                    MessageCommand.MAIN_COMMAND main;
+                    object message = Read(out main);
+                    Log("recv", main, message);
+                    Route(message);
+                }
+            }
+            catch (Exception e) when (e is IOException || e is SocketException || e is ObjectDisposedException)
+            {
+                // The client left, or Stop closed the connection.
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("[" + _number + "] " + e);
+            }
+            finally
+            {
+                _client.Close();
+                _server.Closed(_client);
+            }
+        }
+
+        void Route(object message)
+        {
+            switch (message)
+            {
+                case SystemMessage m:
+                    switch (m.Command)
+                    {
+                        case SystemCommand.CLIENT_INFOR: _clientInfo = m.MsgClientInfor; break;
+                        case SystemCommand.LOGIN_GUEST: LoginGuest(m.MsgLoginRequest); break;
+                        case SystemCommand.LOGIN_FACEBOOK: LoginFacebook(m.MsgLoginFaceBookRequest); break;
+                        case SystemCommand.LOGIN_REQUEST: LoginNative(m.MsgLoginGameCenterRequest); break;
+                        case SystemCommand.PING_MESSAGE: Ping(); break;
+                        case SystemCommand.APPSFLYER_INFO: _appsFlyer = m.MsgAppsFlyerMessage; break;
+                        // FEEDBACK_USER asks for a survey; there is none to give, so no reply.
+                    }
+                    break;
+                case ProfileMessage m:
+                    switch (m.Command)
+                    {
+                        case ProfileCommand.PROFILE_REQUEST: Profile(); break;
+                    }
+                    break;
+                case InGameMessage m:
+                    switch (m.Command)
+                    {
+                        case InGameCommand.GET_LIST_GAME: ListGames(); break;
+                    }
+                    break;
+            }
+        }
+
+        object Read(out MessageCommand.MAIN_COMMAND main)
+        {
+            int length = 0;
+            for (int shift = 0; ; shift += 7)
+            {
+                int b = _stream.ReadByte();
+                if (b < 0)
+                {
+                    throw new EndOfStreamException();
+                }
+                length |= (b & 0x7f) << shift;
+                if (b < 0x80)
+                {
+                    break;
+                }
+            }
+            byte[] data = new byte[length];
+            _stream.ReadExactly(data, 0, length);
+            object message;
+            main = MessageCommand.MAIN_COMMAND.NONE;
+            ProtoUtils.GetInstance().ParseToMessage(length, data, out message, ref main);
+            return message;
+        }
+
+        void Send(MessageCommand.MAIN_COMMAND main, object message)
+        {
+            byte[] frame = null;
+            ProtoUtils.GetInstance().ParseToByte(main, message, ref frame);
+            lock (_stream)
+            {
+                _stream.Write(frame, 0, frame.Length);
+            }
+            Log("send", main, message);
+        }
+
+        /// <summary>One line: "[connection] recv|send MAIN SUB", e.g. "[1] recv SYSTEM LOGIN_GUEST".</summary>
+        void Log(string way, MessageCommand.MAIN_COMMAND main, object message)
+        {
+            object sub = "?";
+            switch (message)
+            {
+                case SystemMessage m: sub = m.Command; break;
+                case ProfileMessage m: sub = m.Command; break;
+                case ShopMessage m: sub = m.Command; break;
+                case FriendMessage m: sub = m.Command; break;
+                case InGameMessage m: sub = m.Command; break;
+            }
+            Console.WriteLine("[" + _number + "] " + way + " " + main + " " + sub);
+        }
+
+        /// <summary>Answers ConnectSocketController.GetServerIpAndPort, which reads "ip" and "port".</summary>
+        void AnswerServerAddress()
+        {
+            StreamReader reader = new StreamReader(_stream, Encoding.ASCII);
+            Console.WriteLine("[" + _number + "] recv HTTP " + reader.ReadLine());
+            while (!string.IsNullOrEmpty(reader.ReadLine()))
+            {
+            }
+            string body = "{\"ip\":\"127.0.0.1\",\"port\":" + _server.Port + "}";
+            byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: application/json\r\nContent-Length: "
+                + body.Length + "\r\n\r\n" + body);
+            _stream.Write(reply, 0, reply.Length);
+            Console.WriteLine("[" + _number + "] send HTTP 200 " + body);
+        }
+    }
+}

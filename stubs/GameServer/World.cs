@@ -1,0 +1,87 @@
+// Stands in for the game's server: its world, kept in memory for the run. Players are made on first
+// sign-in; the games offered (ids as in GameModel.TYPE) each have three channels of three rooms.
+using System.Collections.Generic;
+
+namespace GameServer
+{
+    public class Player
+    {
+        public int Id;
+        /// <summary>The sign-in name: guest token, Facebook profile id or the platform's user name.</summary>
+        public string Name;
+        /// <summary>"guest", "facebook", "google" or "gamecenter": the kind of sign-in the account was made with.</summary>
+        public string LoginType;
+        public string DisplayName;
+        public string Avatar;
+        public long Money;
+        public int Level;
+    }
+
+    public class Game
+    {
+        public int Id;
+        public string Name;
+        public List<Channel> Channels = new List<Channel>();
+    }
+
+    public class Channel
+    {
+        public int Id;
+        public ChannelModel.CHANNEL_LVL Level;
+        public List<Room> Rooms = new List<Room>();
+    }
+
+    public class Room
+    {
+        public int Id;
+        public long Money;
+        public int MaxPlayer;
+    }
+
+    public class World
+    {
+        public readonly List<Player> Players = new List<Player>();
+        public readonly List<Game> Games = new List<Game>();
+
+        public World()
+        {
+            AddGame(GameModel.TYPE.POKER, "Poker", 9);
+            AddGame(GameModel.TYPE.POKER_BONUS_PROGRESSIVE, "Poker Bonus", 5);
+            AddGame(GameModel.TYPE.SICBO, "Sicbo", 50);
+            AddGame(GameModel.TYPE.BLACK_JACK, "Blackjack", 5);
+        }
+
+        /// <summary>Rooms of the beginner channel stake 100, 200, 300; amateur ten times that, pro a hundred.</summary>
+        void AddGame(GameModel.TYPE id, string name, int maxPlayer)
+        {
+            Game game = new Game { Id = (int)id, Name = name };
+            long money = 100;
+            foreach (ChannelModel.CHANNEL_LVL level in new[] { ChannelModel.CHANNEL_LVL.BEGINNER, ChannelModel.CHANNEL_LVL.AMATEUR, ChannelModel.CHANNEL_LVL.PRO })
+            {
+                Channel channel = new Channel { Id = (int)level + 1, Level = level };
+                for (int i = 1; i <= 3; i++)
+                {
+                    channel.Rooms.Add(new Room { Id = game.Id * 100 + channel.Id * 10 + i, Money = money * i, MaxPlayer = maxPlayer });
+                }
+                game.Channels.Add(channel);
+                money *= 10;
+            }
+            Games.Add(game);
+        }
+
+        /// <summary>The player with this sign-in name; a new one (100000 coins, level 1) on first sign-in.</summary>
+        public Player SignIn(string name, string loginType, string displayName, string avatar)
+        {
+            lock (Players)
+            {
+                Player player = Players.Find(p => p.Name == name);
+                if (player == null)
+                {
+                    player = new Player { Id = Players.Count + 1, Name = name, LoginType = loginType, DisplayName = displayName, Avatar = avatar, Money = 100000, Level = 1 };
+                    Players.Add(player);
+                }
+                return player;
+            }
+        }
+    }
+}
