@@ -59,4 +59,27 @@ public class StartTests : IDisposable
         RunUntil(() => start._canNotLoginDialog.activeSelf);
         Assert.Equal(SceneName.LoginScene, SceneManager.GetActiveScene().name);
     }
+
+    [Fact]
+    public void GuestLogsInAndReachesTheMenu()
+    {
+        GameServer.Server server = new GameServer.Server(0);
+        server.Start();
+        try
+        {
+            StartAsGuest(server.Port);
+
+            RunUntil(() => SceneManager.GetActiveScene().name == SceneName.MenuScene
+                && SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene);
+            MenuSceneController menu = UnityEngine.Object.FindObjectOfType<MenuSceneController>();
+            GameServer.Player player = server.World.Players[0];
+            Assert.Equal(player.DisplayName, menu._username.GetComponent<UnityEngine.UI.Text>().text);
+            Assert.Equal(Utils.ConvertMoneyNormal(player.Money), menu._moneyText.GetComponent<UnityEngine.UI.Text>().text);
+        }
+        finally
+        {
+            GlobalService.GetIntansce().CleanUp();
+            server.Stop();
+        }
+    }
 }
