@@ -2,10 +2,10 @@
 // components on them. Scene files are not written; the engine stand-in wires the scripts' still-null fields.
 using System;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
-using UnityEngine.UI;
 
-public static class GameScenes
+public static partial class GameScenes
 {
     /// <summary>Registers every scene: the build order of SceneNameInt, then the others.</summary>
     public static void Register()
@@ -13,11 +13,7 @@ public static class GameScenes
         Scene(SceneNameInt.LoginScene, SceneName.LoginScene, StartScene);
         Scene(SceneNameInt.LobbyScene, SceneName.LobbyScene, typeof(LobbyController));
         Scene(SceneNameInt.RankScene, SceneName.RankScene, typeof(RankController));
-        Scene(SceneNameInt.MenuScene, SceneName.MenuScene, typeof(MenuSceneController), menu =>
-        {
-            With(menu, "_username", typeof(Text));
-            With(menu, "_moneyText", typeof(Text));
-        });
+        Scene(SceneNameInt.MenuScene, SceneName.MenuScene, typeof(MenuSceneController));
         Scene(SceneNameInt.BoardlistScene, SceneName.BoardlistScene, typeof(BoardController));
         Scene(SceneNameInt.FriendScene, SceneName.FriendScene, typeof(FriendSceneController));
         Scene(SceneNameInt.GameScene, SceneName.GameScene, typeof(GameSceneController));
@@ -39,14 +35,18 @@ public static class GameScenes
         Scene(22, "ExPushScene", typeof(ExPushScene));
     }
 
-    /// <summary>A scene of the canvas and one object with the controller, then what setup adds to it.</summary>
-    static void Scene(int buildIndex, string name, Type controller, Action<Component> setup = null)
+    /// <summary>
+    /// A scene of the canvas and one object with the controller, then what the scene's own Setup method
+    /// (named Setup and the scene's name, in a file of its own) adds to it.
+    /// </summary>
+    static void Scene(int buildIndex, string name, Type controller)
     {
+        MethodInfo setup = typeof(GameScenes).GetMethod("Setup" + name, BindingFlags.Static | BindingFlags.NonPublic);
         Scene(buildIndex, name, () =>
         {
             Canvas();
             Component component = Root(name, controller).GetComponent(controller);
-            if (setup != null) setup(component);
+            if (setup != null) setup.Invoke(null, new object[] { component });
         });
     }
 
@@ -111,7 +111,7 @@ public static class GameScenes
         GameObject go = new GameObject(field);
         go.transform.SetParent(owner.transform, false);
         foreach (Type type in components) go.AddComponent(type);
-        owner.GetType().GetField(field).SetValue(owner, go);
+        owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(owner, go);
         return go;
     }
 
