@@ -6,7 +6,7 @@ public class SystemFriendMessageTests
 {
     // Frames the message as the send thread does, strips the varint length as the socket does,
     // and decodes the rest as the receive thread does.
-    static object RoundTrip(MessageCommand.MAIN_COMMAND command, object message)
+    internal static object RoundTrip(MessageCommand.MAIN_COMMAND command, object message)
     {
         byte[] frame = null;
         ProtoUtils.GetInstance().ParseToByte(command, message, ref frame);
