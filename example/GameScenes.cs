@@ -79,7 +79,7 @@ public static partial class GameScenes
         GameObject shop = new GameObject("Shop");
         shop.SetActive(false);
         shop.transform.SetParent(canvas.transform, false);
-        shop.AddComponent<ShopSceneController>();
+        SetupShop(shop.AddComponent<ShopSceneController>());
     }
 
     /// <summary>

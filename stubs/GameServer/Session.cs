@@ -94,6 +94,15 @@ namespace GameServer
                         case ProfileCommand.PROFILE_REQUEST: Profile(); break;
                     }
                     break;
+                case ShopMessage m:
+                    switch (m.Command)
+                    {
+                        case ShopCommand.LIST_GIFTCODE: ShopList(); break;
+                        case ShopCommand.CARDPAY: BuyCard(m.MsgCardPay); break;
+                        case ShopCommand.SMS_CONFIG: SmsConfig(m.MsgSMSConfigRequest); break;
+                        case ShopCommand.INAPP_ANDROID_PURCHASE: BuyInApp(m.MsgInAppPurchaseRequest); break;
+                    }
+                    break;
                 case InGameMessage m:
                     switch (m.Command)
                     {

@@ -42,6 +42,9 @@ namespace GameServer
     {
         public readonly List<Player> Players = new List<Player>();
         public readonly List<Game> Games = new List<Game>();
+        /// <summary>Scratch cards received (Shop.cs), and the store orders already credited.</summary>
+        public readonly List<solsalor.quamelia.proto.CardPay> Cards = new List<solsalor.quamelia.proto.CardPay>();
+        public readonly HashSet<string> Orders = new HashSet<string>();
 
         public World()
         {

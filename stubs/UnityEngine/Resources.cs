@@ -1,7 +1,7 @@
 // Stands in for the Unity engine: Resources. Prefabs are plain JSON files under Host.ResourcesRoot
 // ({"name":"X","active":true,"components":["Full.Type.Name" or {"type":"Full.Type.Name","field":value}],"children":[...]}) loaded as prefab assets (objects that
 // are not live: no Awake, not found by Find; Instantiate makes live copies). Art (Sprite, Texture2D, AudioClip, ...)
-// loads as a blank placeholder object.
+// loads as a blank placeholder object; LoadAll of a sprite sheet gives blank sprites named as its JSON file lists.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -33,7 +33,13 @@ namespace UnityEngine
             return art;
         }
 
-        public static T[] LoadAll<T>(string path) where T : Object { return new T[0]; }
+        // a sheet's sprites: the sheet's file lists their names (["Name", ...]), each loads as a blank placeholder
+        public static T[] LoadAll<T>(string path) where T : Object
+        {
+            var file = Host.ResourcesRoot + "/" + path.Replace('\\', '/') + ".json";
+            if (!File.Exists(file)) return new T[0];
+            return JsonSerializer.Deserialize<string[]>(File.ReadAllText(file)).Select(n => Load<T>(n)).ToArray();
+        }
 
         static GameObject LoadPrefab(string path)
         {
