@@ -57,7 +57,8 @@ public static partial class GameScenes
 
     static void StartScene()
     {
-        Root("ThingGoAcrossScenes", typeof(ThingGoAcrossScenesScript));
+        // AdsManager serves every scene (menu, free coins, lobby): it rides on the object kept across scenes
+        Root("ThingGoAcrossScenes", typeof(ThingGoAcrossScenesScript), typeof(AdsManager));
         Canvas();
         GameObject login = Root("Login", typeof(StartSceneController), typeof(SocialLoginController), typeof(ConnectSocketController));
         StartSceneController start = login.GetComponent<StartSceneController>();
@@ -67,7 +68,6 @@ public static partial class GameScenes
         Root("DispatchManager", typeof(DispatchManager));
         Root("CleanUpManager", typeof(CleanUpManager));
         Root("PingPongObject", typeof(PingPongObject));
-        Root("AdsManager", typeof(AdsManager));
         Root("StartUp", typeof(StartUp));
         Root("AppsFlyerTrackerCallbacks", typeof(AppsFlyerTrackerCallbacks));
     }

@@ -165,6 +165,7 @@ public class ShopJobsTests : IDisposable
     {
         ReachMenu();
 
+        Assert.True(AdsManager.GetInstancce().isActiveAndEnabled);
         AdsManager.GetInstancce().OnShowVideoRewardAdClick();
 
         Assert.Equal(LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_CantViewAds), DialogText());
