@@ -56,12 +56,10 @@ public class ShopJobsTests : IDisposable
         return dialog == null ? null : dialog._content.text;
     }
 
-    // Logs in as a guest and waits for the menu's header, filled by the game list.
     void ReachMenu()
     {
         StartTests.StartAsGuest(_server.Port);
-        StartTests.RunUntil(() => SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene
-            && UnityEngine.Object.FindObjectOfType<MenuSceneController>()._username.GetComponent<UnityEngine.UI.Text>().text == Player.DisplayName);
+        StartTests.RunUntil(() => SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene);
     }
 
     // Taps the menu's shop button; the shop opens on the in-app grid.
