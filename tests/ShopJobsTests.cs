@@ -17,19 +17,10 @@ public class ShopJobsTests : IDisposable
 
     public ShopJobsTests()
     {
-        Host.Reset();
-        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
-        GameScenes.Register();
-        // a cleaned-up GlobalService has stopped its sender: the next login needs a new one
-        GlobalService.GetIntansce().CleanUp();
-        GlobalService.GetIntansce().Reset();
-        // the scene history, the shop's catalogue (ShopController, held by MainController) and the store connection are
-        // kept for the run
-        foreach (string field in new[] { "SceneManagerCustom._instance", "MainController._instance", "ShopController._instance", "Purchaser.m_StoreController", "Purchaser.m_StoreExtensionProvider" })
-        {
-            string[] names = field.Split('.');
-            typeof(Purchaser).Assembly.GetType(names[0]).GetField(names[1], BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-        }
+        StartTests.ResetGame();
+        // the store connection is kept for the run
+        foreach (string field in new[] { "m_StoreController", "m_StoreExtensionProvider" })
+            typeof(Purchaser).GetField(field, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         _server.Start();
     }
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Threading;
 using UnityEngine;
@@ -13,9 +14,20 @@ public class StartTests : IDisposable
 {
     public StartTests()
     {
+        ResetGame();
+    }
+
+    // A fresh engine with the host's scenes, and the game's singletons that outlive a run put back: a cleaned-up
+    // GlobalService has stopped its sender, and the scene history and the controllers keep what the last run got.
+    internal static void ResetGame()
+    {
         Host.Reset();
         Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
         GameScenes.Register();
+        GlobalService.GetIntansce().CleanUp();
+        GlobalService.GetIntansce().Reset();
+        foreach (Type type in new[] { typeof(SceneManagerCustom), typeof(MainController), typeof(ShopController) })
+            type.GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
     }
 
     public void Dispose()
