@@ -1,7 +1,7 @@
 // The host program in place of the Unity player: it points the game at a server (arguments), registers the
 // scenes, loads StartScene and runs frames in real time. A person's taps come as lines on standard input:
 // "Component.Method args" calls the public method on the live component, as the button wired to it would;
-// "wait SECONDS" lets that much time pass first. It prints each scene load and each dispatched message; the
+// "wait SECONDS" lets that much time pass first; "load SCENE" loads the scene by name. It prints each scene load and each dispatched message; the
 // game's own log goes to standard error. After standard input ends it runs on for the seconds given
 // (default 10), then stops.
 using System;
@@ -80,6 +80,7 @@ public static class Program
     /// </summary>
     public static string Tap(string line)
     {
+        if (line.StartsWith("load ")) { UnityEngine.SceneManagement.SceneManager.LoadScene(line.Substring(5).Trim()); return "load: " + line.Substring(5).Trim(); }
         string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
         int dot = words[0].LastIndexOf('.');
         if (dot < 0) return "tap: expected Component.Method, got " + words[0];

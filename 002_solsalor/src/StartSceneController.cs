@@ -196,7 +196,7 @@ public class StartSceneController : BaseScene
         }
     }
 
-    private void OnDestory()
+    private void OnDestroy()
     {
         Messenger.RemoveListener<string, string>(Constant.Msg_StartGame_ForceUpdate, ReceiveForceUpdate);
         UnRegister();

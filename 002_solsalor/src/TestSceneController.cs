@@ -29,7 +29,7 @@ public class TestSceneController : BaseScene {
 		StartCoroutine("GetServerIpAndPort");
     }
 
-	void OnDestory()
+	void OnDestroy()
 	{
 		UnRegister();
 	}

@@ -153,7 +153,10 @@ namespace GameServer
             Console.WriteLine("[" + _number + "] " + way + " " + main + " " + sub);
         }
 
-        /// <summary>Answers ConnectSocketController.GetServerIpAndPort, which reads "ip" and "port".</summary>
+        /// <summary>
+        /// Answers ConnectSocketController.GetServerIpAndPort, which reads "ip" and "port"; TestSceneController's
+        /// drops the first and last characters before it parses, so the object has a space on each side.
+        /// </summary>
         void AnswerServerAddress()
         {
             StreamReader reader = new StreamReader(_stream, Encoding.ASCII);
@@ -161,7 +164,7 @@ namespace GameServer
             while (!string.IsNullOrEmpty(reader.ReadLine()))
             {
             }
-            string body = "{\"ip\":\"127.0.0.1\",\"port\":" + _server.Port + "}";
+            string body = " {\"ip\":\"127.0.0.1\",\"port\":" + _server.Port + "} ";
             byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: application/json\r\nContent-Length: "
                 + body.Length + "\r\n\r\n" + body);
             _stream.Write(reply, 0, reply.Length);

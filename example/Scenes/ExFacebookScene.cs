@@ -1,0 +1,11 @@
+// ExFacebookScene's login button, hidden until the sign-in service is initialized.
+using UnityEngine;
+using UnityEngine.UI;
+
+public static partial class GameScenes
+{
+    static void SetupExFacebookScene(Component scene)
+    {
+        ((ExFacebookSceneController)scene)._login = Hidden(scene.gameObject, "_login").AddComponent<Button>();
+    }
+}
