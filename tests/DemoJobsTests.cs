@@ -22,6 +22,7 @@ public class DemoJobsTests : IDisposable
     public DemoJobsTests()
     {
         Host.Reset();
+        Fresh();
         Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
         GameScenes.Register();
         _server.Start();
@@ -31,9 +32,17 @@ public class DemoJobsTests : IDisposable
     public void Dispose()
     {
         Application.logMessageReceived -= Log;
-        GlobalService.GetIntansce().CleanUp();
         _server.Stop();
         Host.Reset();
+        Fresh();
+    }
+
+    // A new service and no current scene, as at the program's start (scene objects stop the service when destroyed).
+    static void Fresh()
+    {
+        GlobalService.GetIntansce().CleanUp();
+        GlobalService.GetIntansce().Reset();
+        SceneManagerCustom.GetInstance().CurScene = string.Empty;
     }
 
     void Log(string message, string stack, LogType type)
@@ -147,6 +156,41 @@ public class DemoJobsTests : IDisposable
         finally
         {
             ShopController.GetInstance().ShopData.ListInApp.Clear();
+        }
+    }
+
+    [Fact]
+    public void TestSceneLooksUpTheServerConnectsAndEachButtonIsAnswered()
+    {
+        List<SubCommand.InGame> answered = new List<SubCommand.InGame>();
+        Callback<int, BaseModel> heard = (sub, model) => answered.Add((SubCommand.InGame)sub);
+        Messenger.AddListener(MessageCommand.MsgDispatchIngame, heard);
+        try
+        {
+            Open<TestSceneController>("TestScene");
+            StartTests.RunUntil(() => _server.World.Players.Count == 1 && ProfileController.GetInstance().MyData.UserID == _server.World.Players[0].Id);
+            Program.Tap("TestSceneController.OnSetGameType");
+            Program.Tap("TestSceneController.OnPlayNow");
+            StartTests.RunUntil(() => answered.Contains(SubCommand.InGame.UPDATE_USER_IN_ROOM));
+            Assert.True(IngameController.GetInstance().IsInGame);
+            Assert.Equal(GameModel.TYPE.POKER, IngameController.GetInstance().BoardListData.CurrentGameID);
+            Assert.Equal(_server.World.Games[0].Channels[1].Rooms[0].Id, IngameController.GetInstance().BoardData.RoomID);
+
+            foreach (string tap in new[] { "OnSit", "OnSetPass abc", "OnSetPerson 4", "OnSetQuickPlay 5", "OnReady", "OnStart", "OnBuzz hi",
+                "OnCall", "OnRaise", "OnCheck", "OnFold", "OnTip", "OnStandUp", "OnLeaveGame" })
+            {
+                Program.Tap("TestSceneController." + tap);
+            }
+            StartTests.RunUntil(() => answered.Contains(SubCommand.InGame.LEAVE_GAME));
+            Assert.Equal("TestScene", SceneManager.GetActiveScene().name);
+            Assert.Equal(new[] { "SET_GAME_TYPE", "JOIN_ROOM", "UPDATE_USER_IN_ROOM", "UPDATE_USER_IN_ROOM", "SET_PASS", "SET_MAX_PLAYER",
+                "SET_QUICK_PLAY", "READY", "START_GAME", "BUZZ_ROOM", "POKER_COMMAND", "POKER_COMMAND", "POKER_COMMAND", "POKER_COMMAND",
+                "POKER_COMMAND", "UPDATE_USER_IN_ROOM", "LEAVE_GAME" }, answered.Select(a => a.ToString()));
+            Assert.False(IngameController.GetInstance().IsInGame);
+        }
+        finally
+        {
+            Messenger.RemoveListener(MessageCommand.MsgDispatchIngame, heard);
         }
     }
 

@@ -98,6 +98,7 @@ namespace GameServer
                     switch (m.Command)
                     {
                         case InGameCommand.GET_LIST_GAME: ListGames(); break;
+                        default: Table(m); break;
                     }
                     break;
             }
