@@ -75,11 +75,6 @@ public class DemoJobsTests : IDisposable
         return (Component)UnityEngine.Object.FindObjectOfType(typeof(ExDemoSceneChooser).Assembly.GetType(controller));
     }
 
-    static Text Field(Component owner, string name)
-    {
-        return (Text)owner.GetType().GetField(name).GetValue(owner);
-    }
-
     [Fact]
     public void PhoneSceneHandsMailSmsAndCallToThePhone()
     {
@@ -100,7 +95,7 @@ public class DemoJobsTests : IDisposable
     public void SocialSceneInitializesSignsInReadsTheUserAndSignsOut(string button, string scene, string controller, string network)
     {
         Component social = Choose(button, scene, controller);
-        Text data = Field(social, "_data");
+        Text data = (Text)social.GetType().GetField("_data").GetValue(social);
         GameObject login = ((Button)social.GetType().GetField("_login").GetValue(social)).gameObject;
 
         Program.Tap(controller + ".Init");
