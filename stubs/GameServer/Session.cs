@@ -107,6 +107,7 @@ namespace GameServer
                     switch (m.Command)
                     {
                         case InGameCommand.GET_LIST_GAME: ListGames(); break;
+                        default: Table(m); break;
                     }
                     break;
             }
@@ -162,7 +163,10 @@ namespace GameServer
             Console.WriteLine("[" + _number + "] " + way + " " + main + " " + sub);
         }
 
-        /// <summary>Answers ConnectSocketController.GetServerIpAndPort, which reads "ip" and "port".</summary>
+        /// <summary>
+        /// Answers ConnectSocketController.GetServerIpAndPort, which reads "ip" and "port"; TestSceneController's
+        /// drops the first and last characters before it parses, so the object has a space on each side.
+        /// </summary>
         void AnswerServerAddress()
         {
             StreamReader reader = new StreamReader(_stream, Encoding.ASCII);
@@ -170,7 +174,7 @@ namespace GameServer
             while (!string.IsNullOrEmpty(reader.ReadLine()))
             {
             }
-            string body = "{\"ip\":\"127.0.0.1\",\"port\":" + _server.Port + "}";
+            string body = " {\"ip\":\"127.0.0.1\",\"port\":" + _server.Port + "} ";
             byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: application/json\r\nContent-Length: "
                 + body.Length + "\r\n\r\n" + body);
             _stream.Write(reply, 0, reply.Length);
