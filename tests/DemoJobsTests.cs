@@ -21,10 +21,7 @@ public class DemoJobsTests : IDisposable
 
     public DemoJobsTests()
     {
-        Host.Reset();
-        Fresh();
-        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
-        GameScenes.Register();
+        StartTests.ResetGame();
         _server.Start();
         Application.logMessageReceived += Log;
     }
@@ -33,16 +30,8 @@ public class DemoJobsTests : IDisposable
     {
         Application.logMessageReceived -= Log;
         _server.Stop();
-        Host.Reset();
-        Fresh();
-    }
-
-    // A new service and no current scene, as at the program's start (scene objects stop the service when destroyed).
-    static void Fresh()
-    {
         GlobalService.GetIntansce().CleanUp();
-        GlobalService.GetIntansce().Reset();
-        SceneManagerCustom.GetInstance().CurScene = string.Empty;
+        Host.Reset();
     }
 
     void Log(string message, string stack, LogType type)
