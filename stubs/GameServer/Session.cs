@@ -67,6 +67,7 @@ namespace GameServer
             }
             finally
             {
+                Leave();
                 _client.Close();
                 _server.Closed(_client);
             }
@@ -98,6 +99,13 @@ namespace GameServer
                     switch (m.Command)
                     {
                         case InGameCommand.GET_LIST_GAME: ListGames(); break;
+                        case InGameCommand.SET_GAME_TYPE: SetGameType(m.SetGameTypeRequest.GameId); break;
+                        case InGameCommand.REQUEST_CHANNEL_LIST: ListChannels(); break;
+                        case InGameCommand.REQUEST_ROOM_LIST: ListRooms(m.GameRoomListRequest); break;
+                        case InGameCommand.JOIN_ROOM: JoinRoom(m.RoomInfor, m.JoinBoardRequest.Password); break;
+                        case InGameCommand.QUICK_PLAY: QuickPlay(m.QuickPlay); break;
+                        case InGameCommand.LEAVE_GAME: LeaveGame(); break;
+                        // RECEIVE_COMPLETE only says the room list arrived: no reply.
                     }
                     break;
             }

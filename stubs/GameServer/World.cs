@@ -15,6 +15,8 @@ namespace GameServer
         public string Avatar;
         public long Money;
         public int Level;
+        /// <summary>The connection the player is signed in on, once in a room; replies to the room go there.</summary>
+        internal Session Session;
     }
 
     public class Game
@@ -36,6 +38,11 @@ namespace GameServer
         public int Id;
         public long Money;
         public int MaxPlayer;
+        /// <summary>Empty for an open room; a locked room lets in only who gives it.</summary>
+        public string Password = string.Empty;
+        /// <summary>Seat number to the player sitting there (null: free); viewers watch without a seat.</summary>
+        public Player[] Seats;
+        public readonly List<Player> Viewers = new List<Player>();
     }
 
     public class World
@@ -45,10 +52,10 @@ namespace GameServer
 
         public World()
         {
-            AddGame(GameModel.TYPE.POKER, "Poker", 9);
+            AddGame(GameModel.TYPE.POKER, "Poker", 5);
             AddGame(GameModel.TYPE.POKER_BONUS_PROGRESSIVE, "Poker Bonus", 5);
             AddGame(GameModel.TYPE.SICBO, "Sicbo", 50);
-            AddGame(GameModel.TYPE.BLACK_JACK, "Blackjack", 5);
+            AddGame(GameModel.TYPE.BLACK_JACK, "Blackjack", 3);
         }
 
         /// <summary>Rooms of the beginner channel stake 100, 200, 300; amateur ten times that, pro a hundred.</summary>
@@ -61,7 +68,7 @@ namespace GameServer
                 Channel channel = new Channel { Id = (int)level + 1, Level = level };
                 for (int i = 1; i <= 3; i++)
                 {
-                    channel.Rooms.Add(new Room { Id = game.Id * 100 + channel.Id * 10 + i, Money = money * i, MaxPlayer = maxPlayer });
+                    channel.Rooms.Add(new Room { Id = game.Id * 100 + channel.Id * 10 + i, Money = money * i, MaxPlayer = maxPlayer, Seats = new Player[maxPlayer] });
                 }
                 game.Channels.Add(channel);
                 money *= 10;

@@ -1,0 +1,59 @@
+// GameScene's (Hold'em table's) objects whose components or values the code reads on entering the table.
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public static partial class GameScenes
+{
+    const int TABLE_SEATS = 5;
+
+    static void SetupGameScene(Component scene)
+    {
+        GameSceneController game = (GameSceneController)scene;
+        game._playerContainer = Part<PlayerContainer>(game, "_playerContainer");
+        game._playerContainer._listPanelPlayer = new List<PlayerPanelController>();
+        for (int i = 0; i < TABLE_SEATS; i++)
+        {
+            PlayerPanelController seat = Part<PlayerPanelController>(game._playerContainer, "Seat" + i);
+            seat._listHoldCard = new List<CardScript> { Part<CardScript>(seat, "Card0"), Part<CardScript>(seat, "Card1") };
+            game._playerContainer._listPanelPlayer.Add(seat);
+        }
+        ChatController chat = game._chatController = Part<ChatController>(game, "_chatController");
+        chat._actionText = HighlightText(chat, "_actionText");
+        chat._chatTextHightlight = HighlightText(chat, "_chatTextHightlight");
+        chat._actionTextHighlight = HighlightText(chat, "_actionTextHighlight");
+        PanelnviteController invite = game._panelInvite = Part<PanelnviteController>(game, "_panelInvite");
+        invite._friendTextHighlight = HighlightText(invite, "_friendTextHighlight");
+        invite._lobbyTextHighlight = HighlightText(invite, "_lobbyTextHighlight");
+        // the host's choices of seats and seconds for quick start
+        DialogSettingScript setting = game._dialogSetting = Part<DialogSettingScript>(game, "_dialogSetting");
+        setting._playerSelector = Selector(setting, "_playerSelector", 2, 3, 4, 5);
+        setting._timeSelector = Selector(setting, "_timeSelector", 0, 10, 20, 30);
+    }
+
+    /// <summary>A text button: its normal, highlighted and disabled looks each carry the text.</summary>
+    static HighlighTextButton HighlightText(Component owner, string name)
+    {
+        HighlighTextButton button = Part<HighlighTextButton>(owner, name);
+        With(button, "_textNormal", typeof(Text));
+        With(button, "_textHighlight", typeof(Text));
+        With(button, "_textDisable", typeof(Text));
+        return button;
+    }
+
+    static LeftRightSelectorScript Selector(Component owner, string name, params int[] values)
+    {
+        LeftRightSelectorScript selector = Part<LeftRightSelectorScript>(owner, name);
+        selector._listValue = new List<int>(values);
+        selector._listContent = new List<string>(System.Array.ConvertAll(values, v => v.ToString()));
+        return selector;
+    }
+
+    /// <summary>A child of the owner named as given, carrying the component, for a field of that component's type.</summary>
+    static T Part<T>(Component owner, string name) where T : Component
+    {
+        GameObject go = new GameObject(name);
+        go.transform.SetParent(owner.transform, false);
+        return go.AddComponent<T>();
+    }
+}

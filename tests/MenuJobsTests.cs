@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// The menu, the table lists, the lobby and joining a table (JOBS.md §3, §4, §5), from the program's start.
+[Collection("engine")]
+public class MenuJobsTests : IDisposable
+{
+    readonly GameServer.Server _server = new GameServer.Server(0);
+
+    public MenuJobsTests()
+    {
+        Host.Reset();
+        // a GlobalService cleaned up by an earlier test has its send thread stopped for good: each test's
+        // game gets one of its own
+        GlobalService.GetIntansce().CleanUp();
+        GlobalService.GetIntansce().Reset();
+        // StartAsGuest taps once StartScene has set this, not before
+        SceneManagerCustom.GetInstance().CurScene = string.Empty;
+        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
+        GameScenes.Register();
+        _server.Start();
+    }
+
+    public void Dispose()
+    {
+        GlobalService.GetIntansce().CleanUp();
+        _server.Stop();
+        Host.Reset();
+    }
+
+    // frames of 2 ms: 100 game seconds leave the game's socket threads time enough
+    static void RunUntilScene(string name)
+    {
+        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == name && SceneManagerCustom.GetInstance().CurScene == name, 100f);
+    }
+
+    void ToMenu()
+    {
+        StartTests.StartAsGuest(_server.Port);
+        RunUntilScene(SceneName.MenuScene);
+    }
+
+    GameServer.Room ServerRoom(int id)
+    {
+        return _server.World.Games.SelectMany(g => g.Channels).SelectMany(c => c.Rooms).First(r => r.Id == id);
+    }
+
+    [Fact]
+    public void JoinTableFromThePokerListShowsTheSeatedPlayers()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
+        RunUntilScene(SceneName.BoardlistScene);
+        GameServer.Room room = ServerRoom(IngameController.GetInstance().BoardListData.ListRoomDisplay[0].RoomID);
+        room.Seats[2] = _server.World.SignIn("ann", "facebook", "Ann", string.Empty);
+
+        Program.Tap("BoardCellController.BoardCellClicked");
+
+        RunUntilScene(SceneName.GameScene);
+        GameSceneController game = UnityEngine.Object.FindObjectOfType<GameSceneController>();
+        Assert.Contains(game._playerContainer._listPanelPlayer, p => p._username.text == "Ann");
+        Assert.Equal(_server.World.Players[0], room.Viewers.Single());
+    }
+
+    [Fact]
+    public void LockedRoomRefusesAWrongPasswordWithANotice()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
+        RunUntilScene(SceneName.BoardlistScene);
+        GameServer.Room room = ServerRoom(IngameController.GetInstance().BoardListData.ListRoomDisplay[0].RoomID);
+        room.Password = "secret";
+
+        Program.Tap("BoardCellController.BoardCellClicked");
+
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<NoticeDialog>() != null);
+        Assert.Equal("Wrong password.", UnityEngine.Object.FindObjectOfType<NoticeDialog>()._content.text);
+        Assert.Empty(room.Viewers);
+        Assert.Equal(SceneName.BoardlistScene, SceneManager.GetActiveScene().name);
+    }
+
+    // The first Play now shows the poker help; closing it sends QUICK_PLAY with the highest stake the
+    // player's 100000 affords (small blind 3000: a buy-in of 20 small blinds).
+    [Fact]
+    public void FirstPlayNowShowsTheHelpThenTakesThePlayerToATableOfItsStake()
+    {
+        PlayerLocalSetting.GetInstance().DidPlayPoker = false;
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerPlayNowClicked");
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<PokerHelpPanel>() != null);
+
+        Program.Tap("PokerHelpPanel.OnCloseClick");
+
+        RunUntilScene(SceneName.GameScene);
+        GameServer.Room room = _server.World.Games[0].Channels.SelectMany(c => c.Rooms).Single(r => r.Viewers.Count == 1);
+        Assert.Equal(3000, room.Money);
+        Assert.True(PlayerLocalSetting.GetInstance().DidPlayPoker);
+    }
+}
