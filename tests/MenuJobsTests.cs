@@ -83,13 +83,18 @@ public class MenuJobsTests : IDisposable
         Assert.Equal(SceneName.BoardlistScene, SceneManager.GetActiveScene().name);
     }
 
-    // The first Play now shows the poker help; closing it sends QUICK_PLAY with the highest stake the
-    // player's 100000 affords (small blind 3000: a buy-in of 20 small blinds).
+    // The first Play now shows the poker help; closing it sends QUICK_PLAY with the stake picked (one down from
+    // 3000, the highest that the player's 100000 affords at a buy-in of 20 small blinds).
     [Fact]
-    public void FirstPlayNowShowsTheHelpThenTakesThePlayerToATableOfItsStake()
+    public void FirstPlayNowShowsTheHelpThenTakesThePlayerToATableOfTheStakePicked()
     {
         PlayerLocalSetting.GetInstance().DidPlayPoker = false;
         ToMenu();
+        FindTableController stake = UnityEngine.Object.FindObjectOfType<MenuSceneController>()._playNowSettingScript;
+        bool autoBuyIn = PlayerLocalSetting.GetInstance().AutoBuyIn;
+        Program.Tap("MenuSceneController.OnPokerSkateClicked");
+        Program.Tap("FindTableController.MinusMoneyClicked");
+        stake._autoBuyInCheckBox.OnCheckClicked();
         Program.Tap("MenuSceneController.OnPokerPlayNowClicked");
         StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<PokerHelpPanel>() != null);
 
@@ -97,7 +102,23 @@ public class MenuJobsTests : IDisposable
 
         RunUntilScene(SceneName.GameScene);
         GameServer.Room room = _server.World.Games[0].Channels.SelectMany(c => c.Rooms).Single(r => r.Viewers.Count == 1);
-        Assert.Equal(3000, room.Money);
+        Assert.Equal(1000, room.Money);
         Assert.True(PlayerLocalSetting.GetInstance().DidPlayPoker);
+        Assert.Equal(autoBuyIn ? 0 : 1, PlayerPrefs.GetInt(Constant.AUTO_BUY_IN_SETTING));
+    }
+
+    [Fact]
+    public void FindTableTakesThePlayerToAFreeRoomOfTheChannelShown()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
+        RunUntilScene(SceneName.BoardlistScene);
+        Program.Tap("BoardController.OnRequestChannelClicked 2");
+        StartTests.RunUntil(() => IngameController.GetInstance().BoardListData.CurChannelLevel == ChannelModel.CHANNEL_LVL.PRO);
+
+        Program.Tap("BoardController.OnFindTableClicked");
+
+        RunUntilScene(SceneName.GameScene);
+        Assert.Contains(_server.World.Games[0].Channels[2].Rooms, r => r.Viewers.Count == 1);
     }
 }

@@ -80,8 +80,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Takes the player to the first free room of the game staking the small blind asked for, else to the
-        /// first room with a free seat; the game is set first, as the client needs its controller.
+        /// Takes the player to the first open room with a free seat staking the small blind asked for, else to
+        /// one of the channel asked for (Find table sends no stake), else to any; the game is set first, as the
+        /// client needs its controller.
         /// </summary>
         void QuickPlay(QuickPlay request)
         {
@@ -89,6 +90,7 @@ namespace GameServer
             List<KeyValuePair<Channel, Room>> rooms = _game.Channels
                 .SelectMany(c => c.Rooms.Where(r => r.Password.Length == 0 && r.Seats.Contains(null)).Select(r => new KeyValuePair<Channel, Room>(c, r))).ToList();
             KeyValuePair<Channel, Room> found = rooms.Find(p => p.Value.Money == request.SmallBlindBetMoney);
+            if (found.Value == null) found = rooms.Find(p => (int)p.Key.Level == request.ChannelLevel);
             if (found.Value == null) found = rooms.First();
             Enter(found.Key, found.Value);
         }
