@@ -34,8 +34,8 @@ public class FriendSceneController : BaseScene {
 
         _friendInfoPanel.gameObject.SetActive(false);
 
-		// Selecting a friend arrives as the "abcxyz" message. tmpfunc moves the list and the
-		// invite button down 500 and opens the info panel.
+		// Selecting a friend (FriendCellScript.OnCellClick) arrives as the "abcxyz" message. tmpfunc
+		// moves the list and the invite button down 500 and opens the info panel.
 		Messenger.AddListener<FriendModel>("abcxyz", tmpfunc);
 	}
 
@@ -48,6 +48,7 @@ public class FriendSceneController : BaseScene {
     void OnDestroy()
     {
         UnRegister();
+        Messenger.RemoveListener<FriendModel>("abcxyz", tmpfunc);
     }
 
     /// <summary>

@@ -92,12 +92,27 @@ namespace GameServer
                     switch (m.Command)
                     {
                         case ProfileCommand.PROFILE_REQUEST: Profile(); break;
+                        case ProfileCommand.TOP_RICH: TopRich(); break;
+                        case ProfileCommand.TOP_STRONG: TopStrong(m.MsgTopStrongRequest); break;
+                        case ProfileCommand.ACHIEVEMENT_GAME: Achievements(); break;
+                        case ProfileCommand.AVATAR_FREE: FreeAvatars(); break;
+                        case ProfileCommand.UPDATE_AVATAR: PickAvatar(m.MsgUpdateAvatar); break;
+                        case ProfileCommand.SYNCFACEBOOK: SyncFacebook(); break;
+                        case ProfileCommand.SENDMONEY: SendMoney(m.MsgSendMoneyRequest); break;
+                    }
+                    break;
+                case FriendMessage m:
+                    switch (m.Command)
+                    {
+                        case FriendCommand.FRIEND_REQUEST: FriendList(); break;
+                        case FriendCommand.SEARCH_FRIEND: SearchPlayers(m.MsgSearchFriend); break;
                     }
                     break;
                 case InGameMessage m:
                     switch (m.Command)
                     {
                         case InGameCommand.GET_LIST_GAME: ListGames(); break;
+                        case InGameCommand.ACCEPT_INVITE: AcceptInvite(m.AcceptInvitation); break;
                     }
                     break;
             }

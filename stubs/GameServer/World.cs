@@ -13,8 +13,19 @@ namespace GameServer
         public string LoginType;
         public string DisplayName;
         public string Avatar;
+        /// <summary>The picture a Facebook account signed up with, which SYNCFACEBOOK brings back.</summary>
+        public string FacebookAvatar;
         public long Money;
         public int Level;
+        public bool Online;
+        public string LastLogin = string.Empty;
+        /// <summary>The table the player sits at, or nulls.</summary>
+        public Game Game;
+        public Channel Channel;
+        public Room Room;
+        public readonly List<Player> Friends = new List<Player>();
+        /// <summary>By game id; a game not played yet has none (Profile.cs).</summary>
+        public readonly Dictionary<int, Achievement> Achievements = new Dictionary<int, Achievement>();
     }
 
     public class Game
@@ -42,6 +53,9 @@ namespace GameServer
     {
         public readonly List<Player> Players = new List<Player>();
         public readonly List<Game> Games = new List<Game>();
+        /// <summary>Players who do not sign in here; each new player starts with them as friends (Friends.cs).</summary>
+        public readonly List<Player> Regulars;
+        public readonly List<string> FreeAvatars = new List<string> { "avatar/free1.png", "avatar/free2.png", "avatar/free3.png" };
 
         public World()
         {
@@ -49,6 +63,7 @@ namespace GameServer
             AddGame(GameModel.TYPE.POKER_BONUS_PROGRESSIVE, "Poker Bonus", 5);
             AddGame(GameModel.TYPE.SICBO, "Sicbo", 50);
             AddGame(GameModel.TYPE.BLACK_JACK, "Blackjack", 5);
+            Regulars = Regular.Players(this);
         }
 
         /// <summary>Rooms of the beginner channel stake 100, 200, 300; amateur ten times that, pro a hundred.</summary>
@@ -80,6 +95,8 @@ namespace GameServer
                     player = new Player { Id = Players.Count + 1, Name = name, LoginType = loginType, DisplayName = displayName, Avatar = avatar, Money = 100000, Level = 1 };
                     // a guest brings no name: it is called by its number until it picks one
                     if (loginType == "guest") player.DisplayName = "Guest" + player.Id;
+                    player.Friends.AddRange(Regulars);
+                    if (loginType == "facebook") player.FacebookAvatar = avatar;
                     Players.Add(player);
                 }
                 return player;
