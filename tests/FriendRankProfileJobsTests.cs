@@ -143,7 +143,7 @@ public class FriendRankProfileJobsTests : IDisposable
     }
 
     [Fact]
-    public void AFriendsCellOpensTheInfoPanel()
+    public void AFriendsCellOpensTheInfoPanelAndBackGoesWhereItCameFrom()
     {
         ProfileSceneController profile = From<ProfileSceneController>("ProfileClicked", SceneName.ProfileScene);
         Until(() => profile._panelDetailInfo.activeSelf);
@@ -157,6 +157,10 @@ public class FriendRankProfileJobsTests : IDisposable
         Assert.Equal("Anna", friends._friendInfoPanel._username.text);
         friends.OnCloseFriendInfoPanelClick();
         Assert.False(friends._friendInfoPanel.IsShowing());
+        friends.BackClicked();
+        RunUntilScene(SceneName.ProfileScene);
+        Live<ProfileSceneController>().OnBackClicked();
+        RunUntilScene(SceneName.MenuScene);
     }
 
     [Fact]

@@ -153,7 +153,7 @@ public class MenuSceneController : BaseScene
 		iTween.RotateTo (_backIcon2, iTween.Hash ("z", -10, "time", 0.4f, "easetype", iTween.EaseType.linear));
 	}
 
-    void OnDestory()
+    void OnDestroy()
     {
 		UnRegister ();
 		_panelSetting.TouchItemCallback -= AfterTouchItemSetting;
