@@ -11,7 +11,7 @@ using Xunit;
 [Collection("engine")]
 public class FriendRankProfileJobsTests : IDisposable
 {
-    GameServer.Server _server = new GameServer.Server(0);
+    readonly GameServer.Server _server = new GameServer.Server(0);
 
     public FriendRankProfileJobsTests()
     {
