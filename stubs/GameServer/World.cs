@@ -13,10 +13,21 @@ namespace GameServer
         public string LoginType;
         public string DisplayName;
         public string Avatar;
+        /// <summary>The picture a Facebook account signed up with, which SYNCFACEBOOK brings back.</summary>
+        public string FacebookAvatar;
         public long Money;
         public int Level;
         /// <summary>The connection the player is signed in on, once in a room; replies to the room go there.</summary>
         internal Session Session;
+        public bool Online;
+        public string LastLogin = string.Empty;
+        /// <summary>The table the player sits at, or nulls.</summary>
+        public Game Game;
+        public Channel Channel;
+        public Room Room;
+        public readonly List<Player> Friends = new List<Player>();
+        /// <summary>By game id; a game not played yet has none (Profile.cs).</summary>
+        public readonly Dictionary<int, Achievement> Achievements = new Dictionary<int, Achievement>();
     }
 
     public class Game
@@ -52,6 +63,9 @@ namespace GameServer
         /// <summary>Scratch cards received (Shop.cs), and the store orders already credited.</summary>
         public readonly List<solsalor.quamelia.proto.CardPay> Cards = new List<solsalor.quamelia.proto.CardPay>();
         public readonly HashSet<string> Orders = new HashSet<string>();
+        /// <summary>Players who do not sign in here; each new player starts with them as friends (Friends.cs).</summary>
+        public readonly List<Player> Regulars;
+        public readonly List<string> FreeAvatars = new List<string> { "avatar/free1.png", "avatar/free2.png", "avatar/free3.png" };
 
         public World()
         {
@@ -59,6 +73,8 @@ namespace GameServer
             AddGame(GameModel.TYPE.POKER_BONUS_PROGRESSIVE, "Poker Bonus", 5);
             AddGame(GameModel.TYPE.SICBO, "Sicbo", 50);
             AddGame(GameModel.TYPE.BLACK_JACK, "Blackjack", 3);
+            AddGame(GameModel.TYPE.BLACK_JACK, "Blackjack", 5);
+            Regulars = Regular.Players(this);
         }
 
         /// <summary>Rooms of the beginner channel stake 100, 200, 300; amateur ten times that, pro a hundred.</summary>
@@ -90,6 +106,8 @@ namespace GameServer
                     player = new Player { Id = Players.Count + 1, Name = name, LoginType = loginType, DisplayName = displayName, Avatar = avatar, Money = 100000, Level = 1 };
                     // a guest brings no name: it is called by its number until it picks one
                     if (loginType == "guest") player.DisplayName = "Guest" + player.Id;
+                    player.Friends.AddRange(Regulars);
+                    if (loginType == "facebook") player.FacebookAvatar = avatar;
                     Players.Add(player);
                 }
                 return player;
