@@ -15,10 +15,7 @@ public class FriendRankProfileJobsTests : IDisposable
 
     public FriendRankProfileJobsTests()
     {
-        Host.Reset();
-        NewConnection();
-        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
-        GameScenes.Register();
+        StartTests.ResetGame();
         _server.Start();
     }
 

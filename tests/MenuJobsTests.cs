@@ -13,15 +13,7 @@ public class MenuJobsTests : IDisposable
 
     public MenuJobsTests()
     {
-        Host.Reset();
-        // a GlobalService cleaned up by an earlier test has its send thread stopped for good: each test's
-        // game gets one of its own
-        GlobalService.GetIntansce().CleanUp();
-        GlobalService.GetIntansce().Reset();
-        // StartAsGuest taps once StartScene has set this, not before
-        SceneManagerCustom.GetInstance().CurScene = string.Empty;
-        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
-        GameScenes.Register();
+        StartTests.ResetGame();
         _server.Start();
     }
 

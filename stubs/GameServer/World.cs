@@ -73,7 +73,6 @@ namespace GameServer
             AddGame(GameModel.TYPE.POKER_BONUS_PROGRESSIVE, "Poker Bonus", 5);
             AddGame(GameModel.TYPE.SICBO, "Sicbo", 50);
             AddGame(GameModel.TYPE.BLACK_JACK, "Blackjack", 3);
-            AddGame(GameModel.TYPE.BLACK_JACK, "Blackjack", 5);
             Regulars = Regular.Players(this);
         }
 
