@@ -121,4 +121,83 @@ public class MenuJobsTests : IDisposable
         RunUntilScene(SceneName.GameScene);
         Assert.Contains(_server.World.Games[0].Channels[2].Rooms, r => r.Viewers.Count == 1);
     }
+
+    // An account that has no display name yet is asked for one; a blank name is refused and the dialog stays.
+    [Fact]
+    public void FirstLoginChoosesADisplayNameAndABlankOneIsRefused()
+    {
+        GameServer.Player player = _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", string.Empty, string.Empty);
+        player.DisplayName = string.Empty;
+        int replies = 0;
+        Callback<int, BaseModel> onProfile = (sub, model) => { if (sub == (int)SubCommand.Profile.UPDATE_DISPLAY_NAME) replies++; };
+        Messenger.AddListener(MessageCommand.MsgDispatchProfile, onProfile);
+        try
+        {
+            ToMenu();
+            StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<UpdateNameDialog>() != null);
+            UpdateNameDialog dialog = UnityEngine.Object.FindObjectOfType<UpdateNameDialog>();
+            dialog._nameTextBox.text = " ";
+            Program.Tap("UpdateNameDialog.OnOkDialog");
+            StartTests.RunUntil(() => replies == 1);
+            Assert.Equal(string.Empty, player.DisplayName);
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<UpdateNameDialog>());
+
+            dialog._nameTextBox.text = "Ann";
+            Program.Tap("UpdateNameDialog.OnOkDialog");
+
+            MenuSceneController menu = UnityEngine.Object.FindObjectOfType<MenuSceneController>();
+            StartTests.RunUntil(() => menu._username.GetComponent<UnityEngine.UI.Text>().text == "Ann");
+            Assert.Equal("Ann", player.DisplayName);
+        }
+        finally
+        {
+            Messenger.RemoveListener(MessageCommand.MsgDispatchProfile, onProfile);
+        }
+    }
+
+    [Fact]
+    public void SettingsAreKeptInPlayerPrefs()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.SettingClicked");
+        MenuSettingController setting = UnityEngine.Object.FindObjectOfType<MenuSettingController>();
+        bool vibrate = PlayerLocalSetting.GetInstance().IsVibrate;
+
+        setting._soundButton.SwitchClicked();
+        setting._vibrateButton.SwitchClicked();
+        setting._blockInviteButton.SwitchClicked();
+        Program.Tap("MenuSettingController.LanguageClicked");
+
+        Assert.Equal(PlayerLocalSetting.GetInstance().SoundVolume, PlayerPrefs.GetFloat(Constant.SOUND_SETTING));
+        Assert.Equal(vibrate ? 0 : 1, PlayerPrefs.GetInt(Constant.VIBRATE_SETTING));
+        Assert.False(IngameController.GetInstance().InvitePlayGame.CanAcceptInvite());
+        Assert.Equal("vi", PlayerPrefs.GetString(Constant.LANGUAGE_SETTING));
+    }
+
+    [Fact]
+    public void LogOutAfterTheConfirmReturnsToStartSceneWithTheSocketClosed()
+    {
+        ToMenu();
+        Program.Tap("MenuSettingController.LogoutClicked");
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<NoticeDialog>() != null);
+
+        Program.Tap("NoticeDialog.OnYesClicked");
+
+        RunUntilScene(SceneName.LoginScene);
+        Assert.Equal(-1, PlayerPrefs.GetInt(Constant.LAST_LOGIN));
+        Assert.False(GlobalService.GetIntansce().IsSocketRealConnected());
+    }
+
+    [Fact]
+    public void EventsOpenTheEventPanelWithTheServersEvents()
+    {
+        ToMenu();
+        MenuSceneController menu = UnityEngine.Object.FindObjectOfType<MenuSceneController>();
+        Assert.False(menu._eventController.gameObject.activeSelf);
+
+        Program.Tap("MenuSceneController.EventClicked");
+
+        StartTests.RunUntil(() => menu._eventController.gameObject.activeSelf);
+        Assert.Equal("Top up", menu._eventController._textAction.text);
+    }
 }

@@ -1,4 +1,5 @@
 // MenuScene's objects whose components the code reads.
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -8,5 +9,12 @@ public static partial class GameScenes
     {
         With(menu, "_username", typeof(Text));
         With(menu, "_moneyText", typeof(Text));
+        // the events panel waits hidden for the list of events; its action label sits on a button of its own
+        EventController events = ((MenuSceneController)menu)._eventController = Hidden(menu.gameObject, "_eventController").AddComponent<EventController>();
+        GameObject button = new GameObject("ActionButton");
+        button.transform.SetParent(events.transform, false);
+        events._buttonActionTransform = button.GetComponent<RectTransform>();
+        events._textAction = Part<Text>(events._buttonActionTransform, "_textAction");
+        events._listEventItem = new List<AvatarDownloader> { Part<AvatarDownloader>(events, "Event0"), Part<AvatarDownloader>(events, "Event1"), Part<AvatarDownloader>(events, "Event2") };
     }
 }

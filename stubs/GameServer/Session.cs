@@ -85,6 +85,7 @@ namespace GameServer
                         case SystemCommand.LOGIN_FACEBOOK: LoginFacebook(m.MsgLoginFaceBookRequest); break;
                         case SystemCommand.LOGIN_REQUEST: LoginNative(m.MsgLoginGameCenterRequest); break;
                         case SystemCommand.PING_MESSAGE: Ping(); break;
+                        case SystemCommand.LIST_EVENT: ListEvents(); break;
                         case SystemCommand.APPSFLYER_INFO: _appsFlyer = m.MsgAppsFlyerMessage; break;
                         // FEEDBACK_USER asks for a survey; there is none to give, so no reply.
                     }
@@ -93,6 +94,7 @@ namespace GameServer
                     switch (m.Command)
                     {
                         case ProfileCommand.PROFILE_REQUEST: Profile(); break;
+                        case ProfileCommand.UPDATE_DISPLAY_NAME: ChooseDisplayName(m.MsgUpdateDisplayName); break;
                     }
                     break;
                 case InGameMessage m:
