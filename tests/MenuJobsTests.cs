@@ -192,12 +192,11 @@ public class MenuJobsTests : IDisposable
     public void EventsOpenTheEventPanelWithTheServersEvents()
     {
         ToMenu();
-        MenuSceneController menu = UnityEngine.Object.FindObjectOfType<MenuSceneController>();
-        Assert.False(menu._eventController.gameObject.activeSelf);
+        Assert.False(UnityEngine.Object.FindObjectOfType<MenuSceneController>()._eventController.gameObject.activeSelf);
 
         Program.Tap("MenuSceneController.EventClicked");
 
-        StartTests.RunUntil(() => menu._eventController.gameObject.activeSelf);
-        Assert.Equal("Top up", menu._eventController._textAction.text);
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<MenuSceneController>()._eventController.gameObject.activeSelf);
+        Assert.Equal("Top up", UnityEngine.Object.FindObjectOfType<MenuSceneController>()._eventController._textAction.text);
     }
 }

@@ -67,7 +67,8 @@ public class BoardController : BaseScene
         _money.text = Utils.ConvertMoneyNormal(myData.Money);
     }
 
-    private void OnDestory()
+    // Named OnDestroy (it was misspelled, so the engine never called it and a left list kept answering cell clicks).
+    private void OnDestroy()
     {
         UnRegister();
         _sortModel.Reset();

@@ -153,7 +153,8 @@ public class MenuSceneController : BaseScene
 		iTween.RotateTo (_backIcon2, iTween.Hash ("z", -10, "time", 0.4f, "easetype", iTween.EaseType.linear));
 	}
 
-    void OnDestory()
+    // Named OnDestroy (it was misspelled, so the engine never called it and a left menu kept answering dispatches).
+    void OnDestroy()
     {
 		UnRegister ();
 		_panelSetting.TouchItemCallback -= AfterTouchItemSetting;
