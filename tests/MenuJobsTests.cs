@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using solsalor.quamelia.proto;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -198,5 +199,79 @@ public class MenuJobsTests : IDisposable
 
         StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<MenuSceneController>()._eventController.gameObject.activeSelf);
         Assert.Equal("Top up", UnityEngine.Object.FindObjectOfType<MenuSceneController>()._eventController._textAction.text);
+    }
+
+    static BoardCellController Row(int roomId)
+    {
+        return UnityEngine.Object.FindObjectsOfType<BoardCellController>().FirstOrDefault(c => c._indexText.text == roomId.ToString());
+    }
+
+    [Fact]
+    public void BlackjackTableListShowsTheRoomsAndReloadRefreshesThem()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnBlackjackClicked");
+        Program.Tap("MenuSceneController.OnBoardListClicked");
+        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntil(() => Row(2711) != null);
+        Assert.Equal("0/3", Row(2711)._sttText.text);
+
+        ServerRoom(2711).Seats[0] = _server.World.SignIn("ann", "facebook", "Ann", string.Empty);
+        Program.Tap("BoardController.OnReloadClicked");
+
+        StartTests.RunUntil(() => Row(2711)._sttText.text == "1/3");
+    }
+
+    // Two taps on the room number sort it downwards; ticking "hide locked" drops the locked room.
+    [Fact]
+    public void SortAndFilterRearrangeTheListLocally()
+    {
+        IngameController.GetInstance().SortData.Reset();
+        PlayerLocalSetting.GetInstance().IsHideLockedTable = false;
+        ServerRoom(2413).Password = "secret";
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
+        RunUntilScene(SceneName.BoardlistScene);
+        BoardListModel list = IngameController.GetInstance().BoardListData;
+
+        Program.Tap("BoardController.OnSortIndexClicked");
+        Program.Tap("BoardController.OnSortIndexClicked");
+        StartTests.RunUntil(() => list.ListRoomDisplay[0].RoomID == 2413);
+        UnityEngine.Object.FindObjectOfType<BoardController>()._filterController._hideLockRoom.OnCheckClicked();
+
+        StartTests.RunUntil(() => list.ListRoomDisplay[0].RoomID == 2412);
+        Assert.Equal(1, PlayerPrefs.GetInt(Constant.HIDE_LOCK_ROOM_SETTING));
+        Assert.Equal(2, list.ListRoomDisplay.Count);
+    }
+
+    // Another player entering a room shows at once in the list looked at (UPDATE_ROOM).
+    [Fact]
+    public void AnotherPlayerEnteringARoomUpdatesTheListLive()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
+        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntil(() => Row(2411) != null);
+        Assert.Equal("0", Row(2411)._viewerText.text);
+
+        using (System.Net.Sockets.TcpClient other = new System.Net.Sockets.TcpClient("127.0.0.1", _server.Port))
+        {
+            Send(other, MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.LOGIN_GUEST)
+                .SetMsgLoginRequest(LoginRequest.CreateBuilder().SetToken("bob")).Build());
+            Send(other, MessageCommand.MAIN_COMMAND.INGAME, InGameMessage.CreateBuilder().SetCommand(InGameCommand.SET_GAME_TYPE)
+                .SetSetGameTypeRequest(SetGameTypeRequest.CreateBuilder().SetGameId(24)).Build());
+            Send(other, MessageCommand.MAIN_COMMAND.INGAME, InGameMessage.CreateBuilder().SetCommand(InGameCommand.JOIN_ROOM)
+                .SetRoomInfor(RoomInfor.CreateBuilder().SetChannelId(1).SetChannelLevel(0).SetRoomId(2411))
+                .SetJoinBoardRequest(JoinBoardRequest.CreateBuilder().SetPassword(string.Empty)).Build());
+
+            StartTests.RunUntil(() => Row(2411)._viewerText.text == "1");
+        }
+    }
+
+    static void Send(System.Net.Sockets.TcpClient client, MessageCommand.MAIN_COMMAND main, object message)
+    {
+        byte[] frame = null;
+        ProtoUtils.GetInstance().ParseToByte(main, message, ref frame);
+        client.GetStream().Write(frame, 0, frame.Length);
     }
 }

@@ -14,6 +14,8 @@ namespace GameServer
     {
         Game _game;
         Room _room;
+        /// <summary>The channel whose room list the player looks at, if it is in no room.</summary>
+        Channel _listing;
 
         /// <summary>The client makes its game controller from the reply, then asks for the channels (poker, blackjack).</summary>
         void SetGameType(int gameId)
@@ -37,14 +39,22 @@ namespace GameServer
 
         /// <summary>
         /// The channel is found by its level: on switching channel the client sends the level chosen with the
-        /// id of the channel it was in (GlobalService.OnInGameRequestRoomList(int)).
+        /// id of the channel it was in (GlobalService.OnInGameRequestRoomList(int)). The player then follows the
+        /// channel's rooms (UPDATE_ROOM) until it enters one.
         /// </summary>
         void ListRooms(GameRoomListRequest request)
         {
             Channel channel = _game.Channels.Find(c => (int)c.Level == request.GameChannelLevel);
+            _listing = channel;
+            _player.Session = this;
+            SendInGame(InGameMessage.CreateBuilder().SetCommand(InGameCommand.REQUEST_ROOM_LIST).SetGameRoomListResponse(RoomList(channel, channel.Rooms)));
+        }
+
+        static GameRoomListResponse.Builder RoomList(Channel channel, IEnumerable<Room> rooms)
+        {
             GameRoomListResponse.Builder list = GameRoomListResponse.CreateBuilder()
                 .SetGameChannelId(channel.Id).SetGameChannelLevel((int)channel.Level);
-            foreach (Room room in channel.Rooms)
+            foreach (Room room in rooms)
             {
                 lock (room)
                 {
@@ -55,7 +65,7 @@ namespace GameServer
                         .SetNumWatching(room.Viewers.Count).SetGameRoomMoneyPoker(Stakes(room)));
                 }
             }
-            SendInGame(InGameMessage.CreateBuilder().SetCommand(InGameCommand.REQUEST_ROOM_LIST).SetGameRoomListResponse(list));
+            return list;
         }
 
         /// <summary>The room's money is its small blind; a buy-in is 20 to 400 small blinds (as FindTableController shows).</summary>
@@ -103,6 +113,7 @@ namespace GameServer
                 room.Viewers.Add(_player);
             }
             _room = room;
+            _listing = null;
             _player.Session = this;
             SendInGame(InGameMessage.CreateBuilder().SetCommand(InGameCommand.JOIN_ROOM).SetJoinBoardResponse(
                 JoinBoardResponse.CreateBuilder().SetIsSuccess(true).SetMaxPlayer(room.MaxPlayer).SetRoomInfor(
@@ -136,7 +147,8 @@ namespace GameServer
 
         /// <summary>
         /// UPDATE_USER_IN_ROOM (the seated players, the first of them owning the room) and UPDATE_POSITION_IN_ROOM
-        /// (their seats) to everyone in the room; the position list brings the client into the game's scene.
+        /// (their seats) to everyone in the room, the position list bringing the client into the game's scene; and
+        /// the room's new line of the list (UPDATE_ROOM) to those looking at its channel's list.
         /// </summary>
         void SendRoomState(Channel channel, Room room)
         {
@@ -163,6 +175,12 @@ namespace GameServer
             }
             SendToRoom(members, InGameMessage.CreateBuilder().SetCommand(InGameCommand.UPDATE_USER_IN_ROOM).SetUpdateUserInRoom(users).Build());
             SendToRoom(members, InGameMessage.CreateBuilder().SetCommand(InGameCommand.UPDATE_POSITION_IN_ROOM).SetMsgPositionInRoom(positions).Build());
+            List<Player> listing;
+            lock (_server.World.Players)
+            {
+                listing = _server.World.Players.Where(p => p.Session != null && p.Session._listing == channel).ToList();
+            }
+            SendToRoom(listing, InGameMessage.CreateBuilder().SetCommand(InGameCommand.UPDATE_ROOM).SetGameRoomListResponse(RoomList(channel, new[] { room })).Build());
         }
 
         /// <summary>
