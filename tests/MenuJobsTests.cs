@@ -274,4 +274,43 @@ public class MenuJobsTests : IDisposable
         ProtoUtils.GetInstance().ParseToByte(main, message, ref frame);
         client.GetStream().Write(frame, 0, frame.Length);
     }
+
+    // The lobby is reached only by the profile's back from the lobby itself (JOBS.md §5): the test opens it
+    // as that back does, once the poker list has given the game its channels.
+    void ToLobby()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
+        RunUntilScene(SceneName.BoardlistScene);
+        Program.Tap("BoardController.OnBackClicked");
+        RunUntilScene(SceneName.MenuScene);
+        SceneManagerCustom.GetInstance().ReplaceScene(SceneName.LobbyScene);
+        RunUntilScene(SceneName.LobbyScene);
+    }
+
+    [Fact]
+    public void LobbyShowsTheTopPlayersAndOpensTheHoldemTableList()
+    {
+        GameServer.Player ann = _server.World.SignIn("ann", "facebook", "Ann", string.Empty);
+        ann.Level = 9;
+        ToLobby();
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectsOfType<LobbyTopCellController>().Any(c => c._username.text == "Ann"));
+        Assert.Equal(2, ProfileController.GetInstance().ListStrongModel.Count);
+
+        Program.Tap("LobbyController.OnHoldemTableClicked");
+
+        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntil(() => Row(2411) != null);
+    }
+
+    [Fact]
+    public void LobbyPlayNowTakesThePlayerToATable()
+    {
+        ToLobby();
+
+        Program.Tap("LobbyController.OnPlayNowClicked");
+
+        RunUntilScene(SceneName.GameScene);
+        Assert.Single(_server.World.Games[0].Channels.SelectMany(c => c.Rooms), r => r.Viewers.Count == 1);
+    }
 }

@@ -95,6 +95,7 @@ namespace GameServer
                     {
                         case ProfileCommand.PROFILE_REQUEST: Profile(); break;
                         case ProfileCommand.UPDATE_DISPLAY_NAME: ChooseDisplayName(m.MsgUpdateDisplayName); break;
+                        case ProfileCommand.TOP_STRONG: TopStrong(); break;
                     }
                     break;
                 case InGameMessage m:
