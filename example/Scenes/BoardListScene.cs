@@ -19,9 +19,7 @@ public static partial class GameScenes
         list.transform.SetParent(board.transform, false);
         for (int i = 0; i < BOARD_ROWS; i++)
         {
-            GameObject row = new GameObject("Row" + i);
-            row.transform.SetParent(list.transform, false);
-            row.AddComponent<BoardCellController>();
+            Part<BoardCellController>(list.transform, "Row" + i);
         }
         ((BoardController)board)._boardList = list.AddComponent<SmartListView>();
     }

@@ -1,7 +1,7 @@
 // Stands in for the game's server: entering and leaving the rooms of any game (INGAME SET_GAME_TYPE,
-// REQUEST_CHANNEL_LIST, REQUEST_ROOM_LIST, JOIN_ROOM, QUICK_PLAY, LEAVE_GAME) and the room-entry replies
-// UPDATE_USER_IN_ROOM and UPDATE_POSITION_IN_ROOM, as IngameMessFactory reads them. A player enters a room
-// as a viewer; the seated players are listed to everyone in the room.
+// REQUEST_CHANNEL_LIST, REQUEST_ROOM_LIST, JOIN_ROOM, QUICK_PLAY, LEAVE_GAME), the room-entry replies
+// UPDATE_USER_IN_ROOM and UPDATE_POSITION_IN_ROOM, and UPDATE_ROOM to the lists looked at, as IngameMessFactory
+// reads them. A player enters a room as a viewer; the seated players are listed to everyone in the room.
 using System;
 using System.Collections.Generic;
 using System.IO;
