@@ -287,7 +287,7 @@ public class MenuJobsTests : IDisposable
         ann.Level = 9;
         ToLobby();
         StartTests.RunUntil(() => UnityEngine.Object.FindObjectsOfType<LobbyTopCellController>().Any(c => c._username.text == "Ann"));
-        Assert.Equal(2, ProfileController.GetInstance().ListStrongModel.Count);
+        Assert.Equal(_server.World.Players.Count + _server.World.Regulars.Count, ProfileController.GetInstance().ListStrongModel.Count);
 
         Program.Tap("LobbyController.OnHoldemTableClicked");
 
