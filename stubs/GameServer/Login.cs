@@ -31,6 +31,7 @@ namespace GameServer
             if (player.LoginType == loginType)
             {
                 _player = player;
+                player.Session = this;
                 reply.SetResult(1).SetUserId(player.Id);
             }
             else

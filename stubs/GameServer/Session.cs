@@ -85,6 +85,11 @@ namespace GameServer
                         case SystemCommand.LOGIN_REQUEST: LoginNative(m.MsgLoginGameCenterRequest); break;
                         case SystemCommand.PING_MESSAGE: Ping(); break;
                         case SystemCommand.APPSFLYER_INFO: _appsFlyer = m.MsgAppsFlyerMessage; break;
+                        case SystemCommand.LIST_MAIL_BOX: ListMail(m.MsgListMailBoxRequestMessage); break;
+                        case SystemCommand.RECEIVE_NCOIN_MAIL_BOX: ReceiveMailCoins(m.MsgMailReceiveNcoinMessage); break;
+                        case SystemCommand.DELETE_MAIL_BOX: DeleteMail(m.MsgDeleteMailMessage); break;
+                        case SystemCommand.SYSTEM_FREE_NCOIN: FreeCoin(m.MsgFreeNcoinRequestMessage); break;
+                        case SystemCommand.RECEIVED_DAILY_REWARD: DailyReward(m.MsgDailyRewardRequest); break;
                         // FEEDBACK_USER asks for a survey; there is none to give, so no reply.
                     }
                     break;
@@ -98,6 +103,7 @@ namespace GameServer
                     switch (m.Command)
                     {
                         case InGameCommand.GET_LIST_GAME: ListGames(); break;
+                        case InGameCommand.ACCEPT_INVITE: AcceptInvite(m.AcceptInvitation); break;
                     }
                     break;
             }

@@ -15,6 +15,12 @@ namespace GameServer
         public string Avatar;
         public long Money;
         public int Level;
+        public readonly List<Mail> Mails = Mail.Welcome();
+        public readonly FreeCoins FreeCoins = new FreeCoins();
+        /// <summary>The room of the last invitation the player accepted.</summary>
+        public int AcceptedRoom;
+        /// <summary>The connection it last signed in on.</summary>
+        internal Session Session;
     }
 
     public class Game

@@ -1,0 +1,92 @@
+// Stands in for the game's server: what it pushes to a signed-in player unasked (SYSTEM UPDATE_MONEY, PUSH_MESSAGE,
+// ERROR_COMMAND, LOGIN_SAME_ACCOUNT, INGAME INVITE_PLAY), dropping the player's connection, and the invitation
+// accepted (INGAME ACCEPT_INVITE). Notices is the public way a test or the console triggers them.
+using solsalor.quamelia.proto;
+
+namespace GameServer
+{
+    public static class Notices
+    {
+        /// <summary>Adds the money (negative takes it) and tells the player with the text.</summary>
+        public static void UpdateMoney(Player player, long money, string content)
+        {
+            player.Session.Pay(money, content);
+        }
+
+        /// <summary>A notice of PushType: 2 dialog, 3 banner, 5 forced update (link: the store page), 7 shop, 9 free coins.</summary>
+        public static void Push(Player player, PushType type, string content, string link)
+        {
+            player.Session.Push(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PUSH_MESSAGE)
+                .SetMsgPush(PushMessage.CreateBuilder().SetType(type).SetContent(content).SetLink(link)).Build());
+        }
+
+        public static void Error(Player player, string content)
+        {
+            player.Session.Error(content);
+        }
+
+        /// <summary>An invitation from another player to the room.</summary>
+        public static void Invite(Player player, string from, Game game, Channel channel, Room room)
+        {
+            InvitePlayGame.Builder invite = InvitePlayGame.CreateBuilder().SetInviteName(from).SetGameID(game.Id)
+                .SetChannelID(channel.Id).SetChannelLevel((int)channel.Level).SetRoomID(room.Id).SetRoomMoney((int)room.Money)
+                .SetPass(string.Empty).SetDesc("1/" + room.MaxPlayer).SetPlayerInRoom("1/" + room.MaxPlayer);
+            player.Session.Push(InGameMessage.CreateBuilder().SetCommand(InGameCommand.INVITE_PLAY).SetInvitePlayGame(invite).Build());
+        }
+
+        /// <summary>Tells the player its account signed in elsewhere, then drops its connection.</summary>
+        public static void SameAccount(Player player)
+        {
+            player.Session.Push(SystemMessage.CreateBuilder().SetCommand(SystemCommand.LOGIN_SAME_ACCOUNT).Build());
+            Drop(player);
+        }
+
+        /// <summary>Closes the player's connection, as a server restart or a network fault would.</summary>
+        public static void Drop(Player player)
+        {
+            player.Session.Drop();
+        }
+    }
+
+    partial class Session
+    {
+        internal void Push(SystemMessage message)
+        {
+            Send(MessageCommand.MAIN_COMMAND.SYSTEM, message);
+        }
+
+        internal void Push(InGameMessage message)
+        {
+            Send(MessageCommand.MAIN_COMMAND.INGAME, message);
+        }
+
+        internal void Drop()
+        {
+            _client.Close();
+        }
+
+        internal void Pay(long money, string content)
+        {
+            long total;
+            lock (_player)
+            {
+                total = _player.Money += money;
+            }
+            Send(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.UPDATE_MONEY)
+                .SetMsgUpdateMoney(UpdateMoney.CreateBuilder().SetUserId(_player.Id).SetMoney(money).SetUserMoney(total)
+                    .SetContent(content).SetIsShowMoney(true)).Build());
+        }
+
+        internal void Error(string content)
+        {
+            Send(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.ERROR_COMMAND)
+                .SetMsgError(global::solsalor.quamelia.proto.Error.CreateBuilder().SetError_(content)).Build());
+        }
+
+        /// <summary>Kept on the player: which room it accepted an invitation to.</summary>
+        void AcceptInvite(AcceptInvitation accept)
+        {
+            _player.AcceptedRoom = accept.RoomID;
+        }
+    }
+}

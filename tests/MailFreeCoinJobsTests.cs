@@ -1,0 +1,175 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using solsalor.quamelia.proto;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Xunit;
+
+// The mail box and free coins (JOBS.md §9, §10), each from the program's start through the menu.
+[Collection("engine")]
+public class MailFreeCoinJobsTests : IDisposable
+{
+    readonly GameServer.Server _server = new GameServer.Server(0);
+
+    public MailFreeCoinJobsTests()
+    {
+        Host.Reset();
+        Fresh();
+        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
+        GameScenes.Register();
+        _server.Start();
+    }
+
+    public void Dispose()
+    {
+        Leave(_server);
+    }
+
+    // Ends the session: the server stand-in closes and the client takes its disconnect, then the engine is reset.
+    internal static void Leave(GameServer.Server server)
+    {
+        server.Stop();
+        System.Threading.Thread.Sleep(300);
+        Host.Reset(); // CleanUpManager's OnDestroy cleans GlobalService up
+        Fresh();
+    }
+
+    // A fresh GlobalService, no current scene, and a Messenger without the listeners destroyed scenes left on it.
+    internal static void Fresh()
+    {
+        GlobalService.GetIntansce().Reset();
+        SceneManagerCustom.GetInstance().CurScene = string.Empty;
+        ((System.Collections.IDictionary)typeof(Messenger).GetField("_eventTable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+    }
+
+    internal static MenuSceneController ToMenu(GameServer.Server server)
+    {
+        StartTests.StartAsGuest(server.Port);
+        StartTests.RunUntil(() => SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene && server.World.Players.Count == 1);
+        return UnityEngine.Object.FindObjectOfType<MenuSceneController>();
+    }
+
+    MailBoxSceneController OpenMailBox()
+    {
+        ToMenu(_server);
+        Program.Tap("MenuSceneController.MailBoxClicked");
+        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == SceneName.MailBoxScene && Rows().Length > 0);
+        return UnityEngine.Object.FindObjectOfType<MailBoxSceneController>();
+    }
+
+    static MailBoxScrollviewItem[] Rows()
+    {
+        return UnityEngine.Object.FindObjectsOfType<MailBoxScrollviewItem>().Where(r => r.gameObject.activeInHierarchy).ToArray();
+    }
+
+    static void OpenGifts()
+    {
+        Program.Tap("MailBoxSceneController.OnGiftButtonClick");
+        StartTests.RunUntil(() => Rows().Length == 2 && Rows()[0]._title.text == "Welcome gift");
+    }
+
+    [Fact]
+    public void MailBoxOpensOnNoticesWithTabsAndPages()
+    {
+        MailBoxSceneController mailBox = OpenMailBox();
+        StartTests.RunUntil(() => Rows().Length == GameServer.MailBox.PAGE);
+        Assert.Equal("1 out of 2 page", mailBox._mailAmountText.text);
+        Assert.True(mailBox._tabGift.activeSelf && mailBox._tabCardPay.activeSelf && mailBox._tabNotice.activeSelf);
+
+        Program.Tap("MailBoxSceneController.OnNextPageButtonClick");
+        StartTests.RunUntil(() => mailBox._mailAmountText.text == "2 out of 2 page");
+        Assert.Equal("Notice 4", SystemController.GetInstance().MailBox.ListMail.Single().Title);
+
+        Program.Tap("MailBoxSceneController.OnGiftButtonClick");
+        StartTests.RunUntil(() => SystemController.GetInstance().MailBox.Type == MailBoxType.MAIL_GIFT && mailBox._mailAmountText.text == "1 out of 1 page");
+        Assert.Equal(new[] { "Welcome gift", "Weekend gift" }, SystemController.GetInstance().MailBox.ListMail.Select(m => m.Title));
+    }
+
+    [Fact]
+    public void ExpandingAMailShowsItsContent()
+    {
+        OpenMailBox();
+        StartTests.RunUntil(() => Rows().Length > 0 && !Rows()[0]._content.gameObject.activeSelf);
+        MailBoxScrollviewItem row = Rows()[0];
+
+        row.OnExpandContentClick();
+        StartTests.RunUntil(() => row._content.gameObject.activeSelf);
+        Assert.False(row._shortDes.gameObject.activeSelf);
+        Assert.Equal("News number 1 from the casino.", row._content.text);
+    }
+
+    [Fact]
+    public void ClaimingAGiftPaysItsCoinsAndTakesTheMailAway()
+    {
+        MailBoxSceneController mailBox = OpenMailBox();
+        GameServer.Player player = _server.World.Players[0];
+        OpenGifts();
+
+        Rows()[0].OnReceiveButtonClick();
+
+        StartTests.RunUntil(() => SystemController.GetInstance().MailBox.ListMail.Count == 1);
+        Assert.Equal(101000, player.Money);
+        Assert.Equal(101000, ProfileController.GetInstance().MyData.Money);
+        Assert.Equal(Utils.ConvertMoneyNormal(1000), MoneyUpdateDialog.GetInstance()._money.text);
+        Assert.Equal("Weekend gift", SystemController.GetInstance().MailBox.ListMail[0].Title);
+    }
+
+    [Fact]
+    public void AMailClaimedTwiceIsRefused()
+    {
+        OpenMailBox();
+        GameServer.Player player = _server.World.Players[0];
+        OpenGifts();
+        MailBoxScrollviewItem row = Rows()[1];
+
+        row.OnReceiveButtonClick();
+        StartTests.RunUntil(() => player.Money == 102000);
+        row.OnReceiveButtonClick();
+
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<NoticeDialog>() != null);
+        Assert.Equal("This mail has no coins to receive.", UnityEngine.Object.FindObjectOfType<NoticeDialog>()._content.text);
+        Assert.Equal(102000, player.Money);
+    }
+
+    [Fact]
+    public void DeletingANoticeRemovesIt()
+    {
+        OpenMailBox();
+        GameServer.Player player = _server.World.Players[0];
+        StartTests.RunUntil(() => Rows().Length == GameServer.MailBox.PAGE);
+
+        Rows()[0].OnDeleteMailBoxClick();
+
+        StartTests.RunUntil(() => player.Mails.Count == 6 && SystemController.GetInstance().MailBox.ListMail.Count == 2);
+        Assert.DoesNotContain(player.Mails, m => m.Title == "Notice 1");
+        Assert.Equal("Notice 2", SystemController.GetInstance().MailBox.ListMail[0].Title);
+    }
+
+    [Fact]
+    public void DeleteWithNothingTickedDeletesNothing()
+    {
+        MailBoxSceneController mailBox = OpenMailBox();
+        StartTests.RunUntil(() => Rows().Length == GameServer.MailBox.PAGE);
+
+        Program.Tap("MailBoxSceneController.OnDeleteButtonClick");
+
+        StartTests.RunUntil(() => !WaittingLayerScript.GetInstance().gameObject.activeInHierarchy);
+        Assert.Equal(7, _server.World.Players[0].Mails.Count);
+        Assert.Equal(GameServer.MailBox.PAGE, SystemController.GetInstance().MailBox.ListMail.Count);
+    }
+
+    [Fact]
+    public void ANewMailLightsTheMenuBadge()
+    {
+        MenuSceneController menu = ToMenu(_server);
+        menu._mailBoxNotifiIcon.SetActive(false);
+
+        GameServer.MailBox.Send(_server.World.Players[0], new GameServer.Mail { Type = MailBoxType.MAIL_GIFT, Title = "Gift", Content = "More coins.", Money = 500 });
+
+        StartTests.RunUntil(() => menu._mailBoxNotifiIcon.activeSelf);
+        Assert.Equal("4", SystemController.GetInstance().SysModel.MailBoxCount);
+    }
+}
