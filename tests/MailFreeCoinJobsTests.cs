@@ -172,4 +172,104 @@ public class MailFreeCoinJobsTests : IDisposable
         StartTests.RunUntil(() => menu._mailBoxNotifiIcon.activeSelf);
         Assert.Equal("4", SystemController.GetInstance().SysModel.MailBoxCount);
     }
+
+    FreeCoinSceneController OpenFreeCoins()
+    {
+        ToMenu(_server);
+        Program.Tap("MenuSceneController.FreeCoinClicked");
+        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == SceneName.FreeCoinScene && Category("FREE_DAILY_REWARD") != null);
+        FreeCoinSceneController freeCoin = UnityEngine.Object.FindObjectOfType<FreeCoinSceneController>();
+        StartTests.RunUntil(() => freeCoin._dailyScrollViewItems[6]._money.text == Utils.ConvertMoneyNormal(7000));
+        return freeCoin;
+    }
+
+    static FreeCoinTypeButton Category(string title)
+    {
+        return UnityEngine.Object.FindObjectsOfType<FreeCoinTypeButton>().FirstOrDefault(b => b._contentText.text == title);
+    }
+
+    [Fact]
+    public void FreeCoinsListTheCategoriesAndOpenTheDailyReward()
+    {
+        FreeCoinSceneController freeCoin = OpenFreeCoins();
+
+        Assert.Equal(GameServer.FreeCoins.Rewards.Count, UnityEngine.Object.FindObjectsOfType<FreeCoinTypeButton>().Length);
+        Assert.True(freeCoin._claimDailyRewardButton.interactable);
+        Assert.Equal(FreeCoinModel.FreeCoinType.DAILY, SystemController.GetInstance().FreeCoinModel.CurrentDetailType);
+    }
+
+    [Fact]
+    public void ACategoryShowsItsRewards()
+    {
+        OpenFreeCoins();
+
+        Category("FREE_ACHIVEMENT").OnClick();
+
+        StartTests.RunUntil(() => SystemController.GetInstance().FreeCoinModel.CurrentDetailType == FreeCoinModel.FreeCoinType.ACHIEVEMENT
+            && UnityEngine.Object.FindObjectsOfType<DailyQuestScrollViewItem>().Any(r => r._reward.text == Utils.ConvertMoneyNormal(20000)));
+    }
+
+    [Fact]
+    public void TheDailyRewardPaysOnce()
+    {
+        FreeCoinSceneController freeCoin = OpenFreeCoins();
+        GameServer.Player player = _server.World.Players[0];
+
+        Program.Tap("FreeCoinSceneController.OnReceiveDailyRewardClick");
+
+        StartTests.RunUntil(() => freeCoin._moneyText.text == Utils.ConvertMoneyNormal(101000));
+        Assert.Equal(101000, player.Money);
+        Assert.False(freeCoin._claimDailyRewardButton.interactable);
+        Assert.Equal(Utils.ConvertMoneyNormal(1000), MoneyUpdateDialog.GetInstance()._money.text);
+    }
+
+    [Fact]
+    public void ADailyRewardTakenTodayIsRefused()
+    {
+        OpenFreeCoins();
+        GameServer.Player player = _server.World.Players[0];
+        player.FreeCoins.DailyTaken = true;
+
+        Program.Tap("FreeCoinSceneController.OnReceiveDailyRewardClick");
+
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<NoticeDialog>() != null);
+        Assert.Equal("Today's reward was already received.", UnityEngine.Object.FindObjectOfType<NoticeDialog>()._content.text);
+        Assert.Equal(100000, player.Money);
+    }
+
+    [Fact]
+    public void AQuestRewardIsReceived()
+    {
+        FreeCoinSceneController freeCoin = OpenFreeCoins();
+        Category("FREE_DAILY_QUEST").OnClick();
+        StartTests.RunUntil(() => SystemController.GetInstance().FreeCoinModel.CurrentDetailType == FreeCoinModel.FreeCoinType.FREE_DAILY_QUEST);
+
+        Program.Tap("FreeCoinSceneController.OnReceiveDailyQuestClick");
+
+        StartTests.RunUntil(() => SystemController.GetInstance().FreeCoinModel.ListDailyQuest.Single().IsReceived);
+        Assert.Equal(103000, _server.World.Players[0].Money);
+        Assert.Equal(Utils.ConvertMoneyNormal(103000), freeCoin._moneyText.text);
+    }
+
+    [Fact]
+    public void AnOnlineRewardsActionLinkStartsItsGame()
+    {
+        OpenFreeCoins();
+        Category("FREE_ONLINE_EVENT").OnClick();
+        OnlineEventItem item = null;
+        StartTests.RunUntil(() => (item = UnityEngine.Object.FindObjectsOfType<OnlineEventItem>().FirstOrDefault(i => i._title.text == "Play 5 minutes")) != null);
+        TextWriter console = Console.Out;
+        StringWriter log = new StringWriter();
+        Console.SetOut(TextWriter.Synchronized(log));
+        try
+        {
+            item.OnActionButtonClick();
+
+            StartTests.RunUntil(() => log.ToString().Contains("recv INGAME QUICK_PLAY"));
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+    }
 }
