@@ -64,6 +64,8 @@ public static partial class GameScenes
         start._connectSocket = login.GetComponent<ConnectSocketController>();
         start._canNotLoginDialog = Hidden(login, "CanNotLoginDialog");
         start._forceUpdateDialog = Hidden(login, "ForceUpdateDialog").AddComponent<ForceUpdateDialog>();
+        start._startSceneEffect = Part<StartSceneEffect>(start, "_startSceneEffect");
+        start._startSceneEffect._socialLoginController = login.GetComponent<SocialLoginController>();
         Root("DispatchManager", typeof(DispatchManager));
         Root("CleanUpManager", typeof(CleanUpManager));
         Root("PingPongObject", typeof(PingPongObject));

@@ -1,4 +1,5 @@
-// Stands in for the game's server: sign-in (SYSTEM LOGIN_GUEST, LOGIN_FACEBOOK, LOGIN_REQUEST) and the ping reply.
+// Stands in for the game's server: sign-in (SYSTEM LOGIN_GUEST, LOGIN_FACEBOOK, LOGIN_REQUEST; an account signing in
+// again drops its other connection with LOGIN_SAME_ACCOUNT) and the ping reply.
 using solsalor.quamelia.proto;
 
 namespace GameServer
@@ -31,6 +32,7 @@ namespace GameServer
             if (player.LoginType == loginType)
             {
                 _player = player;
+                if (player.Session != null && player.Session != this && player.Session._client.Connected) Notices.SameAccount(player);
                 player.Session = this;
                 reply.SetResult(1).SetUserId(player.Id);
             }
@@ -40,11 +42,13 @@ namespace GameServer
             }
             Send(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder()
                 .SetCommand(SystemCommand.LOGIN_RESPONSE).SetMsgLoginResponse(reply).Build());
+            if (_player == player && _server.World.UpdateLink != null) Notices.Push(player, PushType.FORCE_UPDATE, "A new version is out.", _server.World.UpdateLink);
         }
 
         /// <summary>Any PING_MESSAGE reply clears the client's count of unanswered pings (SystemController.Ping).</summary>
         void Ping()
         {
+            if (_player != null && _player.PingsUnanswered) return;
             Send(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.PING_MESSAGE).Build());
         }
     }

@@ -21,6 +21,8 @@ namespace GameServer
         public int AcceptedRoom;
         /// <summary>The connection it last signed in on.</summary>
         internal Session Session;
+        /// <summary>Its pings go unanswered, as on a connection that stopped passing data.</summary>
+        public bool PingsUnanswered;
     }
 
     public class Game
@@ -48,6 +50,8 @@ namespace GameServer
     {
         public readonly List<Player> Players = new List<Player>();
         public readonly List<Game> Games = new List<Game>();
+        /// <summary>When set, a client signing in is told to update first (PUSH_MESSAGE FORCE_UPDATE with this store link).</summary>
+        public string UpdateLink;
 
         public World()
         {

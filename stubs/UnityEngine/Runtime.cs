@@ -72,7 +72,9 @@ namespace UnityEngine
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
         public static event LogCallback logMessageReceived;
-        internal static void Raise(string condition, string stack, LogType type) { var h = logMessageReceived; if (h != null) h(condition, stack, type); }
+        static readonly object raising = new object();
+        // one message at a time: the listeners are written for Unity, which calls them from one thread only
+        internal static void Raise(string condition, string stack, LogType type) { var h = logMessageReceived; if (h != null) lock (raising) h(condition, stack, type); }
 
         public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
         public static SystemLanguage systemLanguage { get { return SystemLanguage.English; } }
