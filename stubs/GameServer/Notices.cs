@@ -1,12 +1,42 @@
 // Stands in for the game's server: what it pushes to a signed-in player unasked (SYSTEM UPDATE_MONEY, PUSH_MESSAGE,
 // ERROR_COMMAND, LOGIN_SAME_ACCOUNT, INGAME INVITE_PLAY), dropping the player's connection, and the invitation
 // accepted (INGAME ACCEPT_INVITE). Notices is the public way a test or the console triggers them.
+using System.Linq;
 using solsalor.quamelia.proto;
 
 namespace GameServer
 {
     public static class Notices
     {
+        /// <summary>
+        /// A console line, for the player signed in last: "money AMOUNT TEXT", "push TYPE TEXT" (TYPE a PushType number),
+        /// "error TEXT", "invite", "mail", "same" (signed in elsewhere) or "drop". Says what it did.
+        /// </summary>
+        public static string Command(World world, string line)
+        {
+            string[] words = line.Trim().Split(new[] { ' ' }, 3);
+            Player player;
+            lock (world.Players)
+            {
+                player = world.Players.LastOrDefault(p => p.Session != null);
+            }
+            if (player == null) return "no player signed in";
+            string text = words.Length > 2 ? words[2] : string.Empty;
+            Game poker = world.Games[0];
+            switch (words[0])
+            {
+                case "money": UpdateMoney(player, long.Parse(words[1]), text); break;
+                case "push": Push(player, (PushType)int.Parse(words[1]), text, "http://127.0.0.1/"); break;
+                case "error": Error(player, line.Trim().Substring(5).Trim()); break;
+                case "invite": Invite(player, "Alice", poker, poker.Channels[0], poker.Channels[0].Rooms[0]); break;
+                case "mail": MailBox.Send(player, new Mail { Type = MailBoxType.MAIL_GIFT, Title = "Gift", Content = "Coins for you.", Money = 500 }); break;
+                case "same": SameAccount(player); break;
+                case "drop": Drop(player); break;
+                default: return "commands: money AMOUNT TEXT, push TYPE TEXT, error TEXT, invite, mail, same, drop";
+            }
+            return words[0] + " sent to " + player.DisplayName;
+        }
+
         /// <summary>Adds the money (negative takes it) and tells the player with the text.</summary>
         public static void UpdateMoney(Player player, long money, string content)
         {

@@ -76,10 +76,16 @@ namespace GameServer
 
     public static class Program
     {
-        /// <summary>Argument: the port to listen on.</summary>
+        /// <summary>Argument: the port to listen on. Each line typed is a push to the player signed in last (Notices.Command).</summary>
         public static void Main(string[] args)
         {
-            new Server(args.Length > 0 ? int.Parse(args[0]) : 0).Start();
+            Server server = new Server(args.Length > 0 ? int.Parse(args[0]) : 0);
+            server.Start();
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                Console.WriteLine(Notices.Command(server.World, line));
+            }
             Thread.Sleep(Timeout.Infinite);
         }
     }
