@@ -118,6 +118,22 @@ public class MailFreeCoinJobsTests : IDisposable
     }
 
     [Fact]
+    public void ClaimingAfterTheMailBoxWasOpenedBeforeTakesOneMail()
+    {
+        OpenMailBox();
+        Program.Tap("MailBoxSceneController.OnBackButtonClick");
+        StartTests.RunUntil(() => SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene && Rows().Length == 0);
+        Program.Tap("MenuSceneController.MailBoxClicked");
+        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == SceneName.MailBoxScene && Rows().Length > 0);
+        OpenGifts();
+
+        Rows()[0].OnReceiveButtonClick();
+
+        StartTests.RunUntil(() => Rows().Length == 1);
+        Assert.Equal("Weekend gift", SystemController.GetInstance().MailBox.ListMail.Single().Title);
+    }
+
+    [Fact]
     public void AMailClaimedTwiceIsRefused()
     {
         OpenMailBox();

@@ -90,9 +90,12 @@ public class MailBoxSceneController : BaseScene
     void OnDestroy()
     {
         UnRegister();
-        // Only the expand listener is removed here; the other listeners added in Start stay
-        // registered.
+        // Every listener added in Start is removed: one left behind made a later visit's claimed
+        // mail take a second mail out of the shared list.
         Messenger.RemoveListener<int, float, bool>("OnMailItemExpand", OnMailItemExpand);        
+        Messenger.RemoveListener<int>("OnMailCardPayYesClick", OnMailCardPayYesClick);
+        Messenger.RemoveListener<int, int, bool>("OnDeleteCheckBoxTick", OnDeleteCheckBoxTick);
+        Messenger.RemoveListener<int>("OnFadeMailReceiveItemComplete", OnFadeMailReceiveItemComplete);
     }
 	
     public override void OnIngame(int subCommand, BaseModel model)
