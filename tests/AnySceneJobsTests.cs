@@ -139,9 +139,15 @@ public class AnySceneJobsTests : IDisposable
     {
         GameServer.Player player = ToMenu();
 
-        GameServer.Notices.SameAccount(player);
+        using (System.Net.Sockets.TcpClient elsewhere = new System.Net.Sockets.TcpClient("127.0.0.1", _server.Port))
+        {
+            byte[] frame = null;
+            ProtoUtils.GetInstance().ParseToByte(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.LOGIN_GUEST)
+                .SetMsgLoginRequest(LoginRequest.CreateBuilder().SetToken(player.Name)).Build(), ref frame);
+            elsewhere.GetStream().Write(frame, 0, frame.Length);
 
-        StartTests.RunUntil(() => SystemController.GetInstance().IsLoginSameAcc);
+            StartTests.RunUntil(() => SystemController.GetInstance().IsLoginSameAcc);
+        }
         Frames(15f);
         Assert.False(GlobalService.GetIntansce().IsSocketRealConnected());
     }

@@ -118,6 +118,24 @@ public class MailFreeCoinJobsTests : IDisposable
     }
 
     [Fact]
+    public void ACardTopUpIsClaimedAfterItsConfirmDialog()
+    {
+        MailBoxSceneController mailBox = OpenMailBox();
+        Program.Tap("MailBoxSceneController.OnCardPayButtonClick");
+        StartTests.RunUntil(() => Rows().Length == 1 && Rows()[0]._title.text == "Card top-up");
+
+        Rows()[0].OnReceiveButtonClick();
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<NoticeDialog>() != null);
+        Assert.Equal(100000, _server.World.Players[0].Money);
+        Program.Tap("NoticeDialog.OnYesClicked");
+
+        StartTests.RunUntil(() => mailBox._deleteMailButton.gameObject.activeSelf);
+        Assert.Equal(105000, _server.World.Players[0].Money);
+        Assert.Equal("Delete (1)", mailBox._deleteMailButtonText.text);
+        Assert.False(Rows()[0]._receiveButton.gameObject.activeSelf);
+    }
+
+    [Fact]
     public void ClaimingAfterTheMailBoxWasOpenedBeforeTakesOneMail()
     {
         OpenMailBox();
