@@ -117,6 +117,14 @@ public static partial class GameScenes
         return go;
     }
 
+    /// <summary>A child named after the owner's field, carrying the component the field holds.</summary>
+    static T Part<T>(Component owner, string field) where T : Component
+    {
+        GameObject go = new GameObject(field);
+        go.transform.SetParent(owner.transform, false);
+        return go.AddComponent<T>();
+    }
+
     /// <summary>A child the scene keeps hidden until the code shows it.</summary>
     static GameObject Hidden(GameObject parent, string name)
     {

@@ -20,12 +20,4 @@ public static partial class GameScenes
         row._content.gameObject.AddComponent<ContentSizeFitter>();
         mailBox._mailboxScrollView.item = row;
     }
-
-    /// <summary>A child named after the owner's field, carrying the component the field holds.</summary>
-    static T Part<T>(Component owner, string field) where T : Component
-    {
-        GameObject go = new GameObject(field);
-        go.transform.SetParent(owner.transform, false);
-        return go.AddComponent<T>();
-    }
 }

@@ -37,7 +37,7 @@ namespace GameServer
                 {
                     bool taken = type == FreeNcoinType.FREE_DAILY_REWARD ? coins.DailyTaken : coins.Taken.Contains(type);
                     list.AddList(listFreeNcoin.CreateBuilder().SetId((int)type).SetType(type).SetTitle(type.ToString()).SetStatus(true)
-                        .SetIsReceived(taken ? ReceiveStatusType.RECEIVE_COMPLETED : ReceiveStatusType.COMPLETED));
+                        .SetIsReceived(taken ? ReceiveStatusType.RECEIVE_COMPLETED : ReceiveStatusType.NOT_RECEIVE));
                 }
                 SendFreeCoin(list);
                 return;
