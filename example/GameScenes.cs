@@ -65,6 +65,8 @@ public static partial class GameScenes
         start._connectSocket = login.GetComponent<ConnectSocketController>();
         start._canNotLoginDialog = Hidden(login, "CanNotLoginDialog");
         start._forceUpdateDialog = Hidden(login, "ForceUpdateDialog").AddComponent<ForceUpdateDialog>();
+        start._startSceneEffect = Part<StartSceneEffect>(start, "_startSceneEffect");
+        start._startSceneEffect._socialLoginController = login.GetComponent<SocialLoginController>();
         Root("DispatchManager", typeof(DispatchManager));
         Root("CleanUpManager", typeof(CleanUpManager));
         Root("PingPongObject", typeof(PingPongObject));
@@ -113,6 +115,14 @@ public static partial class GameScenes
         foreach (Type type in components) go.AddComponent(type);
         owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(owner, go);
         return go;
+    }
+
+    /// <summary>A child of the owner named as given (after the field it fills), carrying the component.</summary>
+    static T Part<T>(Component owner, string field) where T : Component
+    {
+        GameObject go = new GameObject(field);
+        go.transform.SetParent(owner.transform, false);
+        return go.AddComponent<T>();
     }
 
     /// <summary>A child the scene keeps hidden until the code shows it.</summary>

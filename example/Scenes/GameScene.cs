@@ -48,12 +48,4 @@ public static partial class GameScenes
         selector._listContent = new List<string>(System.Array.ConvertAll(values, v => v.ToString()));
         return selector;
     }
-
-    /// <summary>A child of the owner named as given, carrying the component, for a field of that component's type.</summary>
-    static T Part<T>(Component owner, string name) where T : Component
-    {
-        GameObject go = new GameObject(name);
-        go.transform.SetParent(owner.transform, false);
-        return go.AddComponent<T>();
-    }
 }

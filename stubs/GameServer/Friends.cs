@@ -36,7 +36,7 @@ namespace GameServer
             string text = request.Content.Trim();
             if (text.Length == 0)
             {
-                SendError("Type a name to search for.");
+                Error("Type a name to search for.");
                 return;
             }
             SendFriends(_server.World.Players.Concat(_server.World.Regulars)
@@ -73,6 +73,7 @@ namespace GameServer
         /// </summary>
         void AcceptInvite(AcceptInvitation request)
         {
+            _player.AcceptedRoom = request.RoomID;
             Game game = _server.World.Games.Find(g => g.Id == request.GameID);
             Channel channel = game == null ? null : game.Channels.Find(c => (int)c.Level == request.ChannelLevel);
             Room room = channel == null ? null : channel.Rooms.Find(r => r.Id == request.RoomID);

@@ -76,7 +76,7 @@ namespace GameServer
             }
             else
             {
-                SendError("This account is not signed in with Facebook.");
+                Error("This account is not signed in with Facebook.");
             }
         }
 
@@ -107,19 +107,12 @@ namespace GameServer
             }
             if (refused != null)
             {
-                SendError(refused);
+                Error(refused);
                 return;
             }
             Send(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.UPDATE_MONEY)
                 .SetMsgUpdateMoney(UpdateMoney.CreateBuilder().SetUserId(_player.Id).SetMoney(-request.Money).SetUserMoney(_player.Money)
                     .SetContent("You sent " + request.Money + " to " + request.UserNameRecieve + ".").SetIsShowMoney(true)).Build());
-        }
-
-        /// <summary>SYSTEM ERROR_COMMAND: the client shows the text in a dialog.</summary>
-        void SendError(string text)
-        {
-            Send(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.ERROR_COMMAND)
-                .SetMsgError(Error.CreateBuilder().SetError_(text)).Build());
         }
     }
 }

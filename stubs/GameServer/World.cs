@@ -17,7 +17,7 @@ namespace GameServer
         public string FacebookAvatar;
         public long Money;
         public int Level;
-        /// <summary>The connection the player is signed in on, once in a room; replies to the room go there.</summary>
+        /// <summary>The connection the player last signed in on; replies to its room go there.</summary>
         internal Session Session;
         public bool Online;
         public string LastLogin = string.Empty;
@@ -28,6 +28,12 @@ namespace GameServer
         public readonly List<Player> Friends = new List<Player>();
         /// <summary>By game id; a game not played yet has none (Profile.cs).</summary>
         public readonly Dictionary<int, Achievement> Achievements = new Dictionary<int, Achievement>();
+        public readonly List<Mail> Mails = Mail.Welcome();
+        public readonly FreeCoins FreeCoins = new FreeCoins();
+        /// <summary>The room of the last invitation the player accepted.</summary>
+        public int AcceptedRoom;
+        /// <summary>Its pings go unanswered, as on a connection that stopped passing data.</summary>
+        public bool PingsUnanswered;
     }
 
     public class Game
@@ -66,6 +72,8 @@ namespace GameServer
         /// <summary>Players who do not sign in here; each new player starts with them as friends (Friends.cs).</summary>
         public readonly List<Player> Regulars;
         public readonly List<string> FreeAvatars = new List<string> { "avatar/free1.png", "avatar/free2.png", "avatar/free3.png" };
+        /// <summary>When set, a client signing in is told to update first (PUSH_MESSAGE FORCE_UPDATE with this store link).</summary>
+        public string UpdateLink;
 
         public World()
         {
