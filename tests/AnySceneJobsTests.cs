@@ -16,10 +16,7 @@ public class AnySceneJobsTests : IDisposable
 
     public AnySceneJobsTests()
     {
-        Host.Reset();
-        MailFreeCoinJobsTests.Fresh();
-        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
-        GameScenes.Register();
+        StartTests.ResetGame();
         _server.Start();
     }
 

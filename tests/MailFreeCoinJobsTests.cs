@@ -16,10 +16,7 @@ public class MailFreeCoinJobsTests : IDisposable
 
     public MailFreeCoinJobsTests()
     {
-        Host.Reset();
-        Fresh();
-        Host.ResourcesRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
-        GameScenes.Register();
+        StartTests.ResetGame();
         _server.Start();
     }
 
@@ -33,16 +30,7 @@ public class MailFreeCoinJobsTests : IDisposable
     {
         server.Stop();
         System.Threading.Thread.Sleep(300);
-        Host.Reset(); // CleanUpManager's OnDestroy cleans GlobalService up
-        Fresh();
-    }
-
-    // A fresh GlobalService, no current scene, and a Messenger without the listeners destroyed scenes left on it.
-    internal static void Fresh()
-    {
-        GlobalService.GetIntansce().Reset();
-        SceneManagerCustom.GetInstance().CurScene = string.Empty;
-        ((System.Collections.IDictionary)typeof(Messenger).GetField("_eventTable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+        StartTests.ResetGame();
     }
 
     internal static MenuSceneController ToMenu(GameServer.Server server)

@@ -18,7 +18,7 @@ public class StartTests : IDisposable
     }
 
     // A fresh engine with the host's scenes, and the game's singletons that outlive a run put back: a cleaned-up
-    // GlobalService has stopped its sender, and the scene history and the controllers keep what the last run got.
+    // GlobalService has stopped its sender, the scene history, the controllers and the settings keep what the last run got.
     internal static void ResetGame()
     {
         Host.Reset();
@@ -26,8 +26,10 @@ public class StartTests : IDisposable
         GameScenes.Register();
         GlobalService.GetIntansce().CleanUp();
         GlobalService.GetIntansce().Reset();
-        foreach (Type type in new[] { typeof(SceneManagerCustom), typeof(MainController), typeof(ShopController) })
+        foreach (Type type in new[] { typeof(SceneManagerCustom), typeof(MainController), typeof(ShopController), typeof(PlayerLocalSetting) })
             type.GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+        // listeners of scenes destroyed without taking them off
+        ((System.Collections.IDictionary)typeof(Messenger).GetField("_eventTable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
     }
 
     public void Dispose()
