@@ -12,13 +12,25 @@ public static partial class GameScenes
         GameSceneController game = (GameSceneController)scene;
         game._playerContainer = Part<PlayerContainer>(game, "_playerContainer");
         game._playerContainer._listPanelPlayer = new List<PlayerPanelController>();
+        game._listUIChip = new List<UIChipPlayerManager>();
         for (int i = 0; i < TABLE_SEATS; i++)
         {
             PlayerPanelController seat = Part<PlayerPanelController>(game._playerContainer, "Seat" + i);
+            seat._seat = i;
             seat._listHoldCard = new List<CardScript> { Part<CardScript>(seat, "Card0"), Part<CardScript>(seat, "Card1") };
             game._playerContainer._listPanelPlayer.Add(seat);
+            game._listUIChip.Add(Part<UIChipPlayerManager>(game, "Chip" + i));
         }
+        // the raise panel the buttons open is the one the table sets up
+        game._pokerButtonManager = Part<PokerButtonManager>(game, "_pokerButtonManager");
+        game._pokerButtonManager._raisePanel = game._raisePanel = Part<RaisePanelScript>(game, "_raisePanel");
         ChatController chat = game._chatController = Part<ChatController>(game, "_chatController");
+        // the table's action log is one view, shown by the game and by the chat panel
+        LogActionScrollView log = chat._logActionScrollView = game._logActionScrollView = Part<LogActionScrollView>(game, "_logActionScrollView");
+        // a log line of a win shows the five cards of the winning hand
+        log._item = Part<LogActionItem>(log, "_item");
+        log._item._listCardHand = new List<CardScript>();
+        for (int i = 0; i < 5; i++) log._item._listCardHand.Add(Part<CardScript>(log._item, "Card" + i));
         chat._actionText = HighlightText(chat, "_actionText");
         chat._chatTextHightlight = HighlightText(chat, "_chatTextHightlight");
         chat._actionTextHighlight = HighlightText(chat, "_actionTextHighlight");
@@ -29,6 +41,10 @@ public static partial class GameScenes
         DialogSettingScript setting = game._dialogSetting = Part<DialogSettingScript>(game, "_dialogSetting");
         setting._playerSelector = Selector(setting, "_playerSelector", 2, 3, 4, 5);
         setting._timeSelector = Selector(setting, "_timeSelector", 0, 10, 20, 30);
+        // leaving shows the waiting layer, whose spinner the prefab's file cannot point at: made here, hidden
+        WaittingLayerScript waiting = WaittingLayerScript.GetInstance();
+        if (waiting._rotateIcon == null) waiting._rotateIcon = Part<RotateScript>(waiting, "_rotateIcon");
+        waiting.gameObject.SetActive(false);
     }
 
     /// <summary>A text button: its normal, highlighted and disabled looks each carry the text.</summary>

@@ -130,6 +130,7 @@ namespace GameServer
                         case InGameCommand.LEAVE_GAME: LeaveGame(); break;
                         // RECEIVE_COMPLETE only says the room list arrived: no reply.
                         case InGameCommand.ACCEPT_INVITE: AcceptInvite(m.AcceptInvitation); break;
+                        case InGameCommand.POKER_COMMAND: Poker(m.PokerMessage); break;
                         default: Table(m); break;
                     }
                     break;
@@ -181,7 +182,7 @@ namespace GameServer
                 case ProfileMessage m: sub = m.Command; break;
                 case ShopMessage m: sub = m.Command; break;
                 case FriendMessage m: sub = m.Command; break;
-                case InGameMessage m: sub = m.Command; break;
+                case InGameMessage m: sub = m.HasPokerMessage && m.PokerMessage.HasCommand ? m.Command + " " + m.PokerMessage.Command : m.Command.ToString(); break;
             }
             Console.WriteLine("[" + _number + "] " + way + " " + main + " " + sub);
         }

@@ -12,7 +12,7 @@ namespace UnityEngine
 
         // runs one frame of deltaTime seconds: pending scene load, time advance, Start, Update, coroutines and
         // Invoke, LateUpdate, end-of-frame coroutines, then the objects whose destruction is due
-        public static void Frame(float deltaTime) { Engine.Frame(deltaTime); }
+        public static void Frame(float deltaTime) { Application.mainThread = System.Threading.Thread.CurrentThread.ManagedThreadId; Engine.Frame(deltaTime); }
 
         // folder of prefab files: Resources.Load("a/b") reads ResourcesRoot + "/a/b.json"
         public static string ResourcesRoot { get; set; } = "Resources";

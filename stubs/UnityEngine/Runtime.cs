@@ -72,7 +72,13 @@ namespace UnityEngine
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
         public static event LogCallback logMessageReceived;
-        internal static void Raise(string condition, string stack, LogType type) { var h = logMessageReceived; if (h != null) h(condition, stack, type); }
+        // as in Unity, logMessageReceived hears the main thread (the frame loop's) only, not the socket threads
+        internal static int mainThread = -1;
+        internal static void Raise(string condition, string stack, LogType type)
+        {
+            var h = logMessageReceived;
+            if (h != null && (mainThread == -1 || mainThread == System.Threading.Thread.CurrentThread.ManagedThreadId)) h(condition, stack, type);
+        }
 
         public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
         public static SystemLanguage systemLanguage { get { return SystemLanguage.English; } }

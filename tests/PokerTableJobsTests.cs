@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// Playing at a Hold'em table (JOBS.md §11), from the program's start: the menu's Play now, then a seat.
+[Collection("engine")]
+public class PokerTableJobsTests : IDisposable
+{
+    readonly GameServer.Server _server = new GameServer.Server(0);
+
+    public PokerTableJobsTests()
+    {
+        StartTests.ResetGame();
+        SceneManagerCustom.GetInstance().CurScene = string.Empty;
+        _server.Start();
+    }
+
+    public void Dispose()
+    {
+        GlobalService.GetIntansce().CleanUp();
+        _server.Stop();
+        Host.Reset();
+    }
+
+    static void RunUntilScene(string name)
+    {
+        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == name && SceneManagerCustom.GetInstance().CurScene == name, 100f);
+    }
+
+    GameServer.Player Me
+    {
+        get { return _server.World.Players[0]; }
+    }
+
+    GameServer.Room _room;
+
+    GameServer.PokerTable Table
+    {
+        get { return GameServer.PokerTable.Of(_room); }
+    }
+
+    GameSceneController ToTable()
+    {
+        PlayerLocalSetting.GetInstance().DidPlayPoker = true;
+        StartTests.StartAsGuest(_server.Port);
+        RunUntilScene(SceneName.MenuScene);
+        Program.Tap("MenuSceneController.OnPokerPlayNowClicked");
+        RunUntilScene(SceneName.GameScene);
+        _room = _server.World.Games[0].Channels.SelectMany(c => c.Rooms).Single(r => r.Viewers.Contains(Me));
+        return UnityEngine.Object.FindObjectOfType<GameSceneController>();
+    }
+
+    // Taps a free seat, then buys in with the amount the dialog offers.
+    GameSceneController Seated()
+    {
+        GameSceneController game = ToTable();
+        game._playerContainer._listPanelPlayer.First(p => p.SttPanel == UserGameModel.STT_IN_GAME.SIT_ICON).PanelClicked();
+        StartTests.RunUntil(() => _room.Seats.Contains(Me), 100f);
+        StartTests.RunUntil(() => game._bringMoney._maxMoney.text.Length > 0 && game._bringMoney._playNowButton.gameObject.activeSelf, 100f);
+        game._bringMoney.OnPlayNowClicked();
+        StartTests.RunUntil(() => IsMyTurn(), 100f);
+        return game;
+    }
+
+    bool IsMyTurn()
+    {
+        return Table.Turn == Me && PokerController().NextTurnModel.UserID == Me.Id;
+    }
+
+    static PokerController PokerController()
+    {
+        return (PokerController)IngameController.GetInstance().CoreGameController;
+    }
+
+    // At each of the player's turns: the first choice in the order given whose button the table shows.
+    void PlayTurnsUntil(GameSceneController game, Func<bool> done, params Func<PokerButtonManager, bool>[] choices)
+    {
+        PokerButtonManager buttons = game._pokerButtonManager;
+        StartTests.RunUntil(() =>
+        {
+            if (!done() && IsMyTurn() && buttons._foldButton.activeSelf) choices.First(c => c(buttons));
+            return done();
+        }, 200f);
+    }
+
+    static bool Check(PokerButtonManager b) { if (b._checkButton.activeSelf) b.OnCheckClicked(); return b._checkButton.activeSelf == false; }
+
+    static bool Call(PokerButtonManager b) { b.OnCallClicked(); return true; }
+
+    List<PokerResultModel> Results
+    {
+        get { return PokerController().ListPokerResult; }
+    }
+
+    [Fact]
+    public void SittingDownAndBuyingInDealsAHandAgainstAStandIn()
+    {
+        GameSceneController game = ToTable();
+        long coins = Me.Money;
+        game._playerContainer._listPanelPlayer.First(p => p.SttPanel == UserGameModel.STT_IN_GAME.SIT_ICON).PanelClicked();
+        StartTests.RunUntil(() => game._bringMoney._maxMoney.text.Length > 0, 100f);
+
+        game._bringMoney.OnPlayNowClicked();
+
+        StartTests.RunUntil(() => IsMyTurn(), 100f);
+        Assert.Equal(IngameController.STATE.SIT, IngameController.GetInstance().ViewStatus);
+        Assert.Equal(2, _room.Seats.Count(p => p != null));
+        Assert.Equal(coins - (Table.Stacks[Me] + Table.Bets.GetValueOrDefault(Me)), Me.Money);
+        Assert.Equal(2, Table.Hold[Me].Count);
+        Assert.Equal(global::PokerController.STATE.PRE_FLOP, PokerController().PokerState);
+    }
+
+    // The dialog offers the buy button, not play now, when the amount is past the player's coins; the server
+    // refuses such a buy-in and asks again.
+    [Fact]
+    public void BuyingInForMoreThanThePlayerHasIsRefused()
+    {
+        GameSceneController game = ToTable();
+        Me.Money = _room.Money * 10;
+        game._playerContainer._listPanelPlayer.First(p => p.SttPanel == UserGameModel.STT_IN_GAME.SIT_ICON).PanelClicked();
+        StartTests.RunUntil(() => game._bringMoney._maxMoney.text.Length > 0, 100f);
+        Assert.True(game._bringMoney._buyMoneyButton.gameObject.activeSelf);
+        Assert.False(game._bringMoney._playNowButton.gameObject.activeSelf);
+
+        game._bringMoney.OnPlayNowClicked();
+
+        StartTests.RunUntil(() => game._bringMoney._buyMoneyButton.gameObject.activeSelf, 100f);
+        Assert.False(Table.Stacks.ContainsKey(Me));
+        Assert.Equal(_room.Money * 10, Me.Money);
+    }
+
+    // Check or call each turn, and bet with the raise panel when the table offers it: the hand goes to its
+    // result with every chip accounted for, and the client's AUTO_START deals the next one.
+    [Fact]
+    public void AHandIsPlayedToItsResultAndTheNextRoundStarts()
+    {
+        GameSceneController game = Seated();
+        long chips = Table.Stacks.Values.Sum() + Table.Bets.Values.Sum();
+        bool bet = false;
+
+        PlayTurnsUntil(game, () => Results.Count > 0,
+            b => { if (b._betButton.activeSelf && !bet) { b.OnBetClicked(); b.OnOkClicked(); bet = true; } return bet && !b._foldButton.activeSelf; },
+            Check, Call);
+
+        Assert.True(bet);
+        Assert.Equal(5, PokerController().ListCardInTable.Count);
+        Assert.Contains(Results, r => r.IsWinner);
+        StartTests.RunUntil(() => Table.Hand == 2, 100f);
+        Assert.Equal(chips, Table.Stacks.Values.Sum() + Table.Bets.Values.Sum() + Table.Pot);
+    }
+
+    // A raise, then a fold on the next turn: the stand-in takes the pot. Next hand, all-in: the cards are dealt
+    // out with no more turns.
+    [Fact]
+    public void RaiseFoldAndAllIn()
+    {
+        GameSceneController game = Seated();
+        bool raised = false;
+        PlayTurnsUntil(game, () => Results.Count > 0,
+            b => { if (raised) b.OnFoldClicked(); return raised; },
+            b => { if (b._raiseButton.activeSelf) { b.OnRaiseClicked(); b.OnOkClicked(); raised = true; } return raised; });
+        Assert.Contains(Results, r => r.IsWinner && r.UserID != Me.Id);
+        Assert.Single(Results.Where(r => r.UserID == Me.Id && !r.IsWinner));
+
+        StartTests.RunUntil(() => Table.Hand == 2 && IsMyTurn() && game._pokerButtonManager._allInButton.activeSelf, 100f);
+        game.OnAllInClicked();
+
+        StartTests.RunUntil(() => !Table.Playing, 100f);
+        Assert.Equal(5, Table.Board.Count);
+    }
+
+    // Auto fold ticked while the stand-in is on its turn is sent when the turn comes to the player.
+    [Fact]
+    public void AutoFoldTickedDuringTheStandInsTurnFoldsOnTheNextTurn()
+    {
+        GameSceneController game = Seated();
+        PokerButtonManager buttons = game._pokerButtonManager;
+        PlayTurnsUntil(game, () => buttons._autoFold.gameObject.activeSelf && Table.Turn != Me, Check, Call);
+
+        buttons._autoFold.OnTick();
+
+        StartTests.RunUntil(() => Results.Count > 0, 100f);
+        Assert.Contains(Results, r => r.IsWinner && r.UserID != Me.Id);
+    }
+
+    // Standing up in the middle of a hand folds it and puts the chips back with the coins; exit goes to the menu.
+    [Fact]
+    public void StandUpThenLeaveTheTable()
+    {
+        GameSceneController game = Seated();
+        long coins = Me.Money + Table.Stacks[Me];
+
+        game._panelSettingScript.OnCellSettingClicked((int)PanelSettingScript.TagCell.STAND_UP);
+
+        StartTests.RunUntil(() => IngameController.GetInstance().ViewStatus == IngameController.STATE.STAND, 100f);
+        Assert.DoesNotContain(Me, _room.Seats);
+        Assert.Equal(coins, Me.Money);
+        game._panelSettingScript.OnCellSettingClicked((int)PanelSettingScript.TagCell.EXIT);
+        RunUntilScene(SceneName.MenuScene);
+        Assert.DoesNotContain(Me, _room.Viewers);
+    }
+}
