@@ -11,15 +11,22 @@ public class PokerTableJobsTests : IDisposable
 {
     readonly GameServer.Server _server = new GameServer.Server(0);
 
+    // the in-game replies the scene has been handed
+    readonly List<SubCommand.InGame> _heard = new List<SubCommand.InGame>();
+    readonly Callback<int, BaseModel> _hear;
+
     public PokerTableJobsTests()
     {
         StartTests.ResetGame();
         SceneManagerCustom.GetInstance().CurScene = string.Empty;
+        _hear = (sub, model) => _heard.Add((SubCommand.InGame)sub);
+        Messenger.AddListener(MessageCommand.MsgDispatchIngame, _hear);
         _server.Start();
     }
 
     public void Dispose()
     {
+        Messenger.RemoveListener(MessageCommand.MsgDispatchIngame, _hear);
         GlobalService.GetIntansce().CleanUp();
         _server.Stop();
         Host.Reset();
@@ -56,11 +63,7 @@ public class PokerTableJobsTests : IDisposable
     // Taps a free seat, then buys in with the amount the dialog offers.
     GameSceneController Seated()
     {
-        GameSceneController game = ToTable();
-        game._playerContainer._listPanelPlayer.First(p => p.SttPanel == UserGameModel.STT_IN_GAME.SIT_ICON).PanelClicked();
-        StartTests.RunUntil(() => _room.Seats.Contains(Me), 100f);
-        StartTests.RunUntil(() => game._bringMoney._maxMoney.text.Length > 0 && game._bringMoney._playNowButton.gameObject.activeSelf, 100f);
-        game._bringMoney.OnPlayNowClicked();
+        GameSceneController game = SitAndBuyIn(ToTable());
         StartTests.RunUntil(() => IsMyTurn(), 100f);
         return game;
     }
@@ -75,6 +78,20 @@ public class PokerTableJobsTests : IDisposable
         return (PokerController)IngameController.GetInstance().CoreGameController;
     }
 
+    GameSceneController SitAndBuyIn(GameSceneController game)
+    {
+        game._playerContainer._listPanelPlayer.First(p => p.SttPanel == UserGameModel.STT_IN_GAME.SIT_ICON).PanelClicked();
+        StartTests.RunUntil(() => game._bringMoney._maxMoney.text.Length > 0 && game._bringMoney._playNowButton.gameObject.activeSelf, 100f);
+        game._bringMoney.OnPlayNowClicked();
+        StartTests.RunUntil(() => Table.Stacks.ContainsKey(Me), 100f);
+        return game;
+    }
+
+    PlayerPanelController PanelOf(GameSceneController game, GameServer.Player p)
+    {
+        return game._playerContainer._listPanelPlayer[IngameController.GetInstance().FindSeatDisplay(p.Id)];
+    }
+
     // At each of the player's turns: the first choice in the order given whose button the table shows.
     void PlayTurnsUntil(GameSceneController game, Func<bool> done, params Func<PokerButtonManager, bool>[] choices)
     {
@@ -86,7 +103,12 @@ public class PokerTableJobsTests : IDisposable
         }, 200f);
     }
 
-    static bool Check(PokerButtonManager b) { if (b._checkButton.activeSelf) b.OnCheckClicked(); return b._checkButton.activeSelf == false; }
+    static bool Check(PokerButtonManager b)
+    {
+        if (!b._checkButton.activeSelf) return false;
+        b.OnCheckClicked();
+        return true;
+    }
 
     static bool Call(PokerButtonManager b) { b.OnCallClicked(); return true; }
 
@@ -201,5 +223,76 @@ public class PokerTableJobsTests : IDisposable
         game._panelSettingScript.OnCellSettingClicked((int)PanelSettingScript.TagCell.EXIT);
         RunUntilScene(SceneName.MenuScene);
         Assert.DoesNotContain(Me, _room.Viewers);
+    }
+
+    // The tip comes off the stack; a line of chat, a sticker and a buzz come back from the table to the seat.
+    [Fact]
+    public void TipChatStickerAndBuzz()
+    {
+        GameSceneController game = Seated();
+        long stack = Table.Stacks[Me];
+        UserGameModel mine = IngameController.GetInstance().FindUserWithID(Me.Id);
+
+        game.OnTipClicked();
+        game.OnChatClicked();
+        game._chatController._textFieldChat.text = "nice hand";
+        game._chatController.OnSendClicked();
+        StartTests.RunUntil(() => IngameController.GetInstance().ListChat.Any(c => c.Content == "nice hand"), 100f);
+        game._chatController.OnStickerItemClicked(2);
+        StartTests.RunUntil(() => mine.ChatManager.TypeChat == PlayerChatManager.Type.STICKER, 100f);
+        mine.ChatManager.TypeChat = PlayerChatManager.Type.TEXT;
+        game.OnBuzzClicked();
+
+        StartTests.RunUntil(() => mine.ChatManager.ChatSticker.Type == ChatStickerModel.StickerType.Buzz, 100f);
+        Assert.Equal(stack - _room.Money, Table.Stacks[Me]);
+    }
+
+    // The stand-in's seat opens its card; from it the player unfriends and befriends it, reports it (the table's
+    // list, then the report) and, owning the room, kicks it.
+    [Fact]
+    public void PlayerInfoFriendsReportAndKick()
+    {
+        GameSceneController game = Seated();
+        GameServer.Player other = _room.Seats.First(p => p != null && p != Me);
+        PanelDataPlayerController card = game._panelDataPlayerController;
+        PanelOf(game, other).PanelClicked();
+        StartTests.RunUntil(() => card._username.text == other.DisplayName, 100f);
+
+        card.OnRemoveClicked();
+        StartTests.RunUntil(() => !Me.Friends.Contains(other), 100f);
+        card.OnAddFriendClicked();
+        StartTests.RunUntil(() => Me.Friends.Contains(other), 100f);
+        card.OnReportClicked();
+        StartTests.RunUntil(() => _heard.Contains(SubCommand.InGame.BAD_NOTIFY), 100f);
+        game._reportDialog.OnReportClicked();
+        StartTests.RunUntil(() => Table.Reports.Count == 1, 100f);
+        card.OnKickClicked();
+
+        StartTests.RunUntil(() => !_room.Seats.Contains(other), 100f);
+        Assert.Equal(other.Id + ": Cheating: ", Table.Reports[0]);
+    }
+
+    // The host locks the room, keeps it to two seats and sets quick start; the private table deals on START_GAME;
+    // an empty seat opens the invite panel, whose lobby list asks for the players waiting, and the invite goes out.
+    [Fact]
+    public void HostSettingsStartAPrivateGameAndInvite()
+    {
+        GameSceneController game = ToTable();
+        game._dialogSetting._passwordTextbox.text = "secret";
+        game._dialogSetting._timeSelector.OnRightClicked();
+        game._dialogSetting.OnOKClicked();
+        StartTests.RunUntil(() => _room.Password == "secret" && IngameController.GetInstance().BoardData.MaxPlayer == 2, 100f);
+        SitAndBuyIn(game);
+        Assert.False(Table.Playing);
+
+        game.OnStartClicked();
+        StartTests.RunUntil(() => IsMyTurn(), 100f);
+
+        GameServer.Player guest = _server.World.SignIn("bob", "facebook", "Bob", string.Empty);
+        game._panelInvite.Show();
+        StartTests.RunUntil(() => IngameController.GetInstance().ListWaiting.Any(w => w.UserID == guest.Id), 100f);
+        game._panelInvite.AfterTouchCell(IngameController.GetInstance().ListWaiting.FindIndex(w => w.UserID == guest.Id), true);
+        game._panelInvite.OnInviteClicked();
+        StartTests.RunUntil(() => Table.Invited.Contains(guest), 100f);
     }
 }

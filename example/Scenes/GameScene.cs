@@ -37,6 +37,11 @@ public static partial class GameScenes
         PanelnviteController invite = game._panelInvite = Part<PanelnviteController>(game, "_panelInvite");
         invite._friendTextHighlight = HighlightText(invite, "_friendTextHighlight");
         invite._lobbyTextHighlight = HighlightText(invite, "_lobbyTextHighlight");
+        // the report dialog's lists of names and reasons show their entries in cells made from a first one
+        ReportDialogController report = game._reportDialog = Part<ReportDialogController>(game, "_reportDialog");
+        report.gameObject.AddComponent<DialogScript>();
+        foreach (DropdownPanel list in new[] { report._dropDownName = Part<DropdownPanel>(report, "_dropDownName"), report._dropDownCategory = Part<DropdownPanel>(report, "_dropDownCategory") })
+            list._cell = Part<DropdownCell>(list, "_cell");
         // the host's choices of seats and seconds for quick start
         DialogSettingScript setting = game._dialogSetting = Part<DialogSettingScript>(game, "_dialogSetting");
         setting._playerSelector = Selector(setting, "_playerSelector", 2, 3, 4, 5);

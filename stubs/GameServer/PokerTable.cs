@@ -32,7 +32,9 @@ namespace GameServer
         public bool Playing;
         /// <summary>Counts the hands dealt, so a stand-in's late turn is not played in the next hand.</summary>
         public int Hand;
+        /// <summary>"reported id: reason: words" per report, and the players invited to the table.</summary>
         public readonly List<string> Reports = new List<string>();
+        public readonly List<Player> Invited = new List<Player>();
 
         static readonly ConditionalWeakTable<Room, PokerTable> Tables = new ConditionalWeakTable<Room, PokerTable>();
 
@@ -117,7 +119,8 @@ namespace GameServer
             _player.Money -= money;
             table.Stacks[_player] = table.Stacks.TryGetValue(_player, out long had) ? had + money : money;
             SendStack(room, table, _player);
-            StartHand(room, table);
+            // a private table (one with a password) waits for its host's START_GAME
+            if (room.Password.Length == 0) StartHand(room, table);
         }
 
         void SendStack(Room room, PokerTable table, Player p)
@@ -400,6 +403,142 @@ namespace GameServer
         static void Broadcast(Room room, PokerMessage.Builder poker)
         {
             SendToRoom(Members(room), InGameMessage.CreateBuilder().SetCommand(InGameCommand.POKER_COMMAND).SetPokerMessage(poker).Build());
+        }
+        /// <summary>Chat, stickers and buzz go to everyone at the table, from the player sending them.</summary>
+        void Chat(ChatRoom chat)
+        {
+            if (_room == null) return;
+            SendToRoom(Members(_room), InGameMessage.CreateBuilder().SetCommand(InGameCommand.CHAT_ROOM).SetChatRoom(ChatRoom.CreateBuilder(chat)
+                .SetUserId(_player.Id).SetUserName(_player.DisplayName)).Build());
+        }
+
+        void Buzz(BuzzRoom buzz)
+        {
+            if (_room == null) return;
+            SendToRoom(Members(_room), InGameMessage.CreateBuilder().SetCommand(InGameCommand.BUZZ_ROOM).SetBuzzRoom(BuzzRoom.CreateBuilder(buzz)
+                .SetUserId(_player.Id).SetUserName(_player.DisplayName)).Build());
+        }
+
+        /// <summary>A player's card at the table: name, level, coins and whether the asker has them as a friend.</summary>
+        void CheckPlayer(int id)
+        {
+            Player p = Someone(id);
+            if (p == null) return;
+            SendInGame(InGameMessage.CreateBuilder().SetCommand(InGameCommand.CHECK_FRIEND).SetCheckFriendMessage(CheckFriend.CreateBuilder()
+                .SetFriendId(id).SetUserDisplayName(p.DisplayName).SetAvatarPath(p.Avatar ?? string.Empty).SetLevel(p.Level).SetMoney(p.Money)
+                .SetIsFriend(_player.Friends.Contains(p)).SetWinRate("0%")));
+        }
+
+        /// <summary>A player of the world, signed in here or one of its regulars.</summary>
+        Player Someone(int id)
+        {
+            return _server.World.Players.Find(x => x.Id == id) ?? _server.World.Regulars.Find(x => x.Id == id);
+        }
+
+        void Befriend(int id, bool add)
+        {
+            Player p = Someone(id);
+            if (p == null || p == _player) return;
+            lock (_player.Friends)
+            {
+                _player.Friends.Remove(p);
+                if (add) _player.Friends.Add(p);
+            }
+        }
+
+        static readonly string[] Reasons = { "Cheating", "Bad language", "Spam" };
+
+        /// <summary>Asked with no reason: the players at the table and the reasons to choose from; with one: the report is kept.</summary>
+        void Report(BadNotifyRequestMessage request)
+        {
+            if (_room == null) return;
+            if (request.BadContent.Length > 0)
+            {
+                lock (_room) PokerTable.Of(_room).Reports.Add(request.UserId + ": " + request.BadContent + ": " + request.OtherReason);
+                return;
+            }
+            BadNotifyResponseMessage.Builder list = BadNotifyResponseMessage.CreateBuilder();
+            foreach (Player p in _room.Seats.Where(p => p != null && p != _player && (request.UserId == 0 || p.Id == request.UserId)))
+                list.AddListUser(BadNotifyResponseMessage.Types.ListUser.CreateBuilder().SetUserId(p.Id).SetDisplayName(p.DisplayName));
+            foreach (string reason in Reasons) list.AddListBabContent(BadNotifyResponseMessage.Types.ListBabContent.CreateBuilder().SetBadContent(reason));
+            SendInGame(InGameMessage.CreateBuilder().SetCommand(InGameCommand.BAD_NOTIFY).SetMsgBadNotifyResponseMessage(list));
+        }
+
+        /// <summary>The room's owner (its first seated player) takes a player off the table; the room is told.</summary>
+        void Kick(int id)
+        {
+            Room room = _room;
+            if (room == null) return;
+            lock (room)
+            {
+                Player target = Members(room).Find(p => p.Id == id);
+                if (room.Seats.FirstOrDefault(p => p != null) != _player || target == null || target == _player) return;
+                PokerTable table = PokerTable.Of(room);
+                if (table.InHand.Contains(target)) table.InHand.Remove(target);
+                table.Stacks.Remove(target);
+                room.Viewers.Remove(target);
+                room.Seats[Array.IndexOf(room.Seats, target)] = null;
+                SendToRoom(Members(room).Append(target), InGameMessage.CreateBuilder().SetCommand(InGameCommand.KICK_PLAYER)
+                    .SetKickResponse(KickResponse.CreateBuilder().SetUserId(id).SetDes(target.DisplayName + " was kicked")).Build());
+                SendRoomState(ChannelOf(room), room);
+                Play(room, table);
+            }
+        }
+
+        /// <summary>The host's password, seats and quick-start time for the room; seats go from 2 to the table's size.</summary>
+        void HostSetting(InGameMessage m)
+        {
+            Room room = _room;
+            if (room == null) return;
+            InGameMessage.Builder reply = InGameMessage.CreateBuilder().SetCommand(m.Command);
+            if (m.Command == InGameCommand.SET_PASS)
+            {
+                room.Password = m.SetPassRequest.Pass;
+                reply.SetSetPassResponse(SetPassResponse.CreateBuilder().SetDes(room.Password.Length == 0 ? "Password removed" : "Password set"));
+            }
+            else if (m.Command == InGameCommand.SET_MAX_PLAYER)
+            {
+                int max = m.SetMaxPlayerRequest.MaxPlayer;
+                bool fits = max > 1 && max <= room.Seats.Length;
+                if (fits) room.MaxPlayer = max;
+                reply.SetSetMaxPlayerResponse(SetMaxPlayerResponse.CreateBuilder().SetIsSucces(fits).SetMaxPlayer(room.MaxPlayer).SetDes(string.Empty));
+            }
+            else reply.SetMsgSetQuickPlay(SetQuickPlay.CreateBuilder().SetIsSucces(true).SetTimeLimit(m.MsgSetQuickPlay.TimeLimit));
+            SendToRoom(Members(room), reply.Build());
+        }
+
+        /// <summary>START_GAME from the host deals at once, as the next round would.</summary>
+        void HostStartsGame()
+        {
+            if (_room == null) return;
+            lock (_room) StartHand(_room, PokerTable.Of(_room));
+        }
+
+        /// <summary>Players who could be asked to the table: the world's, bar those already there.</summary>
+        void Waiting()
+        {
+            if (_room == null) return;
+            WaitingList.Builder list = WaitingList.CreateBuilder();
+            foreach (Player p in _server.World.Players.Where(p => !Members(_room).Contains(p)))
+                list.AddWaitingPlayer(WaitingList.Types.WaitingPlayer.CreateBuilder().SetUserId(p.Id).SetUserDisplayName(p.DisplayName)
+                    .SetAvatarPath(p.Avatar ?? string.Empty).SetMoney(p.Money).SetLevel(p.Level).SetIsFriend(_player.Friends.Contains(p)));
+            SendInGame(InGameMessage.CreateBuilder().SetCommand(InGameCommand.WAITING_LIST).SetWaitingList(list));
+        }
+
+        /// <summary>Each player asked gets the invitation on the connection it plays from, if any.</summary>
+        void Invite(InvitePlayGame request)
+        {
+            Room room = _room;
+            if (room == null) return;
+            Channel channel = ChannelOf(room);
+            foreach (Player p in request.InviteesGroupIdList.Select(id => Someone(id)).Where(p => p != null))
+            {
+                lock (room) PokerTable.Of(room).Invited.Add(p);
+                SendToRoom(new[] { p }, InGameMessage.CreateBuilder().SetCommand(InGameCommand.INVITE_PLAY).SetInvitePlayGame(InvitePlayGame.CreateBuilder()
+                    .SetDesc(_player.DisplayName + " invites you to play").SetInviteName(_player.DisplayName).SetGameID(_game.Id)
+                    .SetChannelID(channel.Id).SetChannelLevel((int)channel.Level).SetRoomID(room.Id).SetRoomMoney((int)room.Money)
+                    .SetPass(room.Password)).Build());
+            }
         }
     }
 }

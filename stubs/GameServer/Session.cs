@@ -107,6 +107,8 @@ namespace GameServer
                     {
                         case FriendCommand.FRIEND_REQUEST: FriendList(); break;
                         case FriendCommand.SEARCH_FRIEND: SearchPlayers(m.MsgSearchFriend); break;
+                        case FriendCommand.ADDFRIEND: Befriend(m.MsgAddFriend.FriendId, true); break;
+                        case FriendCommand.REMOVEFRIEND: Befriend(m.MsgRemoveFriend.FriendId, false); break;
                     }
                     break;
                 case ShopMessage m:
@@ -131,6 +133,15 @@ namespace GameServer
                         // RECEIVE_COMPLETE only says the room list arrived: no reply.
                         case InGameCommand.ACCEPT_INVITE: AcceptInvite(m.AcceptInvitation); break;
                         case InGameCommand.POKER_COMMAND: Poker(m.PokerMessage); break;
+                        case InGameCommand.CHAT_ROOM: Chat(m.ChatRoom); break;
+                        case InGameCommand.BUZZ_ROOM: Buzz(m.BuzzRoom); break;
+                        case InGameCommand.CHECK_FRIEND: CheckPlayer(m.CheckFriendMessage.FriendId); break;
+                        case InGameCommand.BAD_NOTIFY: Report(m.MsgBadNotifyRequestMessage); break;
+                        case InGameCommand.KICK_PLAYER: Kick(m.KickRequest.UserID); break;
+                        case InGameCommand.SET_PASS: case InGameCommand.SET_MAX_PLAYER: case InGameCommand.SET_QUICK_PLAY: HostSetting(m); break;
+                        case InGameCommand.START_GAME: HostStartsGame(); break;
+                        case InGameCommand.WAITING_LIST: Waiting(); break;
+                        case InGameCommand.INVITE_PLAY: Invite(m.InvitePlayGame); break;
                         default: Table(m); break;
                     }
                     break;
