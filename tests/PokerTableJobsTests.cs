@@ -225,6 +225,19 @@ public class PokerTableJobsTests : IDisposable
         Assert.DoesNotContain(Me, _room.Viewers);
     }
 
+    [Fact]
+    public void LeavingFromASeatPutsTheChipsBackWithTheCoins()
+    {
+        GameSceneController game = Seated();
+        long coins = Me.Money + Table.Stacks[Me];
+
+        game._panelSettingScript.OnCellSettingClicked((int)PanelSettingScript.TagCell.EXIT);
+
+        RunUntilScene(SceneName.MenuScene);
+        Assert.Equal(coins, Me.Money);
+        Assert.DoesNotContain(Me, _room.Seats);
+    }
+
     // The tip comes off the stack; a line of chat, a sticker and a buzz come back from the table to the seat.
     [Fact]
     public void TipChatStickerAndBuzz()

@@ -3,9 +3,10 @@
 // player would sit alone; buying in puts money from the player's coins on the table. A hand deals two cards each
 // from a shuffled deck, posts the blinds (the room's money and twice it), moves the turn round the seats and
 // applies each action to the stacks and the pot, then deals flop, turn and river. Stand-in opponents take half a
-// second, then call what they owe, else check. Settlement rule: when all others fold, the last player takes the pot; at the showdown each
-// player's seven cards count by the most cards of one rank, then that rank (ace high), then the higher hold card;
-// the best takes the pot, equal hands split it (no side pots: an all-in player can win the whole pot).
+// second, then call what they owe, else check.
+// Settlement rule: when all others fold, the last player takes the pot; at the showdown each player's seven cards
+// count by the most cards of one rank, then that rank (ace high), then the higher hold card; the best takes the
+// pot, equal hands split it (no side pots: an all-in player can win the whole pot).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -46,8 +47,6 @@ namespace GameServer
 
     partial class Session
     {
-        static readonly Random Shuffler = new Random();
-
         void Poker(PokerMessage request)
         {
             Room room = _room;
@@ -148,6 +147,14 @@ namespace GameServer
             SendRoomState(ChannelOf(room), room);
         }
 
+        /// <summary>Leaving the table from a seat stands up first, so the chips go back with the coins.</summary>
+        void CashOut()
+        {
+            Room room = _room;
+            if (room == null || !room.Seats.Contains(_player)) return;
+            lock (room) StandUp(room, PokerTable.Of(room));
+        }
+
         void Tip(Room room, PokerTable table)
         {
             if (!table.Stacks.TryGetValue(_player, out long stack) || stack < room.Money) return;
@@ -163,7 +170,7 @@ namespace GameServer
             if (table.Playing || players.Count < 2) return;
             table.Playing = true;
             table.Hand++;
-            table.Deck = Enumerable.Range(0, 52).OrderBy(c => Shuffler.Next()).ToList();
+            table.Deck = Enumerable.Range(0, 52).OrderBy(c => Random.Shared.Next()).ToList();
             table.Board.Clear();
             table.Hold.Clear();
             table.Bets.Clear();
@@ -225,7 +232,8 @@ namespace GameServer
             if (command == PokerCommand.CHECK && owed > 0) command = PokerCommand.FOLD;
             if (command == PokerCommand.FOLD)
             {
-                table.Turn = table.InHand.Count > 1 ? After(table, p) : null;
+                // one standing up out of turn leaves the turn where it is
+                if (table.Turn == p) table.Turn = table.InHand.Count > 1 ? After(table, p) : null;
                 table.InHand.Remove(p);
             }
             else
@@ -343,6 +351,8 @@ namespace GameServer
         {
             table.Playing = false;
             table.Turn = null;
+            // everyone gone from the table: no one to pay
+            if (table.InHand.Count == 0) return;
             Dictionary<Player, int[]> scores = table.InHand.ToDictionary(p => p, p => Score(table.Hold[p].Concat(table.Board)));
             List<Player> winners = table.InHand.Where(p => table.InHand.All(o => Compare(scores[p], scores[o]) >= 0)).ToList();
             long share = table.Pot / winners.Count;

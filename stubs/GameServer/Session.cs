@@ -129,7 +129,7 @@ namespace GameServer
                         case InGameCommand.REQUEST_ROOM_LIST: ListRooms(m.GameRoomListRequest); break;
                         case InGameCommand.JOIN_ROOM: JoinRoom(m.RoomInfor, m.JoinBoardRequest.Password); break;
                         case InGameCommand.QUICK_PLAY: QuickPlay(m.QuickPlay); break;
-                        case InGameCommand.LEAVE_GAME: LeaveGame(); break;
+                        case InGameCommand.LEAVE_GAME: CashOut(); LeaveGame(); break;
                         // RECEIVE_COMPLETE only says the room list arrived: no reply.
                         case InGameCommand.ACCEPT_INVITE: AcceptInvite(m.AcceptInvitation); break;
                         case InGameCommand.POKER_COMMAND: Poker(m.PokerMessage); break;
