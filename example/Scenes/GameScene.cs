@@ -46,10 +46,6 @@ public static partial class GameScenes
         DialogSettingScript setting = game._dialogSetting = Part<DialogSettingScript>(game, "_dialogSetting");
         setting._playerSelector = Selector(setting, "_playerSelector", 2, 3, 4, 5);
         setting._timeSelector = Selector(setting, "_timeSelector", 0, 10, 20, 30);
-        // leaving shows the waiting layer, whose spinner the prefab's file cannot point at: made here, hidden
-        WaittingLayerScript waiting = WaittingLayerScript.GetInstance();
-        if (waiting._rotateIcon == null) waiting._rotateIcon = Part<RotateScript>(waiting, "_rotateIcon");
-        waiting.gameObject.SetActive(false);
     }
 
     /// <summary>A text button: its normal, highlighted and disabled looks each carry the text.</summary>
