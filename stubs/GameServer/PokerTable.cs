@@ -134,7 +134,7 @@ namespace GameServer
         {
             int seat = Array.IndexOf(room.Seats, _player);
             if (seat < 0) return;
-            if (table.InHand.Contains(_player))
+            if (table.Playing && table.InHand.Contains(_player))
             {
                 Act(room, table, _player, PokerCommand.FOLD, 0);
                 Play(room, table);
