@@ -114,6 +114,8 @@ namespace GameServer
                     {
                         case FriendCommand.FRIEND_REQUEST: FriendList(); break;
                         case FriendCommand.SEARCH_FRIEND: SearchPlayers(m.MsgSearchFriend); break;
+                        case FriendCommand.ADDFRIEND: Befriend(m.MsgAddFriend.FriendId, true); break;
+                        case FriendCommand.REMOVEFRIEND: Befriend(m.MsgRemoveFriend.FriendId, false); break;
                     }
                     break;
                 case ShopMessage m:
@@ -134,9 +136,19 @@ namespace GameServer
                         case InGameCommand.REQUEST_ROOM_LIST: ListRooms(m.GameRoomListRequest); break;
                         case InGameCommand.JOIN_ROOM: JoinRoom(m.RoomInfor, m.JoinBoardRequest.Password); break;
                         case InGameCommand.QUICK_PLAY: QuickPlay(m.QuickPlay); break;
-                        case InGameCommand.LEAVE_GAME: LeaveGame(); break;
+                        case InGameCommand.LEAVE_GAME: CashOut(); LeaveGame(); break;
                         // RECEIVE_COMPLETE only says the room list arrived: no reply.
                         case InGameCommand.ACCEPT_INVITE: AcceptInvite(m.AcceptInvitation); break;
+                        case InGameCommand.POKER_COMMAND: Poker(m.PokerMessage); break;
+                        case InGameCommand.CHAT_ROOM: Chat(m.ChatRoom); break;
+                        case InGameCommand.BUZZ_ROOM: Buzz(m.BuzzRoom); break;
+                        case InGameCommand.CHECK_FRIEND: CheckPlayer(m.CheckFriendMessage.FriendId); break;
+                        case InGameCommand.BAD_NOTIFY: Report(m.MsgBadNotifyRequestMessage); break;
+                        case InGameCommand.KICK_PLAYER: Kick(m.KickRequest.UserID); break;
+                        case InGameCommand.SET_PASS: case InGameCommand.SET_MAX_PLAYER: case InGameCommand.SET_QUICK_PLAY: HostSetting(m); break;
+                        case InGameCommand.START_GAME: HostStartsGame(); break;
+                        case InGameCommand.WAITING_LIST: Waiting(); break;
+                        case InGameCommand.INVITE_PLAY: Invite(m.InvitePlayGame); break;
                         default: Table(m); break;
                     }
                     break;
@@ -188,7 +200,7 @@ namespace GameServer
                 case ProfileMessage m: sub = m.Command; break;
                 case ShopMessage m: sub = m.Command; break;
                 case FriendMessage m: sub = m.Command; break;
-                case InGameMessage m: sub = m.Command; break;
+                case InGameMessage m: sub = m.HasPokerMessage && m.PokerMessage.HasCommand ? m.Command + " " + m.PokerMessage.Command : m.Command.ToString(); break;
             }
             Console.WriteLine("[" + _number + "] " + way + " " + main + " " + sub);
         }

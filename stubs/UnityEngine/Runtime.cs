@@ -72,9 +72,13 @@ namespace UnityEngine
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
         public static event LogCallback logMessageReceived;
-        static readonly object raising = new object();
-        // one message at a time: the listeners are written for Unity, which calls them from one thread only
-        internal static void Raise(string condition, string stack, LogType type) { var h = logMessageReceived; if (h != null) lock (raising) h(condition, stack, type); }
+        // as in Unity, logMessageReceived hears the main thread (the frame loop's) only, not the socket threads
+        internal static int mainThread = -1;
+        internal static void Raise(string condition, string stack, LogType type)
+        {
+            var h = logMessageReceived;
+            if (h != null && (mainThread == -1 || mainThread == System.Threading.Thread.CurrentThread.ManagedThreadId)) h(condition, stack, type);
+        }
 
         public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
         public static SystemLanguage systemLanguage { get { return SystemLanguage.English; } }
