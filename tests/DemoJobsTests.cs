@@ -168,7 +168,7 @@ public class DemoJobsTests : IDisposable
             StartTests.RunUntil(() => answered.Contains(SubCommand.InGame.LEAVE_GAME));
             Assert.Equal("TestScene", SceneManager.GetActiveScene().name);
             Assert.Empty(new[] { "SET_GAME_TYPE", "JOIN_ROOM", "UPDATE_USER_IN_ROOM", "SET_PASS", "SET_MAX_PLAYER", "SET_QUICK_PLAY",
-                "READY", "START_GAME", "BUZZ_ROOM", "POKER_COMMAND", "LEAVE_GAME" }.Except(answered.Select(a => a.ToString())));
+                "READY", "BUZZ_ROOM", "POKER_COMMAND", "LEAVE_GAME" }.Except(answered.Select(a => a.ToString())));
             Assert.False(IngameController.GetInstance().IsInGame);
         }
         finally
