@@ -67,7 +67,7 @@ public class BoardController : BaseScene
         _money.text = Utils.ConvertMoneyNormal(myData.Money);
     }
 
-    private void OnDestory()
+    private void OnDestroy()
     {
         UnRegister();
         _sortModel.Reset();

@@ -698,7 +698,8 @@ public class SicboGameController : BaseScene
         StopCoroutine("SendBetRequest");
         StartCoroutine("SendBetRequest");
         StopCoroutine("UpdateTimeCountDownClock");
-        StartCoroutine("UpdateTimeCountDownClock", _timeLeftToBet);
+        // The coroutine takes whole seconds: a float argument would not start it.
+        StartCoroutine("UpdateTimeCountDownClock", (int)_timeLeftToBet);
     }
 
     private void ReceiveUpdateBoard(SicboUpdateBoardUIManager model)
@@ -850,7 +851,7 @@ public class SicboGameController : BaseScene
         {
             StopCoroutine("UpdateTimeCountDownClock");
             StopCoroutine("SendBetRequest");
-            StartCoroutine("UpdateTimeCountDownClock", _timeLeftToBet);
+            StartCoroutine("UpdateTimeCountDownClock", (int)_timeLeftToBet);
             StartCoroutine("SendBetRequest");
             _willShowFullResultAnimation = true;
         }

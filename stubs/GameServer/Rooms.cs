@@ -107,6 +107,7 @@ namespace GameServer
             SendInGame(InGameMessage.CreateBuilder().SetCommand(InGameCommand.JOIN_ROOM).SetJoinBoardResponse(
                 JoinBoardResponse.CreateBuilder().SetIsSuccess(true).SetMaxPlayer(room.MaxPlayer).SetRoomInfor(
                     RoomInfor.CreateBuilder().SetChannelId(channel.Id).SetChannelLevel((int)channel.Level).SetRoomId(room.Id).SetGameId(_game.Id))));
+            if (_game.Id == (int)GameModel.TYPE.SICBO) SicboEnter(room);
             SendRoomState(channel, room);
         }
 

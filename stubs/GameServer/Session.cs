@@ -86,6 +86,7 @@ namespace GameServer
                         case SystemCommand.LOGIN_REQUEST: LoginNative(m.MsgLoginGameCenterRequest); break;
                         case SystemCommand.PING_MESSAGE: Ping(); break;
                         case SystemCommand.APPSFLYER_INFO: _appsFlyer = m.MsgAppsFlyerMessage; break;
+                        case SystemCommand.SLOT_MACHINE: SlotMachine(m.MsgSlotMachineMessage); break;
                         // FEEDBACK_USER asks for a survey; there is none to give, so no reply.
                     }
                     break;
@@ -130,6 +131,7 @@ namespace GameServer
                         case InGameCommand.LEAVE_GAME: LeaveGame(); break;
                         // RECEIVE_COMPLETE only says the room list arrived: no reply.
                         case InGameCommand.ACCEPT_INVITE: AcceptInvite(m.AcceptInvitation); break;
+                        case InGameCommand.TAIXIU_COMMAND: Sicbo(m.TaiXiuMessage); break;
                         default: Table(m); break;
                     }
                     break;
@@ -193,9 +195,15 @@ namespace GameServer
         void AnswerServerAddress()
         {
             StreamReader reader = new StreamReader(_stream, Encoding.ASCII);
-            Console.WriteLine("[" + _number + "] recv HTTP " + reader.ReadLine());
+            string request = reader.ReadLine();
+            Console.WriteLine("[" + _number + "] recv HTTP " + request);
             while (!string.IsNullOrEmpty(reader.ReadLine()))
             {
+            }
+            if (request.Contains("/slot/"))
+            {
+                AnswerSlotPicture();
+                return;
             }
             string body = " {\"ip\":\"127.0.0.1\",\"port\":" + _server.Port + "} ";
             byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: application/json\r\nContent-Length: "

@@ -28,6 +28,8 @@ namespace GameServer
         public readonly List<Player> Friends = new List<Player>();
         /// <summary>By game id; a game not played yet has none (Profile.cs).</summary>
         public readonly Dictionary<int, Achievement> Achievements = new Dictionary<int, Achievement>();
+        /// <summary>Slot machine spins left (SlotMachine.cs).</summary>
+        public int SlotSpins = 5;
     }
 
     public class Game

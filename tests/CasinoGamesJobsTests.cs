@@ -1,0 +1,159 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// Poker bonus, sicbo, blackjack and the slot machine (JOBS.md §14-16, §12 slot machine), from the program's start.
+[Collection("engine")]
+public class CasinoGamesJobsTests : IDisposable
+{
+    readonly GameServer.Server _server = new GameServer.Server(0);
+
+    public CasinoGamesJobsTests()
+    {
+        StartTests.ResetGame();
+        _server.Start();
+    }
+
+    public void Dispose()
+    {
+        GlobalService.GetIntansce().CleanUp();
+        _server.Stop();
+        Host.Reset();
+    }
+
+    static void RunUntilScene(string name)
+    {
+        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == name && SceneManagerCustom.GetInstance().CurScene == name, 100f);
+    }
+
+    static T Live<T>() where T : UnityEngine.Object
+    {
+        return UnityEngine.Object.FindObjectOfType<T>();
+    }
+
+    GameServer.Player Me
+    {
+        get { return _server.World.Players[0]; }
+    }
+
+    void ToMenu()
+    {
+        StartTests.StartAsGuest(_server.Port);
+        RunUntilScene(SceneName.MenuScene);
+    }
+
+    // the table's own code sends no game action: entering, the demo deal and the bet panel stay on the client
+    [Fact]
+    public void BlackjackTableIsEnteredFromItsListAndLeftAfterTheConfirm()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnBlackjackClicked");
+        Program.Tap("MenuSceneController.OnBoardListClicked");
+        RunUntilScene(SceneName.BoardlistScene);
+        Program.Tap("BoardCellController.BoardCellClicked");
+        RunUntilScene(SceneName.BlackJackScene);
+        GameServer.Room room = _server.World.Games.Where(g => g.Id == (int)GameModel.TYPE.BLACK_JACK)
+            .SelectMany(g => g.Channels).SelectMany(c => c.Rooms).Single(r => r.Viewers.Contains(Me));
+
+        Program.Tap("BlackJackSceneController.OnTestButtonClick");
+        Program.Tap("BlackJackSceneController.OnBetPanelMaxBetClick");
+        Assert.Equal(10000, Live<BlackJackSceneController>()._betPanelSlider.value);
+        Program.Tap("BlackJackSceneController.OnBackClick");
+        StartTests.RunUntil(() => Live<NoticeDialog>() != null);
+        Program.Tap("NoticeDialog.OnYesClicked");
+
+        RunUntilScene(SceneName.MenuScene);
+        Assert.Empty(room.Viewers);
+    }
+
+    // enters a sicbo room and waits for the betting of a round (the clock runs)
+    SicboGameController EnterSicbo()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnSicboClicked");
+        RunUntilScene(SceneName.SicboGameScene);
+        SicboGameController sicbo = Live<SicboGameController>();
+        StartTests.RunUntil(() => sicbo._clockCountDownSlider.value > 0, 200f);
+        return sicbo;
+    }
+
+    // a bet on big (sum 11-17, not a triple) pays 1:1, as the dice the table shows say
+    [Fact]
+    public void SicboBetIsDoubledAndPaidByTheDiceShown()
+    {
+        SicboGameController sicbo = EnterSicbo();
+        SicboPanelBetButton big = GameObject.Find("Tai").GetComponent<SicboPanelBetButton>();
+        sicbo._chipBetPanel._listChip[1].OnClick();
+        big.OnClick();
+        StartTests.RunUntil(() => big.GetCurrentMyBetMoney() == 5000);
+        Program.Tap("SicboGameController.OnX2BetClick");
+        StartTests.RunUntil(() => big.GetCurrentMyBetMoney() == 10000);
+        Assert.Equal(90000, Me.Money);
+
+        StartTests.RunUntil(() => sicbo._listDiceResult[2].sprite.name.StartsWith("Sicbo_"), 300f);
+        int[] dice = sicbo._listDiceResult.Select(d => int.Parse(d.sprite.name.Substring("Sicbo_".Length))).ToArray();
+        Assert.Equal(dice.Sum() >= 11 && dice.Distinct().Count() > 1 ? 110000 : 90000, Me.Money);
+        Assert.Equal(Me.Money, ProfileController.GetInstance().MyData.Money);
+    }
+
+    [Fact]
+    public void SicboBetIsClearedThenChatHistoryAndLeave()
+    {
+        SicboGameController sicbo = EnterSicbo();
+        SicboPanelBetButton odd = GameObject.Find("Le").GetComponent<SicboPanelBetButton>();
+        odd.OnClick();
+        StartTests.RunUntil(() => odd.GetCurrentMyBetMoney() == 1000);
+        Program.Tap("SicboGameController.OnClearBetClick");
+        odd.OnClick();
+        StartTests.RunUntil(() => Me.Money == 100000 && odd.GetCurrentMyBetMoney() == 0);
+
+        Program.Tap("SicboGameController.OnChatClick");
+        Program.Tap("EmoticonItem.OnSicboEmoticonClicked");
+        StartTests.RunUntil(() => sicbo._chatBubbleContainer._listItem.Count == 1);
+        Program.Tap("SicboGameController.OnHistoryClick");
+        Assert.True(sicbo._historyUIController._panelHistory.activeSelf);
+        Program.Tap("SicboGameController.OnBackClick");
+
+        RunUntilScene(SceneName.MenuScene);
+        Assert.All(_server.World.Games.SelectMany(g => g.Channels).SelectMany(c => c.Rooms), r => Assert.Empty(r.Viewers));
+    }
+
+    void OpenSlotMachine(int spins)
+    {
+        ToMenu();
+        Me.SlotSpins = spins;
+        Program.Tap("MenuSceneController.OnSlotMachineClick");
+        StartTests.RunUntil(() => Live<SlotMachineRoller>() != null && Live<SlotMachineRoller>().IsFinishCreateColumn());
+    }
+
+    // the pictures come over HTTP from the server; a spin's win reaches the menu's money as the server counted it
+    [Fact]
+    public void SlotMachineSpinShowsTheResultAndAddsTheWin()
+    {
+        OpenSlotMachine(5);
+        SlotMachineGameController machine = Live<SlotMachineGameController>();
+        Assert.Equal("5", machine._spinLeftTextSecondDigit.text);
+
+        Program.Tap("SlotMachineGameController.OnLevelPull");
+
+        StartTests.RunUntil(() => machine._spinLeftTextSecondDigit.text == "4");
+        Assert.Equal(4, Me.SlotSpins);
+        Assert.Equal(Utils.ConvertMoneyNormal(Me.Money), Live<MenuSceneController>()._moneyText.GetComponent<UnityEngine.UI.Text>().text);
+        Program.Tap("SlotMachineGameController.OnBackClick");
+        StartTests.RunUntil(() => !SlotMachineGameController.IsShowing);
+    }
+
+    [Fact]
+    public void SlotMachineWithNoSpinsLeftSaysSoAndAsksNothing()
+    {
+        OpenSlotMachine(0);
+
+        Program.Tap("SlotMachineGameController.OnLevelPull");
+
+        StartTests.RunUntil(() => Live<NoticeDialog>() != null);
+        Assert.Equal("Not enough spin", Live<NoticeDialog>()._content.text);
+        Assert.Equal(0, Me.SlotSpins);
+    }
+}
