@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 using Xunit;
 
 // Poker bonus, sicbo, blackjack and the slot machine (JOBS.md §14-16, §12 slot machine), from the program's start.
@@ -42,6 +43,73 @@ public class CasinoGamesJobsTests : IDisposable
     {
         StartTests.StartAsGuest(_server.Port);
         RunUntilScene(SceneName.MenuScene);
+    }
+
+    // enters a poker bonus table and waits for a hand's ante chips
+    PokerBPSceneController EnterPokerBonus()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerBonusClicked");
+        RunUntilScene(SceneName.PokerBonusScene);
+        PokerBPSceneController bonus = Live<PokerBPSceneController>();
+        StartTests.RunUntil(() => bonus._chipBetPanel.gameObject.activeSelf, 200f);
+        return bonus;
+    }
+
+    // taps the action button showing the action once it can be tapped
+    static void Act(PokerBPSceneController bonus, PokerBPModel.ACTION action)
+    {
+        Func<PokerBPActionButton> button = () => bonus._buttonManager._listButton.FirstOrDefault(b => b.gameObject.activeSelf && b.GetButtonType() == action && b._thisButton.interactable);
+        StartTests.RunUntil(() => button() != null, 200f);
+        button().OnClick();
+    }
+
+    // the ante, twice it before the flop, then checks: the hand's kinds the table shows decide the bets (lost, or
+    // paid 1:1); the same kind may go either way
+    [Fact]
+    public void PokerBonusHandIsDealtBetAndCheckedToItsResult()
+    {
+        PokerBPSceneController bonus = EnterPokerBonus();
+        long ante = bonus._chipBetPanel._chipBetSample._money;
+        bonus._chipBetPanel._chipBetSample.OnClick();
+        StartTests.RunUntil(() => bonus._chipManagers.GetCurrentAnteMoney() == ante);
+
+        Act(bonus, PokerBPModel.ACTION.DEAL);
+        StartTests.RunUntil(() => Me.Money == 100000 - ante);
+        Act(bonus, PokerBPModel.ACTION.BET);
+        StartTests.RunUntil(() => Me.Money == 100000 - 3 * ante);
+        Act(bonus, PokerBPModel.ACTION.CHECK);
+        Act(bonus, PokerBPModel.ACTION.CHECK);
+
+        StartTests.RunUntil(() => bonus._dealerPokerHand.gameObject.activeSelf, 300f);
+        Func<Text, int> kind = text => Enum.GetValues(typeof(PokerType.Hand)).Cast<PokerType.Hand>().Where(h => Utils.ConvertPokerHandToString(h) == text.text).Cast<int>().Single();
+        int mine = kind(bonus._playerPokerHand._text), dealer = kind(bonus._dealerPokerHand._text);
+        Assert.Contains(Me.Money, mine > dealer ? new[] { 100000 + 3 * ante } : mine < dealer ? new[] { 100000 - 3 * ante } : new[] { 100000 - 3 * ante, 100000, 100000 + 3 * ante });
+        Assert.Equal(Me.Money, ProfileController.GetInstance().MyData.Money);
+    }
+
+    // dealing with no ante asks for one and sends nothing; chips picked and cleared leave no ante
+    [Fact]
+    public void PokerBonusDealWithNoAnteAsksForABetAndLeaveFreesTheSeat()
+    {
+        PokerBPSceneController bonus = EnterPokerBonus();
+        Program.Tap("PokerBPChipBetButton.OnClick");
+        Act(bonus, PokerBPModel.ACTION.CLEAR_BET);
+        Assert.Equal(0, bonus._chipManagers.GetCurrentAnteMoney());
+
+        Program.Tap("PokerBPChipBetButton.OnClick");
+        Act(bonus, PokerBPModel.ACTION.CLEAR_BET);
+        bonus._buttonManager._listButton.Single(b => b.GetButtonType() == PokerBPModel.ACTION.DEAL).OnClick();
+
+        StartTests.RunUntil(() => Live<NoticeDialog>() != null);
+        Assert.Equal("Please place your bet.", Live<NoticeDialog>()._content.text);
+        Program.Tap("NoticeDialog.OnOkClicked");
+        Program.Tap("PokerBPSceneController.OnBackClick");
+        StartTests.RunUntil(() => Live<NoticeDialog>() != null && Live<NoticeDialog>()._content.text != "Please place your bet.");
+        Program.Tap("NoticeDialog.OnYesClicked");
+        RunUntilScene(SceneName.MenuScene);
+        Assert.Equal(100000, Me.Money);
+        Assert.All(_server.World.Games.SelectMany(g => g.Channels).SelectMany(c => c.Rooms), r => Assert.DoesNotContain(Me, r.Seats));
     }
 
     // the table's own code sends no game action: entering, the demo deal and the bet panel stay on the client

@@ -108,6 +108,7 @@ namespace GameServer
                 JoinBoardResponse.CreateBuilder().SetIsSuccess(true).SetMaxPlayer(room.MaxPlayer).SetRoomInfor(
                     RoomInfor.CreateBuilder().SetChannelId(channel.Id).SetChannelLevel((int)channel.Level).SetRoomId(room.Id).SetGameId(_game.Id))));
             if (_game.Id == (int)GameModel.TYPE.SICBO) SicboEnter(room);
+            if (_game.Id == (int)GameModel.TYPE.POKER_BONUS_PROGRESSIVE) PokerBonusEnter(room);
             SendRoomState(channel, room);
         }
 
@@ -151,6 +152,8 @@ namespace GameServer
                 for (int seat = 0; seat < room.Seats.Length; seat++)
                 {
                     Player p = room.Seats[seat];
+                    // a free seat is listed with no player (-1), as the client numbers its empty seats from the list
+                    if (p == null) positions.AddPositionInRoomList(PositionInRoom.Types.PositionInRoomList.CreateBuilder().SetUserId(-1).SetUserName(string.Empty).SetPosition(seat));
                     if (p == null) continue;
                     if (!users.HasOwnerId) users.SetOwnerId(p.Id);
                     users.AddListUserInRoom(UpdateUserInRoom.Types.UserInRoom.CreateBuilder().SetUserId(p.Id)

@@ -132,6 +132,7 @@ namespace GameServer
                         // RECEIVE_COMPLETE only says the room list arrived: no reply.
                         case InGameCommand.ACCEPT_INVITE: AcceptInvite(m.AcceptInvitation); break;
                         case InGameCommand.TAIXIU_COMMAND: Sicbo(m.TaiXiuMessage); break;
+                        case InGameCommand.POKERBONUS_COMMAND: PokerBonus(m.PokerbonusMessage); break;
                         default: Table(m); break;
                     }
                     break;
