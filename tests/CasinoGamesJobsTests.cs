@@ -97,8 +97,6 @@ public class CasinoGamesJobsTests : IDisposable
         Act(bonus, PokerBPModel.ACTION.CLEAR_BET);
         Assert.Equal(0, bonus._chipManagers.GetCurrentAnteMoney());
 
-        Program.Tap("PokerBPChipBetButton.OnClick");
-        Act(bonus, PokerBPModel.ACTION.CLEAR_BET);
         bonus._buttonManager._listButton.Single(b => b.GetButtonType() == PokerBPModel.ACTION.DEAL).OnClick();
 
         StartTests.RunUntil(() => Live<NoticeDialog>() != null);

@@ -68,7 +68,7 @@ namespace GameServer
             }
         }
 
-        /// <summary>The next action the test accepts within the seconds; null on none, or once the player has left.</summary>
+        /// <summary>The next action accepted within the seconds; null on none, or once the player has left.</summary>
         PokerBonusUserAction PokerBonusNext(Room room, int round, int seconds, System.Func<PokerBonusUserAction, bool> accepted)
         {
             System.DateTime end = System.DateTime.Now.AddSeconds(seconds);
