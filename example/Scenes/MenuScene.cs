@@ -20,5 +20,6 @@ public static partial class GameScenes
         // the choice of table list or play now (poker, blackjack) waits hidden with its two buttons
         PokerPlayChoicePanel choice = menu._pokerPlayChoicePanel = Hidden(menu.gameObject, "_pokerPlayChoicePanel").AddComponent<PokerPlayChoicePanel>();
         choice._listButton = new List<RectTransform> { Hidden(choice.gameObject, "TableList").GetComponent<RectTransform>(), Hidden(choice.gameObject, "PlayNow").GetComponent<RectTransform>() };
+        LinkSlotMachine();
     }
 }

@@ -92,6 +92,7 @@ namespace GameServer
                         case SystemCommand.DELETE_MAIL_BOX: DeleteMail(m.MsgDeleteMailMessage); break;
                         case SystemCommand.SYSTEM_FREE_NCOIN: FreeCoin(m.MsgFreeNcoinRequestMessage); break;
                         case SystemCommand.RECEIVED_DAILY_REWARD: DailyReward(m.MsgDailyRewardRequest); break;
+                        case SystemCommand.SLOT_MACHINE: SlotMachine(m.MsgSlotMachineMessage); break;
                         // FEEDBACK_USER asks for a survey; there is none to give, so no reply.
                     }
                     break;
@@ -149,6 +150,8 @@ namespace GameServer
                         case InGameCommand.START_GAME: HostStartsGame(); break;
                         case InGameCommand.WAITING_LIST: Waiting(); break;
                         case InGameCommand.INVITE_PLAY: Invite(m.InvitePlayGame); break;
+                        case InGameCommand.TAIXIU_COMMAND: Sicbo(m.TaiXiuMessage); break;
+                        case InGameCommand.POKERBONUS_COMMAND: PokerBonus(m.PokerbonusMessage); break;
                         default: Table(m); break;
                     }
                     break;
@@ -212,9 +215,15 @@ namespace GameServer
         void AnswerServerAddress()
         {
             StreamReader reader = new StreamReader(_stream, Encoding.ASCII);
-            Console.WriteLine("[" + _number + "] recv HTTP " + reader.ReadLine());
+            string request = reader.ReadLine();
+            Console.WriteLine("[" + _number + "] recv HTTP " + request);
             while (!string.IsNullOrEmpty(reader.ReadLine()))
             {
+            }
+            if (request.Contains("/slot/"))
+            {
+                AnswerSlotPicture();
+                return;
             }
             string body = " {\"ip\":\"127.0.0.1\",\"port\":" + _server.Port + "} ";
             byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: application/json\r\nContent-Length: "

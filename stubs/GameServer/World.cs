@@ -34,6 +34,8 @@ namespace GameServer
         public int AcceptedRoom;
         /// <summary>Its pings go unanswered, as on a connection that stopped passing data.</summary>
         public bool PingsUnanswered;
+        /// <summary>Slot machine spins left (SlotMachine.cs).</summary>
+        public int SlotSpins = 5;
     }
 
     public class Game
