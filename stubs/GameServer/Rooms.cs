@@ -164,8 +164,8 @@ namespace GameServer
                 for (int seat = 0; seat < room.Seats.Length; seat++)
                 {
                     Player p = room.Seats[seat];
-                    // a free seat is listed with no player (-1), as the client numbers its empty seats from the list
-                    if (p == null) positions.AddPositionInRoomList(PositionInRoom.Types.PositionInRoomList.CreateBuilder().SetUserId(-1).SetUserName(string.Empty).SetPosition(seat));
+                    // poker bonus lists a free seat with no player (-1): that client numbers its empty seats from the list
+                    if (p == null && _game.Id == (int)GameModel.TYPE.POKER_BONUS_PROGRESSIVE) positions.AddPositionInRoomList(PositionInRoom.Types.PositionInRoomList.CreateBuilder().SetUserId(-1).SetUserName(string.Empty).SetPosition(seat));
                     if (p == null) continue;
                     if (!users.HasOwnerId) users.SetOwnerId(p.Id);
                     users.AddListUserInRoom(UpdateUserInRoom.Types.UserInRoom.CreateBuilder().SetUserId(p.Id)
