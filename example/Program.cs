@@ -92,7 +92,16 @@ public static class Program
             .FirstOrDefault(m => m.Name == words[0].Substring(dot + 1) && m.GetParameters().Length == values.Length);
         if (method == null) return "tap: " + type.Name + " has no public " + words[0].Substring(dot + 1) + " with " + values.Length + " arguments";
         object[] arguments = method.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray();
-        method.Invoke(target, arguments);
+        try
+        {
+            method.Invoke(target, arguments);
+        }
+        catch (TargetInvocationException e)
+        {
+            // as Unity's event system does, the handler's exception is logged and the game goes on
+            Debug.LogException(e.InnerException);
+            return "tap: " + line + " threw " + e.InnerException.GetType().Name;
+        }
         return "tap: " + line;
     }
 
