@@ -8,12 +8,8 @@ public static partial class GameScenes
     {
         BlackJackSceneController blackjack = (BlackJackSceneController)scene;
         ChatController chat = blackjack._chatController = Part<ChatController>(blackjack, "_chatController");
-        chat._actionText = HighlightText(chat, "_actionText");
-        chat._chatTextHightlight = HighlightText(chat, "_chatTextHightlight");
-        chat._actionTextHighlight = HighlightText(chat, "_actionTextHighlight");
         PanelnviteController invite = blackjack._invitePanelController = Part<PanelnviteController>(blackjack, "_invitePanelController");
-        invite._friendTextHighlight = HighlightText(invite, "_friendTextHighlight");
-        invite._lobbyTextHighlight = HighlightText(invite, "_lobbyTextHighlight");
+        TableTabs(chat, invite);
         // the card and the chip the demo deal copies are drawn by a sprite and an image
         BlackJackCardManager cards = blackjack._cardManager = Part<BlackJackCardManager>(blackjack, "_cardManager");
         cards._card3dSample = Part<CardScript>(cards, "_card3dSample");

@@ -31,12 +31,8 @@ public static partial class GameScenes
         log._item = Part<LogActionItem>(log, "_item");
         log._item._listCardHand = new List<CardScript>();
         for (int i = 0; i < 5; i++) log._item._listCardHand.Add(Part<CardScript>(log._item, "Card" + i));
-        chat._actionText = HighlightText(chat, "_actionText");
-        chat._chatTextHightlight = HighlightText(chat, "_chatTextHightlight");
-        chat._actionTextHighlight = HighlightText(chat, "_actionTextHighlight");
         PanelnviteController invite = game._panelInvite = Part<PanelnviteController>(game, "_panelInvite");
-        invite._friendTextHighlight = HighlightText(invite, "_friendTextHighlight");
-        invite._lobbyTextHighlight = HighlightText(invite, "_lobbyTextHighlight");
+        TableTabs(chat, invite);
         // the report dialog's lists of names and reasons show their entries in cells made from a first one
         ReportDialogController report = game._reportDialog = Part<ReportDialogController>(game, "_reportDialog");
         report.gameObject.AddComponent<DialogScript>();
@@ -46,6 +42,16 @@ public static partial class GameScenes
         DialogSettingScript setting = game._dialogSetting = Part<DialogSettingScript>(game, "_dialogSetting");
         setting._playerSelector = Selector(setting, "_playerSelector", 2, 3, 4, 5);
         setting._timeSelector = Selector(setting, "_timeSelector", 0, 10, 20, 30);
+    }
+
+    /// <summary>A table's chat and invite panels, whose tab buttons each carry their texts.</summary>
+    static void TableTabs(ChatController chat, PanelnviteController invite)
+    {
+        chat._actionText = HighlightText(chat, "_actionText");
+        chat._chatTextHightlight = HighlightText(chat, "_chatTextHightlight");
+        chat._actionTextHighlight = HighlightText(chat, "_actionTextHighlight");
+        invite._friendTextHighlight = HighlightText(invite, "_friendTextHighlight");
+        invite._lobbyTextHighlight = HighlightText(invite, "_lobbyTextHighlight");
     }
 
     /// <summary>A text button: its normal, highlighted and disabled looks each carry the text.</summary>

@@ -30,11 +30,7 @@ public static partial class GameScenes
         bonus._buttonManager = Part<PokerBPButtonManager>(bonus, "_buttonManager");
         bonus._buttonManager._listButton = new List<PokerBPActionButton> { Part<PokerBPActionButton>(bonus._buttonManager, "Button0"), Part<PokerBPActionButton>(bonus._buttonManager, "Button1") };
         ChatController chat = bonus._chatController = Part<ChatController>(bonus, "_chatController");
-        chat._actionText = HighlightText(chat, "_actionText");
-        chat._chatTextHightlight = HighlightText(chat, "_chatTextHightlight");
-        chat._actionTextHighlight = HighlightText(chat, "_actionTextHighlight");
         PanelnviteController invite = bonus._invitePanelController = Part<PanelnviteController>(bonus, "_invitePanelController");
-        invite._friendTextHighlight = HighlightText(invite, "_friendTextHighlight");
-        invite._lobbyTextHighlight = HighlightText(invite, "_lobbyTextHighlight");
+        TableTabs(chat, invite);
     }
 }
