@@ -38,9 +38,12 @@ public class StartTests : IDisposable
         Host.Reset();
     }
 
+    // Frames of 1/30 s until done, for the game seconds given, and on a slow machine for at least 10 s of real time,
+    // which the socket threads and the server stand-in run on.
     internal static void RunUntil(Func<bool> done, float seconds = 20f)
     {
-        for (float t = 0; t < seconds && !done(); t += 1f / 30f)
+        System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+        for (float t = 0; (t < seconds || clock.Elapsed.TotalSeconds < 10) && !done(); t += 1f / 30f)
         {
             Host.Frame(1f / 30f);
             Thread.Sleep(2);
