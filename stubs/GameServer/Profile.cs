@@ -99,20 +99,14 @@ namespace GameServer
                 Player to = Everyone().Find(p => p != _player && (p.Name == request.UserNameRecieve || p.DisplayName == request.UserNameRecieve));
                 if (to == null) refused = "There is no player named " + request.UserNameRecieve + ".";
                 else if (request.Money < 1 || request.Money > _player.Money) refused = "You do not have that much money to send.";
-                else
-                {
-                    _player.Money -= request.Money;
-                    to.Money += request.Money;
-                }
+                else to.Money += request.Money;
             }
             if (refused != null)
             {
                 Error(refused);
                 return;
             }
-            Send(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.UPDATE_MONEY)
-                .SetMsgUpdateMoney(UpdateMoney.CreateBuilder().SetUserId(_player.Id).SetMoney(-request.Money).SetUserMoney(_player.Money)
-                    .SetContent("You sent " + request.Money + " to " + request.UserNameRecieve + ".").SetIsShowMoney(true)).Build());
+            Pay(-request.Money, "You sent " + request.Money + " to " + request.UserNameRecieve + ".");
         }
     }
 }

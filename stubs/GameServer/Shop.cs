@@ -92,11 +92,7 @@ namespace GameServer
             {
                 return;
             }
-            long coins = long.Parse(product[1]);
-            _player.Money += coins;
-            Send(MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.UPDATE_MONEY)
-                .SetMsgUpdateMoney(UpdateMoney.CreateBuilder().SetUserId(_player.Id).SetMoney(coins).SetUserMoney(_player.Money)
-                    .SetContent("Purchase " + product[0]).SetIsShowMoney(true)).Build());
+            Pay(long.Parse(product[1]), "Purchase " + product[0]);
         }
 
         void SendShop(ShopMessage.Builder message)
