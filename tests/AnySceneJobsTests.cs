@@ -160,6 +160,7 @@ public class AnySceneJobsTests : IDisposable
         StartTests.RunUntil(() => ProfileController.GetInstance().MyData.Money == 123000, 40f);
         Assert.True(GlobalService.GetIntansce().IsSocketRealConnected());
         Assert.Equal(SceneName.MenuScene, SceneManagerCustom.GetInstance().CurScene);
+        Invite(player);
     }
 
     [Fact]

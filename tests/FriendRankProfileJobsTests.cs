@@ -87,6 +87,8 @@ public class FriendRankProfileJobsTests : IDisposable
         Assert.True(cells[0]._playWithButton.interactable);
         Assert.False(cells[1]._playWithButton.interactable);
         Assert.Contains("2026-12-12 21:04", cells[2]._midText.text);
+        cells[0].OnCellClick();
+        Assert.True(friends._friendInfoPanel.IsShowing());
     }
 
     [Fact]
@@ -168,6 +170,7 @@ public class FriendRankProfileJobsTests : IDisposable
         Assert.Equal(new[] { "Anna", "Bao", Me.DisplayName, "Chi" },
             rank._mostChipList.GetComponentsInChildren<RankMostChipCell>().Select(c => c._name.text).ToArray());
         Assert.True(rank._myChipRankCell._numberThree.activeSelf);
+        Assert.Equal("3", rank._myChipRankCell._index.text);
         rank.BackClicked();
         RunUntilScene(SceneName.MenuScene);
     }

@@ -288,6 +288,7 @@ public class MailFreeCoinJobsTests : IDisposable
             item.OnActionButtonClick();
 
             StartTests.RunUntil(() => log.ToString().Contains("recv INGAME QUICK_PLAY"));
+            StartTests.RunUntil(() => SceneManager.GetActiveScene().name == SceneName.GameScene);
         }
         finally
         {

@@ -277,12 +277,14 @@ public class PokerTableJobsTests : IDisposable
         StartTests.RunUntil(() => Me.Friends.Contains(other), 100f);
         card.OnReportClicked();
         StartTests.RunUntil(() => _heard.Contains(SubCommand.InGame.BAD_NOTIFY), 100f);
+        game._reportDialog._dropDownName._cell.CellClicked();
+        game._reportDialog._dropDownCategory.GetComponentsInChildren<DropdownCell>(true).Single(c => c.Index == 1).CellClicked();
         game._reportDialog.OnReportClicked();
         StartTests.RunUntil(() => Table.Reports.Count == 1, 100f);
         card.OnKickClicked();
 
         StartTests.RunUntil(() => !_room.Seats.Contains(other), 100f);
-        Assert.Equal(other.Id + ": Cheating: ", Table.Reports[0]);
+        Assert.Equal(other.Id + ": Bad language: ", Table.Reports[0]);
     }
 
     // The host locks the room, keeps it to two seats and sets quick start; the private table deals on START_GAME;

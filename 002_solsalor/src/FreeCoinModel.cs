@@ -454,11 +454,12 @@ public class FreeCoinModel
 	}
 
 	/// <summary>
-	/// Every server action type maps to GAME_TAIXIU; the argument is not read.
+	/// A server action type maps to the client's of the same name; one the client lacks is NONE.
 	/// </summary>
 	public static FreeCoinActionLink ConvertToClientActionLink(solsalor.quamelia.proto.ActionType serverType)
 	{
-        return FreeCoinActionLink.GAME_TAIXIU;
+        string name = serverType.ToString();
+        return System.Enum.IsDefined(typeof(FreeCoinActionLink), name) ? (FreeCoinActionLink)System.Enum.Parse(typeof(FreeCoinActionLink), name) : FreeCoinActionLink.NONE;
 	}
 
 

@@ -163,6 +163,12 @@ public class FreeCoinSceneController : BaseScene
 	public override void OnIngame(int subCommand, BaseModel model)
 	{
 		base.OnIngame(subCommand, model);
+		switch ((SubCommand.InGame)subCommand)
+		{
+		case SubCommand.InGame.UPDATE_POSITION_IN_ROOM:
+			SceneManagerCustom.GetInstance().GoToGameScene();
+			break;
+		}
 	}
 
 	public override void OnProfile(int subCommand, BaseModel model)

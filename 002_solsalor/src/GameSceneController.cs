@@ -1714,8 +1714,7 @@ public class GameSceneController : BaseScene
         // RoomMoney * 1000. Example: RoomMoney 100 and a new pot of 50,000 give |50,000 - 100| /
         // (100,000 - 100), about 0.5 seconds.
         float totalTime = Mathf.Abs((float)newMoney - (float)bm.RoomMoney) / (bigWinMoney - bm.RoomMoney);
-        // The delay parameter is not forwarded; the coroutine always starts with zero delay.
-        StartCoroutine(RunActionUpdateOverTime(newMoney, totalTime, 0));
+        StartCoroutine(RunActionUpdateOverTime(newMoney, totalTime, delay));
     }
 
     private IEnumerator RunActionUpdateOverTime(long newMoney, float totalTime, float delay = 0)

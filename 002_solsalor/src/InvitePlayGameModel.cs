@@ -162,8 +162,7 @@ public class InvitePlayGameModel : BaseModel {
         PlayerLocalSetting.GetInstance().ExpireBlockingTime=expireTime;
     }
     /// <summary>
-    /// Leaves TimeLeft at 0, which CanAcceptInvite treats as busy until it turns negative. IsPublic
-    /// is not reset.
+    /// Leaves TimeLeft at -1, no dialog open, as the constructor does. IsPublic is not reset.
     /// </summary>
     public void Reset() {
         Description = string.Empty;
@@ -174,7 +173,7 @@ public class InvitePlayGameModel : BaseModel {
         GameID = -1;
         RoomMoney = -1;
         InviteName = string.Empty;
-        _timeLeft = 0;
+        _timeLeft = -1;
         _playerInRoom = string.Empty;
     }
 

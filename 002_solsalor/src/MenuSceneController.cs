@@ -574,6 +574,7 @@ public class MenuSceneController : BaseScene
 	{
 		AudioManager.GetInstance().PlaySoundEffect(AudioName.BUTTON_TAP, 1);
 		WaittingLayerScript.GetInstance ().Show (10.0f, null);
+		GlobalService.GetIntansce().OnProfileRequestAchievement();
 		GlobalService.GetIntansce().OnFriendRequestListGame();
 	}
 

@@ -171,9 +171,7 @@ public class ProfileMessFactory : BaseMessageFactory {
         dt["HideGiftCode"] = profileRes.IsHideGiftCode;
         dt["HideSendMoney"] = profileRes.IsHideSendMoney;
         dt["HideEventButton"] = profileRes.IsHideButtonEvent;
-        // HideFreeNCoin is taken from the same field as HideEventButton, so the two flags always
-        // match.
-        dt["HideFreeNCoin"] = profileRes.IsHideButtonEvent;
+        dt["HideFreeNCoin"] = profileRes.IsHideButtonFreeNcoin;
         dt["LoginType"] = profileRes.LoginType;
     }
 

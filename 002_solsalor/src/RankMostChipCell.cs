@@ -60,12 +60,10 @@ public class RankMostChipCell : MonoBehaviour
         _avatar.Download(sAvatarPath);
         _seperate.SetActive(hasSeperate);
     }
-    /// <summary>
-    /// Only changes which medal or text is visible; the index text is left as it was.
-    /// </summary>
     public void UpdateIndex(int nIndex)
     {
         DisplayIndex(nIndex);
+        _index.text = (nIndex + 1).ToString();
     }
     public void OnCellClick()
     {

@@ -7,6 +7,8 @@ public class ReportDialogController : MonoBehaviour {
 	private BadNotifyModel _badNotifi; // data gui
 	private string _sDisplayName = string.Empty;
 	private string _sCategory = string.Empty;
+	private int _nIndexName;
+	private int _nIndexCategory;
 
 	public DropdownPanel _dropDownName;
 	public DropdownPanel _dropDownCategory;
@@ -59,12 +61,8 @@ public class ReportDialogController : MonoBehaviour {
         List<int> listUserID = _badNotifi.ListUserID;
         List<string> badContent = _badNotifi.ListBadContent;
 
-        // Always reports the first user id and first bad-content entry, whatever the dropdowns
-        // show.
-        int index = 0;
-        int indexBadContent = 0;
-		int nUsserID = listUserID[index];
-		string sBadContent = badContent[indexBadContent];
+		int nUsserID = listUserID[_nIndexName];
+		string sBadContent = badContent[_nIndexCategory];
 		string sDescript = _descriptTextbox.text;
 		GlobalService.GetIntansce().OnInGameReportPlayer(nUsserID, sBadContent, sDescript);
 		transform.GetComponent<DialogScript>().Dismiss(false);
@@ -79,6 +77,7 @@ public class ReportDialogController : MonoBehaviour {
 	private void AfterChoseDisplayName(int nIndex, string content)
 	{
 		_sDisplayName = content;
+		_nIndexName = nIndex;
 		_textName.text = content;
 		CheckStateReportButton();
         
@@ -87,6 +86,7 @@ public class ReportDialogController : MonoBehaviour {
 	private void AfterChoseCategory(int nIndex, string content)
 	{
 		_sCategory = content;
+		_nIndexCategory = nIndex;
 		_textCategory.text = content;
 		CheckStateReportButton();
 	}

@@ -66,7 +66,7 @@ namespace GameServer
             FreeCoins.Rewards.TryGetValue(type, out reward);
             FreeNcoinDetailMessage.Builder item = FreeNcoinDetailMessage.CreateBuilder().SetTitle(type.ToString()).SetNcoinValue(reward)
                 .SetStatus(taken ? ReceiveStatusType.RECEIVE_COMPLETED : ReceiveStatusType.COMPLETED).SetCompleteMsg("Done")
-                .SetTotalQuest(1).SetCompleteQuest(1).SetActionLink(ActionType.GAME_TAIXIU);
+                .SetTotalQuest(1).SetCompleteQuest(1);
             switch (type)
             {
                 case FreeNcoinType.FREE_DAILY_REWARD:
@@ -75,17 +75,17 @@ namespace GameServer
                     break;
                 case FreeNcoinType.FREE_ONLINE_EVENT:
                     detail.AddOnlineEvent(FreeNcoinOnlineEventMessage.CreateBuilder().SetTitle("Play 5 minutes").SetNcoinValue(reward)
-                        .SetStatus(true).SetTime(300).SetTimePlaying(300).SetActionLink(ActionType.GAME_TAIXIU)
+                        .SetStatus(true).SetTime(300).SetTimePlaying(300).SetActionLink(ActionType.GAME_POKER)
                         .SetIsReceived(taken ? ReceiveStatusType.COMPLETED : ReceiveStatusType.NOT_RECEIVE));
                     break;
                 case FreeNcoinType.FREE_DAILY_QUEST:
-                    detail.AddDailyQuest(FreeNcoinDailyQuestMessage.CreateBuilder().SetDetailList(item));
+                    detail.AddDailyQuest(FreeNcoinDailyQuestMessage.CreateBuilder().SetDetailList(item.SetActionLink(ActionType.GAME_TAIXIU)));
                     break;
                 case FreeNcoinType.FREE_NEW_USER:
-                    detail.AddNewUser(FreeNcoinNewUserMessage.CreateBuilder().SetDetailList(item));
+                    detail.AddNewUser(FreeNcoinNewUserMessage.CreateBuilder().SetDetailList(item.SetActionLink(ActionType.PAYMENT)));
                     break;
                 case FreeNcoinType.FREE_ACHIVEMENT:
-                    detail.AddAchivementEvent(FreeNcoinAchivementMessage.CreateBuilder().SetDetailList(item));
+                    detail.AddAchivementEvent(FreeNcoinAchivementMessage.CreateBuilder().SetDetailList(item.SetActionLink(ActionType.GAME_POKER_BONUS)));
                     break;
             }
             return detail;
