@@ -1,7 +1,8 @@
 // The host program in place of the Unity player: it points the game at a server (arguments), registers the
 // scenes, loads StartScene and runs frames in real time. A person's taps come as lines on standard input:
-// "Component.Method args" calls the public method on the live component, as the button wired to it would;
-// "wait SECONDS" lets that much time pass first; "load SCENE" loads the scene by name. It prints each scene load and each dispatched message; the
+// "Component.Method args" calls the public method on the live component, as the button wired to it would
+// ("Component#N.Method args" on the Nth live one); "type Component[#N].field text" types the text into the
+// component's InputField or Text field; "wait SECONDS" lets that much time pass first; "load SCENE" loads the scene by name. It prints each scene load and each dispatched message; the
 // game's own log goes to standard error. After standard input ends it runs on for the seconds given
 // (default 10), then stops.
 using System;
@@ -75,23 +76,37 @@ public static class Program
     }
 
     /// <summary>
-    /// Calls "Component.Method args" on the first live component of that type, converting each argument to
-    /// the parameter's type; says what it did.
+    /// Calls "Component.Method args" on the first live component of that type ("Component#N.Method args": the
+    /// Nth), converting each argument to the parameter's type; "type Component[#N].field text" sets the text of
+    /// its InputField or Text field. Says what it did.
     /// </summary>
     public static string Tap(string line)
     {
         if (line.StartsWith("load ")) { UnityEngine.SceneManagement.SceneManager.LoadScene(line.Substring(5).Trim()); return "load: " + line.Substring(5).Trim(); }
-        string[] words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+        bool typing = line.StartsWith("type ");
+        string[] words = (typing ? line.Substring(5) : line).Split(new[] { ' ' }, typing ? 2 : int.MaxValue, StringSplitOptions.RemoveEmptyEntries);
         int dot = words[0].LastIndexOf('.');
         if (dot < 0) return "tap: expected Component.Method, got " + words[0];
-        Type type = typeof(BaseScene).Assembly.GetTypes().FirstOrDefault(t => t.Name == words[0].Substring(0, dot) && typeof(Component).IsAssignableFrom(t));
-        UnityEngine.Object target = type == null ? null : UnityEngine.Object.FindObjectOfType(type);
+        string[] name = words[0].Substring(0, dot).Split('#');
+        int nth = 1;
+        if (name.Length > 1 && !int.TryParse(name[1], out nth)) return "tap: expected Component#N, got " + words[0].Substring(0, dot);
+        Type type = typeof(BaseScene).Assembly.GetTypes().FirstOrDefault(t => t.Name == name[0] && typeof(Component).IsAssignableFrom(t));
+        UnityEngine.Object target = type == null ? null : UnityEngine.Object.FindObjectsOfType(type).ElementAtOrDefault(nth - 1);
         if (target == null) return "tap: no live " + words[0].Substring(0, dot);
+        if (typing) return TypeText(target, words[0].Substring(dot + 1), words.Length > 1 ? words[1] : string.Empty);
         string[] values = words.Skip(1).ToArray();
         MethodInfo method = type.GetMethods(BindingFlags.Instance | BindingFlags.Public)
             .FirstOrDefault(m => m.Name == words[0].Substring(dot + 1) && m.GetParameters().Length == values.Length);
         if (method == null) return "tap: " + type.Name + " has no public " + words[0].Substring(dot + 1) + " with " + values.Length + " arguments";
-        object[] arguments = method.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray();
+        object[] arguments;
+        try
+        {
+            arguments = method.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray();
+        }
+        catch (Exception e)
+        {
+            return "tap: " + line + ": " + e.Message;
+        }
         try
         {
             method.Invoke(target, arguments);
@@ -103,6 +118,16 @@ public static class Program
             return "tap: " + line + " threw " + e.InnerException.GetType().Name;
         }
         return "tap: " + line;
+    }
+
+    /// <summary>Types the text into the component's InputField or Text field, as a person types before a tap.</summary>
+    static string TypeText(UnityEngine.Object target, string field, string text)
+    {
+        object box = target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(target);
+        if (box is UnityEngine.UI.InputField) ((UnityEngine.UI.InputField)box).text = text;
+        else if (box is UnityEngine.UI.Text) ((UnityEngine.UI.Text)box).text = text;
+        else return "type: " + target.GetType().Name + " has no InputField or Text " + field;
+        return "type: " + target.GetType().Name + "." + field + " = " + text;
     }
 
     static object Convert(string value, Type type)

@@ -77,6 +77,22 @@ public class AnySceneJobsTests : IDisposable
         Assert.Equal("Double coins this weekend!", SystemController.GetInstance().NotifiModel.Content);
     }
 
+    // the free coins open over the menu with the week's daily rewards; their back closes them
+    [Fact]
+    public void AFreeCoinsPushOpensTheFreeCoinsOverTheMenu()
+    {
+        GameServer.Player player = ToMenu();
+
+        GameServer.Notices.Push(player, PushType.PUSH_SHOW_FREE_NCOIN, "Free coins are waiting.", string.Empty);
+
+        StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<FreeCoinSceneController>() != null
+            && UnityEngine.Object.FindObjectOfType<FreeCoinSceneController>()._dailyScrollViewItems[6]._money.text == Utils.ConvertMoneyNormal(7000));
+        Program.Tap("FreeCoinSceneController.OnBackButtonClick");
+        Frames(0.1f);
+        Assert.Null(UnityEngine.Object.FindObjectOfType<FreeCoinSceneController>());
+        Assert.Equal(SceneName.MenuScene, SceneManager.GetActiveScene().name);
+    }
+
     void Invite(GameServer.Player player)
     {
         GameServer.Game poker = _server.World.Games[0];

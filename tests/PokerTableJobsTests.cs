@@ -258,6 +258,7 @@ public class PokerTableJobsTests : IDisposable
 
         StartTests.RunUntil(() => mine.ChatManager.ChatSticker.Type == ChatStickerModel.StickerType.Buzz, 100f);
         Assert.Equal(stack - _room.Money, Table.Stacks[Me]);
+        Assert.Equal(Utils.ConvertToKM(_room.Money, false), game._tipMoneyManager.GetComponentInChildren<TipMoney>(true)._money.text);
     }
 
     // The stand-in's seat opens its card; from it the player unfriends and befriends it, reports it (the table's
@@ -285,13 +286,15 @@ public class PokerTableJobsTests : IDisposable
         Assert.Equal(other.Id + ": Cheating: ", Table.Reports[0]);
     }
 
-    // The host locks the room, keeps it to two seats and sets quick start; the private table deals on START_GAME;
-    // an empty seat opens the invite panel, whose lobby list asks for the players waiting, and the invite goes out.
+    // The host opens the settings from the table menu, locks the room, keeps it to two seats and sets quick start;
+    // the private table deals on START_GAME; an empty seat opens the invite panel, whose lobby list asks for the
+    // players waiting, and the invite goes out.
     [Fact]
     public void HostSettingsStartAPrivateGameAndInvite()
     {
         GameSceneController game = ToTable();
-        game._dialogSetting._passwordTextbox.text = "secret";
+        game._panelSettingScript.OnCellSettingClicked((int)PanelSettingScript.TagCell.SETTING);
+        Program.Tap("type DialogSettingScript._passwordTextbox secret");
         game._dialogSetting._timeSelector.OnRightClicked();
         game._dialogSetting.OnOKClicked();
         StartTests.RunUntil(() => _room.Password == "secret" && IngameController.GetInstance().BoardData.MaxPlayer == 2, 100f);

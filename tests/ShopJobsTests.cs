@@ -102,12 +102,15 @@ public class ShopJobsTests : IDisposable
         StartTests.RunUntil(() => shop._money.text == Utils.ConvertMoneyNormal(150000));
     }
 
-    // Opens the scratch-card tab; the first telco the server lists (Viettel, 13 or 15 digits) is chosen.
-    CardpayPanelScript CardTab(ShopSceneController shop, string code)
+    // Opens the scratch-card tab and picks the Nth telco the server lists from the drop-down (Viettel, 13 or 15
+    // digits; Mobifone, 12 or 14).
+    CardpayPanelScript CardTab(ShopSceneController shop, int telco, string code)
     {
         shop._cardpayHighlight.NormalClicked();
         CardpayPanelScript panel = shop._panelCardpay;
         Assert.True(panel.gameObject.activeSelf);
+        panel.ProviderDropdownBtnClicked();
+        Assert.Equal("tap: DropdownCell#" + telco + ".CellClicked", Program.Tap("DropdownCell#" + telco + ".CellClicked"));
         panel._cardCodeTextbox.text = code;
         panel._serialTextbox.text = "SERIAL01";
         panel.BuyCardClicked();
@@ -117,17 +120,17 @@ public class ShopJobsTests : IDisposable
     [Fact]
     public void ScratchCardTopUpReachesTheServer()
     {
-        CardpayPanelScript panel = CardTab(OpenShop(), "1234567890123");
+        CardpayPanelScript panel = CardTab(OpenShop(), 2, "123456789012");
 
         StartTests.RunUntil(() => panel._cardCodeTextbox.text.Length == 0);
         solsalor.quamelia.proto.CardPay card = _server.World.Cards.Single();
-        Assert.Equal(new[] { "VT", "1234567890123", "SERIAL01" }, new[] { card.Telco, card.CardCode, card.SerialNum });
+        Assert.Equal(new[] { "MOBI", "123456789012", "SERIAL01" }, new[] { card.Telco, card.CardCode, card.SerialNum });
     }
 
     [Fact]
     public void EmptyCardCodeIsRefusedByThePanel()
     {
-        CardTab(OpenShop(), string.Empty);
+        CardTab(OpenShop(), 1, string.Empty);
 
         StartTests.RunUntil(() => DialogText() == "Nạp thẻ không thành công, mã thẻ cào không đúng hoặc đã được sử dụng");
         Assert.Empty(_server.World.Cards);

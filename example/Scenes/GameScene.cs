@@ -38,8 +38,9 @@ public static partial class GameScenes
         report.gameObject.AddComponent<DialogScript>();
         foreach (DropdownPanel list in new[] { report._dropDownName = Part<DropdownPanel>(report, "_dropDownName"), report._dropDownCategory = Part<DropdownPanel>(report, "_dropDownCategory") })
             list._cell = Part<DropdownCell>(list, "_cell");
-        // the host's choices of seats and seconds for quick start
+        // the host's choices of seats and seconds for quick start, in a dialog the table menu shows
         DialogSettingScript setting = game._dialogSetting = Part<DialogSettingScript>(game, "_dialogSetting");
+        setting.gameObject.AddComponent<DialogScript>();
         setting._playerSelector = Selector(setting, "_playerSelector", 2, 3, 4, 5);
         setting._timeSelector = Selector(setting, "_timeSelector", 0, 10, 20, 30);
     }

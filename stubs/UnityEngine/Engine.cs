@@ -71,6 +71,8 @@ namespace UnityEngine
             {
                 b.awoken = true;
                 Message(b, "Awake");
+                // what Awake destroyed goes at once: no OnEnable, Start or Update is called on it
+                foreach (var d in destroyQueue.Where(d => (d.Key == b || d.Key == b.go) && d.Value <= Time.time).ToList()) { destroyQueue.Remove(d); DestroyNow(d.Key); }
                 if (b.destroyed) return;
             }
             bool live = b.go.activeInHierarchy, on = live && b.awoken && b.enabled;
