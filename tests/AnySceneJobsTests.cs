@@ -85,15 +85,19 @@ public class AnySceneJobsTests : IDisposable
             && UnityEngine.Object.FindObjectOfType<InviteRequestDialogScript>()._buttonOk.interactable);
     }
 
+    // with no game opened before: the table's scene then gets its game's channels on the same connection
     [Fact]
     public void AnAcceptedInvitationAsksToJoinItsTable()
     {
         GameServer.Player player = ToMenu();
         Invite(player);
+        bool channels = false;
+        Messenger.AddListener(MessageCommand.MsgDispatchIngame, (Callback<int, BaseModel>)((sub, model) => channels |= sub == (int)SubCommand.InGame.REQUEST_CHANNEL_LIST));
 
         Program.Tap("InviteRequestDialogScript.AcceptInvitation");
 
         StartTests.RunUntil(() => player.AcceptedRoom == _server.World.Games[0].Channels[0].Rooms[1].Id);
+        StartTests.RunUntil(() => channels);
     }
 
     [Fact]
@@ -147,6 +151,34 @@ public class AnySceneJobsTests : IDisposable
         }
         Frames(15f);
         Assert.False(GlobalService.GetIntansce().IsSocketRealConnected());
+    }
+
+    // The account's last connection went dead unnoticed (its session busy, as on a paused server: here it waits for
+    // the friend list the test holds): the game signing in again is still answered.
+    [Fact]
+    public void SigningInAgainAfterTheOldConnectionWentDeadIsAnswered()
+    {
+        GameServer.Player player = _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", string.Empty, string.Empty);
+        System.Net.Sockets.TcpClient old = new System.Net.Sockets.TcpClient("127.0.0.1", _server.Port);
+        Action<object> send = message =>
+        {
+            byte[] frame = null;
+            ProtoUtils.GetInstance().ParseToByte(message is FriendMessage ? MessageCommand.MAIN_COMMAND.FRIEND : MessageCommand.MAIN_COMMAND.SYSTEM, message, ref frame);
+            old.GetStream().Write(frame, 0, frame.Length);
+        };
+        send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.LOGIN_GUEST).SetMsgLoginRequest(LoginRequest.CreateBuilder().SetToken(player.Name)).Build());
+        old.GetStream().ReadByte();
+        lock (player.Friends)
+        {
+            send(FriendMessage.CreateBuilder().SetCommand(FriendCommand.ADDFRIEND).SetMsgAddFriend(AddFriend.CreateBuilder().SetFriendId(1001)).Build());
+            System.Threading.Thread.Sleep(500);
+            old.LingerState = new System.Net.Sockets.LingerOption(true, 0);
+            old.Close();
+
+            StartTests.StartAsGuest(_server.Port);
+
+            StartTests.RunUntil(() => SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene, 40f);
+        }
     }
 
     [Fact]

@@ -39,8 +39,10 @@ public class CasinoGamesJobsTests : IDisposable
         get { return _server.World.Players[0]; }
     }
 
+    // as a guest that has picked its name: a new one's menu shows its money only after it has
     void ToMenu()
     {
+        _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
         StartTests.StartAsGuest(_server.Port);
         RunUntilScene(SceneName.MenuScene);
     }
@@ -162,6 +164,23 @@ public class CasinoGamesJobsTests : IDisposable
         int[] dice = sicbo._listDiceResult.Select(d => int.Parse(d.sprite.name.Substring("Sicbo_".Length))).ToArray();
         Assert.Equal(dice.Sum() >= 11 && dice.Distinct().Count() > 1 ? 110000 : 90000, Me.Money);
         Assert.Equal(Me.Money, ProfileController.GetInstance().MyData.Money);
+    }
+
+    // a poker bonus table left by a scene change is left in its own game as a sicbo room is entered
+    [Fact]
+    public void SicboAfterAPokerBonusTableLeftByASceneChange()
+    {
+        ToMenu();
+        Program.Tap("MenuSceneController.OnPokerBonusClicked");
+        RunUntilScene(SceneName.PokerBonusScene);
+        GameServer.Room bonus = _server.World.Games.SelectMany(g => g.Channels).SelectMany(c => c.Rooms).Single(r => r.Viewers.Contains(Me));
+        Program.Tap("load " + SceneName.MenuScene);
+        RunUntilScene(SceneName.MenuScene);
+
+        Program.Tap("MenuSceneController.OnSicboClicked");
+
+        RunUntilScene(SceneName.SicboGameScene);
+        Assert.DoesNotContain(Me, bonus.Viewers);
     }
 
     [Fact]

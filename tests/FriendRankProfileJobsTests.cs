@@ -56,9 +56,10 @@ public class FriendRankProfileJobsTests : IDisposable
         Until(() => SceneManager.GetActiveScene().name == name && SceneManagerCustom.GetInstance().CurScene == name);
     }
 
-    /// <summary>Signs in as a guest and taps the menu's button, which ends in the scene.</summary>
+    /// <summary>Signs in as a guest that has picked its name and taps the menu's button, which ends in the scene.</summary>
     T From<T>(string menuButton, string scene) where T : Component
     {
+        _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
         StartTests.StartAsGuest(_server.Port);
         RunUntilScene(SceneName.MenuScene);
         Program.Tap("MenuSceneController." + menuButton);

@@ -115,18 +115,17 @@ public class MenuJobsTests : IDisposable
         Assert.Contains(_server.World.Games[0].Channels[2].Rooms, r => r.Viewers.Count == 1);
     }
 
-    // An account that has no display name yet is asked for one; a blank name is refused and the dialog stays.
+    // A new guest has no display name yet and is asked for one; a blank name is refused and the dialog stays.
     [Fact]
     public void FirstLoginChoosesADisplayNameAndABlankOneIsRefused()
     {
-        GameServer.Player player = _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", string.Empty, string.Empty);
-        player.DisplayName = string.Empty;
         int replies = 0;
         Callback<int, BaseModel> onProfile = (sub, model) => { if (sub == (int)SubCommand.Profile.UPDATE_DISPLAY_NAME) replies++; };
         Messenger.AddListener(MessageCommand.MsgDispatchProfile, onProfile);
         try
         {
             ToMenu();
+            GameServer.Player player = _server.World.Players.Single();
             StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<UpdateNameDialog>() != null);
             UpdateNameDialog dialog = UnityEngine.Object.FindObjectOfType<UpdateNameDialog>();
             dialog._nameTextBox.text = " ";

@@ -47,8 +47,10 @@ public class ShopJobsTests : IDisposable
         return dialog == null ? null : dialog._content.text;
     }
 
+    // as a guest that has picked its name, which the shop shows
     void ReachMenu()
     {
+        _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
         StartTests.StartAsGuest(_server.Port);
         StartTests.RunUntil(() => SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene);
     }

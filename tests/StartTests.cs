@@ -77,6 +77,7 @@ public class StartTests : IDisposable
         Assert.Equal(SceneName.LoginScene, SceneManager.GetActiveScene().name);
     }
 
+    // a guest that has picked its name before (a new one is asked for it first, MenuJobsTests)
     [Fact]
     public void GuestLogsInAndReachesTheMenu()
     {
@@ -84,6 +85,7 @@ public class StartTests : IDisposable
         server.Start();
         try
         {
+            server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
             StartAsGuest(server.Port);
 
             RunUntil(() => SceneManager.GetActiveScene().name == SceneName.MenuScene

@@ -81,7 +81,7 @@ namespace GameServer
             {
                 return;
             }
-            _player.Game = game;
+            _game = _player.Game = game;
             _player.Channel = channel;
             _player.Room = room;
             Send(MessageCommand.MAIN_COMMAND.INGAME, InGameMessage.CreateBuilder().SetCommand(InGameCommand.SET_GAME_TYPE)

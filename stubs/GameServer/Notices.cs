@@ -10,11 +10,17 @@ namespace GameServer
     {
         /// <summary>
         /// A console line, for the player signed in last: "money AMOUNT TEXT", "push TYPE TEXT" (TYPE a PushType number),
-        /// "error TEXT", "invite", "mail", "same" (signed in elsewhere) or "drop". Says what it did.
+        /// "error TEXT", "invite", "mail", "same" (signed in elsewhere) or "drop"; or, for whoever signs in next,
+        /// "update LINK" (told to update from LINK first, World.UpdateLink; "update" alone: no longer). Says what it did.
         /// </summary>
         public static string Command(World world, string line)
         {
             string[] words = line.Trim().Split(new[] { ' ' }, 3);
+            if (words[0] == "update")
+            {
+                world.UpdateLink = words.Length > 1 ? words[1] : null;
+                return world.UpdateLink == null ? "sign-ins no longer told to update" : "sign-ins told to update from " + world.UpdateLink;
+            }
             Player player;
             lock (world.Players)
             {
@@ -32,7 +38,7 @@ namespace GameServer
                 case "mail": MailBox.Send(player, new Mail { Type = MailBoxType.MAIL_GIFT, Title = "Gift", Content = "Coins for you.", Money = 500 }); break;
                 case "same": SameAccount(player); break;
                 case "drop": Drop(player); break;
-                default: return "commands: money AMOUNT TEXT, push TYPE TEXT, error TEXT, invite, mail, same, drop";
+                default: return "commands: money AMOUNT TEXT, push TYPE TEXT, error TEXT, invite, mail, same, drop, update [LINK]";
             }
             return words[0] + " sent to " + player.DisplayName;
         }

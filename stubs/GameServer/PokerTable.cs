@@ -92,9 +92,10 @@ namespace GameServer
             SendBuyStack(room);
         }
 
+        /// <summary>The room's channel, in whichever game the room is.</summary>
         Channel ChannelOf(Room room)
         {
-            return _game.Channels.Find(c => c.Rooms.Contains(room));
+            return _server.World.Games.SelectMany(g => g.Channels).First(c => c.Rooms.Contains(room));
         }
 
         /// <summary>A buy-in is 20 to 400 small blinds, as the room list tells.</summary>
@@ -429,14 +430,16 @@ namespace GameServer
                 .SetUserId(_player.Id).SetUserName(_player.DisplayName)).Build());
         }
 
-        /// <summary>A player's card at the table: name, level, coins and whether the asker has them as a friend.</summary>
+        /// <summary>A player's card at the table: name, level, coins, whether the asker has them as a friend, and the share of their hands of this game won.</summary>
         void CheckPlayer(int id)
         {
             Player p = Someone(id);
             if (p == null) return;
+            Achievement a = Achieved(p, _game.Id);
+            int played = a.Win + a.Lose + a.Draw + a.GiveUp;
             SendInGame(InGameMessage.CreateBuilder().SetCommand(InGameCommand.CHECK_FRIEND).SetCheckFriendMessage(CheckFriend.CreateBuilder()
                 .SetFriendId(id).SetUserDisplayName(p.DisplayName).SetAvatarPath(p.Avatar ?? string.Empty).SetLevel(p.Level).SetMoney(p.Money)
-                .SetIsFriend(_player.Friends.Contains(p)).SetWinRate("0%")));
+                .SetIsFriend(_player.Friends.Contains(p)).SetWinRate((played == 0 ? 0 : a.Win * 100 / played) + "%")));
         }
 
         /// <summary>A player of the world, signed in here or one of its regulars.</summary>

@@ -21,6 +21,9 @@ namespace GameServer
                 .SetUserID(_player.Id).SetUsername(_player.Name).SetDisplayName(_player.DisplayName)
                 .SetAvatar(_player.Avatar).SetUserMoney(_player.Money).SetLevel(_player.Level)
                 .SetLoginType(_player.LoginType);
+            string site = "http://127.0.0.1:" + _server.Port + "/";
+            string[] pages = _server.World.Pages;
+            profile.SetLinkFanpage(site + pages[0]).SetLinkShare(site + pages[1]).SetLinkEvent(site + pages[2]).SetLinkRating(site + pages[3]);
             Send(MessageCommand.MAIN_COMMAND.PROFILE, ProfileMessage.CreateBuilder()
                 .SetCommand(ProfileCommand.PROFILE_RESPONSE).SetMsgResponseProfile(profile).Build());
         }

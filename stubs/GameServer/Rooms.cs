@@ -144,7 +144,7 @@ namespace GameServer
                 }
             }
             _room = null;
-            SendRoomState(_game.Channels.Find(c => c.Rooms.Contains(room)), room);
+            SendRoomState(ChannelOf(room), room);
         }
 
         /// <summary>
@@ -157,6 +157,7 @@ namespace GameServer
             UpdateUserInRoom.Builder users = UpdateUserInRoom.CreateBuilder().SetGameChannelId(channel.Id)
                 .SetGameChannelLevel((int)channel.Level).SetRoomId(room.Id).SetRoomMoney((int)room.Money)
                 .SetGameRoomMoneyPoker(Stakes(room));
+            bool bonus = _server.World.Games.Find(g => g.Channels.Contains(channel)).Id == (int)GameModel.TYPE.POKER_BONUS_PROGRESSIVE;
             PositionInRoom.Builder positions = PositionInRoom.CreateBuilder();
             List<Player> members;
             lock (room)
@@ -165,7 +166,7 @@ namespace GameServer
                 {
                     Player p = room.Seats[seat];
                     // poker bonus lists a free seat with no player (-1): that client numbers its empty seats from the list
-                    if (p == null && _game.Id == (int)GameModel.TYPE.POKER_BONUS_PROGRESSIVE) positions.AddPositionInRoomList(PositionInRoom.Types.PositionInRoomList.CreateBuilder().SetUserId(-1).SetUserName(string.Empty).SetPosition(seat));
+                    if (p == null && bonus) positions.AddPositionInRoomList(PositionInRoom.Types.PositionInRoomList.CreateBuilder().SetUserId(-1).SetUserName(string.Empty).SetPosition(seat));
                     if (p == null) continue;
                     if (!users.HasOwnerId) users.SetOwnerId(p.Id);
                     users.AddListUserInRoom(UpdateUserInRoom.Types.UserInRoom.CreateBuilder().SetUserId(p.Id)

@@ -76,7 +76,7 @@ namespace GameServer
 
     public static class Program
     {
-        /// <summary>Argument: the port to listen on. Each line typed is a push to the player signed in last (Notices.Command).</summary>
+        /// <summary>Argument: the port to listen on. Each line typed is a push to the player signed in last, or sets the forced update (Notices.Command).</summary>
         public static void Main(string[] args)
         {
             Server server = new Server(args.Length > 0 ? int.Parse(args[0]) : 0);

@@ -186,9 +186,18 @@ namespace GameServer
         {
             byte[] frame = null;
             ProtoUtils.GetInstance().ParseToByte(main, message, ref frame);
-            lock (_stream)
+            try
             {
-                _stream.Write(frame, 0, frame.Length);
+                lock (_stream)
+                {
+                    _stream.Write(frame, 0, frame.Length);
+                }
+            }
+            catch (Exception e) when (e is IOException || e is ObjectDisposedException)
+            {
+                // a dead connection ends its own session, not the session that wrote to it (a sign-in elsewhere)
+                Drop();
+                return;
             }
             Log("send", main, message);
         }

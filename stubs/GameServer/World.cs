@@ -76,6 +76,8 @@ namespace GameServer
         public readonly List<string> FreeAvatars = new List<string> { "avatar/free1.png", "avatar/free2.png", "avatar/free3.png" };
         /// <summary>When set, a client signing in is told to update first (PUSH_MESSAGE FORCE_UPDATE with this store link).</summary>
         public string UpdateLink;
+        /// <summary>The fan page, share, event and rating pages the profile reply links to, as paths on this server's address (Profile.cs).</summary>
+        public readonly string[] Pages = { "fanpage", "share", "event", "rate" };
 
         public World()
         {
@@ -113,8 +115,6 @@ namespace GameServer
                 if (player == null)
                 {
                     player = new Player { Id = Players.Count + 1, Name = name, LoginType = loginType, DisplayName = displayName, Avatar = avatar, Money = 100000, Level = 1 };
-                    // a guest brings no name: it is called by its number until it picks one
-                    if (loginType == "guest") player.DisplayName = "Guest" + player.Id;
                     player.Friends.AddRange(Regulars);
                     if (loginType == "facebook") player.FacebookAvatar = avatar;
                     Players.Add(player);
