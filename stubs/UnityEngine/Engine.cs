@@ -72,7 +72,7 @@ namespace UnityEngine
                 b.awoken = true;
                 Message(b, "Awake");
                 // what Awake destroyed goes at once: no OnEnable, Start or Update is called on it
-                foreach (var d in destroyQueue.Where(d => (d.Key == b || d.Key == b.go) && d.Value <= Time.time).ToList()) { destroyQueue.Remove(d); DestroyNow(d.Key); }
+                DestroyDue(o => o == b || o == b.go);
                 if (b.destroyed) return;
             }
             bool live = b.go.activeInHierarchy, on = live && b.awoken && b.enabled;
@@ -102,6 +102,16 @@ namespace UnityEngine
 
         // ---- destruction ----
         internal static void QueueDestroy(Object o, float t) { destroyQueue.Add(new KeyValuePair<Object, float>(o, Time.time + t)); }
+
+        // destroys those of the queued objects whose time has come
+        static void DestroyDue(Func<Object, bool> which)
+        {
+            foreach (var d in destroyQueue.Where(d => which(d.Key) && d.Value <= Time.time).ToList())
+            {
+                destroyQueue.Remove(d);
+                DestroyNow(d.Key);
+            }
+        }
 
         internal static void DestroyNow(Object o)
         {
@@ -252,11 +262,7 @@ namespace UnityEngine
                 foreach (var b in behaviours.ToArray()) if (!b.destroyed && b.onEnabled && b.started) Message(b, "LateUpdate");
                 phase = 4;
                 RunCoroutines();
-                foreach (var d in destroyQueue.Where(d => d.Value <= Time.time).ToList())
-                {
-                    destroyQueue.Remove(d);
-                    DestroyNow(d.Key);
-                }
+                DestroyDue(o => true);
             }
             finally { inFrame = false; phase = 0; }
         }
