@@ -42,8 +42,7 @@ public class CasinoGamesJobsTests : IDisposable
     // as a guest that has picked its name: a new one's menu shows its money only after it has
     void ToMenu()
     {
-        _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
-        StartTests.StartAsGuest(_server.Port);
+        StartTests.StartAsNamedGuest(_server);
         RunUntilScene(SceneName.MenuScene);
     }
 

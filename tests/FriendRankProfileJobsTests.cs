@@ -59,8 +59,7 @@ public class FriendRankProfileJobsTests : IDisposable
     /// <summary>Signs in as a guest that has picked its name and taps the menu's button, which ends in the scene.</summary>
     T From<T>(string menuButton, string scene) where T : Component
     {
-        _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
-        StartTests.StartAsGuest(_server.Port);
+        StartTests.StartAsNamedGuest(_server);
         RunUntilScene(SceneName.MenuScene);
         Program.Tap("MenuSceneController." + menuButton);
         RunUntilScene(scene);

@@ -50,8 +50,7 @@ public class ShopJobsTests : IDisposable
     // as a guest that has picked its name, which the shop shows
     void ReachMenu()
     {
-        _server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
-        StartTests.StartAsGuest(_server.Port);
+        StartTests.StartAsNamedGuest(_server);
         StartTests.RunUntil(() => SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene);
     }
 

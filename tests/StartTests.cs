@@ -63,6 +63,13 @@ public class StartTests : IDisposable
         return start;
     }
 
+    // The same, as a guest that has picked its name before (a new one is asked for it first, MenuJobsTests).
+    internal static StartSceneController StartAsNamedGuest(GameServer.Server server)
+    {
+        server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
+        return StartAsGuest(server.Port);
+    }
+
     [Fact]
     public void NoServerEndsInTheCanNotLoginDialog()
     {
@@ -77,7 +84,6 @@ public class StartTests : IDisposable
         Assert.Equal(SceneName.LoginScene, SceneManager.GetActiveScene().name);
     }
 
-    // a guest that has picked its name before (a new one is asked for it first, MenuJobsTests)
     [Fact]
     public void GuestLogsInAndReachesTheMenu()
     {
@@ -85,8 +91,7 @@ public class StartTests : IDisposable
         server.Start();
         try
         {
-            server.World.SignIn(SystemInfo.deviceUniqueIdentifier, "guest", "Dan", string.Empty);
-            StartAsGuest(server.Port);
+            StartAsNamedGuest(server);
 
             RunUntil(() => SceneManager.GetActiveScene().name == SceneName.MenuScene
                 && SceneManagerCustom.GetInstance().CurScene == SceneName.MenuScene);
