@@ -161,8 +161,15 @@ public class CasinoGamesJobsTests : IDisposable
 
         StartTests.RunUntil(() => sicbo._listDiceResult[2].sprite.name.StartsWith("Sicbo_"), 300f);
         int[] dice = sicbo._listDiceResult.Select(d => int.Parse(d.sprite.name.Substring("Sicbo_".Length))).ToArray();
-        Assert.Equal(dice.Sum() >= 11 && dice.Distinct().Count() > 1 ? 110000 : 90000, Me.Money);
+        bool won = dice.Sum() >= 11 && dice.Distinct().Count() > 1;
+        Assert.Equal(won ? 110000 : 90000, Me.Money);
         Assert.Equal(Me.Money, ProfileController.GetInstance().MyData.Money);
+        if (!won) return;
+        // a won bet floats its "+money" text (what it pays back) with the slot's name
+        Text winText = sicbo._panelWinText._winTextSample;
+        StartTests.RunUntil(() => winText.gameObject.activeInHierarchy);
+        Assert.Equal("+20,000", winText.text);
+        Assert.Equal("Big", winText.transform.Find("SlotWin").GetComponent<Text>().text);
     }
 
     // a poker bonus table left by a scene change is left in its own game as a sicbo room is entered

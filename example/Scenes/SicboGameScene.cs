@@ -1,5 +1,5 @@
 // SicboGameScene's objects whose components the code reads: the betting table (a button for each slot), the chips
-// to choose, the dice, the chat.
+// to choose, the dice, the chat, the win texts.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -59,5 +59,9 @@ public static partial class GameScenes
         history._shakeResultContainer._item = record;
         history._myHistoryWin = Part<SicboHistoryWinContainer>(sicbo, "_myHistoryWin");
         history._myHistoryWin._item = Part<SicboHistoryWinItem>(history._myHistoryWin, "_item");
+        // each winning bet's "+money" text, the slot's name in its child
+        WinTextPanel winText = sicbo._panelWinText = Part<WinTextPanel>(sicbo, "_panelWinText");
+        winText._winTextSample = Part<Text>(winText, "_winTextSample");
+        Part<Text>(winText._winTextSample, "SlotWin");
     }
 }

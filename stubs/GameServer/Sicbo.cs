@@ -75,7 +75,7 @@ namespace GameServer
             {
                 betting = _sicboBets.Count > 0;
                 _sicboBetting = false;
-                // the client reads one of the player's results for each winning slot
+                // the client reads one of the player's results for each winning slot: what the stake won, beside the stake
                 foreach (Slot slot in System.Enum.GetValues(typeof(Slot)))
                 {
                     int odds = SicboOdds(slot, dice);
@@ -84,7 +84,7 @@ namespace GameServer
                     _sicboBets.TryGetValue(slot, out bet);
                     won += bet * (1L + odds);
                     result.AddBetSlotResult((TaiXiuSlot)slot).AddMyResult(TaiXiuBet.CreateBuilder().SetUserId(_player.Id)
-                        .SetSlot((TaiXiuSlot)slot).SetMoneyBet(bet).SetMoneySum(bet).SetMyMoneyWin(bet * (1L + odds)).SetOtherMoneyWin(0));
+                        .SetSlot((TaiXiuSlot)slot).SetMoneyBet(bet).SetMoneySum(bet).SetMyMoneyWin((long)bet * odds).SetOtherMoneyWin(0));
                 }
                 _sicboBets.Clear();
                 _player.Money += won;
