@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -24,11 +23,6 @@ public class CasinoGamesJobsTests : IDisposable
         Host.Reset();
     }
 
-    static void RunUntilScene(string name)
-    {
-        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == name && SceneManagerCustom.GetInstance().CurScene == name, 100f);
-    }
-
     static T Live<T>() where T : UnityEngine.Object
     {
         return UnityEngine.Object.FindObjectOfType<T>();
@@ -43,7 +37,7 @@ public class CasinoGamesJobsTests : IDisposable
     void ToMenu()
     {
         StartTests.StartAsNamedGuest(_server);
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
     }
 
     // enters a poker bonus table and waits for a hand's ante chips
@@ -51,7 +45,7 @@ public class CasinoGamesJobsTests : IDisposable
     {
         ToMenu();
         Program.Tap("MenuSceneController.OnPokerBonusClicked");
-        RunUntilScene(SceneName.PokerBonusScene);
+        StartTests.RunUntilScene(SceneName.PokerBonusScene);
         PokerBPSceneController bonus = Live<PokerBPSceneController>();
         StartTests.RunUntil(() => bonus._chipBetPanel.gameObject.activeSelf, 200f);
         return bonus;
@@ -106,7 +100,7 @@ public class CasinoGamesJobsTests : IDisposable
         Program.Tap("PokerBPSceneController.OnBackClick");
         StartTests.RunUntil(() => Live<NoticeDialog>() != null && Live<NoticeDialog>()._content.text != "Please place your bet.");
         Program.Tap("NoticeDialog.OnYesClicked");
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
         Assert.Equal(100000, Me.Money);
         Assert.All(_server.World.Games.SelectMany(g => g.Channels).SelectMany(c => c.Rooms), r => Assert.DoesNotContain(Me, r.Seats));
     }
@@ -118,9 +112,9 @@ public class CasinoGamesJobsTests : IDisposable
         ToMenu();
         Program.Tap("MenuSceneController.OnBlackjackClicked");
         Program.Tap("MenuSceneController.OnBoardListClicked");
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         Program.Tap("BoardCellController.BoardCellClicked");
-        RunUntilScene(SceneName.BlackJackScene);
+        StartTests.RunUntilScene(SceneName.BlackJackScene);
         GameServer.Room room = _server.World.Games.Where(g => g.Id == (int)GameModel.TYPE.BLACK_JACK)
             .SelectMany(g => g.Channels).SelectMany(c => c.Rooms).Single(r => r.Viewers.Contains(Me));
 
@@ -131,7 +125,7 @@ public class CasinoGamesJobsTests : IDisposable
         StartTests.RunUntil(() => Live<NoticeDialog>() != null);
         Program.Tap("NoticeDialog.OnYesClicked");
 
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
         Assert.Empty(room.Viewers);
     }
 
@@ -140,7 +134,7 @@ public class CasinoGamesJobsTests : IDisposable
     {
         ToMenu();
         Program.Tap("MenuSceneController.OnSicboClicked");
-        RunUntilScene(SceneName.SicboGameScene);
+        StartTests.RunUntilScene(SceneName.SicboGameScene);
         SicboGameController sicbo = Live<SicboGameController>();
         StartTests.RunUntil(() => sicbo._clockCountDownSlider.value > 0, 200f);
         return sicbo;
@@ -178,14 +172,14 @@ public class CasinoGamesJobsTests : IDisposable
     {
         ToMenu();
         Program.Tap("MenuSceneController.OnPokerBonusClicked");
-        RunUntilScene(SceneName.PokerBonusScene);
+        StartTests.RunUntilScene(SceneName.PokerBonusScene);
         GameServer.Room bonus = _server.World.Games.SelectMany(g => g.Channels).SelectMany(c => c.Rooms).Single(r => r.Viewers.Contains(Me));
         Program.Tap("load " + SceneName.MenuScene);
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
 
         Program.Tap("MenuSceneController.OnSicboClicked");
 
-        RunUntilScene(SceneName.SicboGameScene);
+        StartTests.RunUntilScene(SceneName.SicboGameScene);
         Assert.DoesNotContain(Me, bonus.Viewers);
     }
 
@@ -207,7 +201,7 @@ public class CasinoGamesJobsTests : IDisposable
         Assert.True(sicbo._historyUIController._panelHistory.activeSelf);
         Program.Tap("SicboGameController.OnBackClick");
 
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
         Assert.All(_server.World.Games.SelectMany(g => g.Channels).SelectMany(c => c.Rooms), r => Assert.Empty(r.Viewers));
     }
 

@@ -25,16 +25,10 @@ public class MenuJobsTests : IDisposable
         Host.Reset();
     }
 
-    // frames of 2 ms: 100 game seconds leave the game's socket threads time enough
-    static void RunUntilScene(string name)
-    {
-        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == name && SceneManagerCustom.GetInstance().CurScene == name, 100f);
-    }
-
     void ToMenu()
     {
         StartTests.StartAsGuest(_server.Port);
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
     }
 
     GameServer.Room ServerRoom(int id)
@@ -47,13 +41,13 @@ public class MenuJobsTests : IDisposable
     {
         ToMenu();
         Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         GameServer.Room room = ServerRoom(IngameController.GetInstance().BoardListData.ListRoomDisplay[0].RoomID);
         room.Seats[2] = _server.World.SignIn("ann", "facebook", "Ann", string.Empty);
 
         Program.Tap("BoardCellController.BoardCellClicked");
 
-        RunUntilScene(SceneName.GameScene);
+        StartTests.RunUntilScene(SceneName.GameScene);
         GameSceneController game = UnityEngine.Object.FindObjectOfType<GameSceneController>();
         Assert.Contains(game._playerContainer._listPanelPlayer, p => p._username.text == "Ann");
         Assert.Equal(_server.World.Players[0], room.Viewers.Single());
@@ -64,7 +58,7 @@ public class MenuJobsTests : IDisposable
     {
         ToMenu();
         Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         GameServer.Room room = ServerRoom(IngameController.GetInstance().BoardListData.ListRoomDisplay[0].RoomID);
         room.Password = "secret";
 
@@ -93,7 +87,7 @@ public class MenuJobsTests : IDisposable
 
         Program.Tap("PokerHelpPanel.OnCloseClick");
 
-        RunUntilScene(SceneName.GameScene);
+        StartTests.RunUntilScene(SceneName.GameScene);
         GameServer.Room room = _server.World.Games[0].Channels.SelectMany(c => c.Rooms).Single(r => r.Viewers.Count == 1);
         Assert.Equal(1000, room.Money);
         Assert.True(PlayerLocalSetting.GetInstance().DidPlayPoker);
@@ -105,13 +99,13 @@ public class MenuJobsTests : IDisposable
     {
         ToMenu();
         Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         Program.Tap("BoardController.OnRequestChannelClicked 2");
         StartTests.RunUntil(() => IngameController.GetInstance().BoardListData.CurChannelLevel == ChannelModel.CHANNEL_LVL.PRO);
 
         Program.Tap("BoardController.OnFindTableClicked");
 
-        RunUntilScene(SceneName.GameScene);
+        StartTests.RunUntilScene(SceneName.GameScene);
         Assert.Contains(_server.World.Games[0].Channels[2].Rooms, r => r.Viewers.Count == 1);
     }
 
@@ -175,7 +169,7 @@ public class MenuJobsTests : IDisposable
 
         Program.Tap("NoticeDialog.OnYesClicked");
 
-        RunUntilScene(SceneName.LoginScene);
+        StartTests.RunUntilScene(SceneName.LoginScene);
         Assert.Equal(-1, PlayerPrefs.GetInt(Constant.LAST_LOGIN));
         Assert.False(GlobalService.GetIntansce().IsSocketRealConnected());
     }
@@ -203,7 +197,7 @@ public class MenuJobsTests : IDisposable
         ToMenu();
         Program.Tap("MenuSceneController.OnBlackjackClicked");
         Program.Tap("MenuSceneController.OnBoardListClicked");
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         StartTests.RunUntil(() => Row(2711) != null);
         Assert.Equal("0/3", Row(2711)._sttText.text);
 
@@ -222,7 +216,7 @@ public class MenuJobsTests : IDisposable
         ServerRoom(2413).Password = "secret";
         ToMenu();
         Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         BoardListModel list = IngameController.GetInstance().BoardListData;
 
         Program.Tap("BoardController.OnSortIndexClicked");
@@ -241,7 +235,7 @@ public class MenuJobsTests : IDisposable
     {
         ToMenu();
         Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         StartTests.RunUntil(() => Row(2411) != null);
         Assert.Equal("0", Row(2411)._viewerText.text);
 
@@ -272,11 +266,11 @@ public class MenuJobsTests : IDisposable
     {
         ToMenu();
         Program.Tap("MenuSceneController.OnPokerHoldEmClicked");
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         Program.Tap("BoardController.OnBackClicked");
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
         SceneManagerCustom.GetInstance().ReplaceScene(SceneName.LobbyScene);
-        RunUntilScene(SceneName.LobbyScene);
+        StartTests.RunUntilScene(SceneName.LobbyScene);
     }
 
     [Fact]
@@ -290,7 +284,7 @@ public class MenuJobsTests : IDisposable
 
         Program.Tap("LobbyController.OnHoldemTableClicked");
 
-        RunUntilScene(SceneName.BoardlistScene);
+        StartTests.RunUntilScene(SceneName.BoardlistScene);
         StartTests.RunUntil(() => Row(2411) != null);
     }
 
@@ -301,7 +295,7 @@ public class MenuJobsTests : IDisposable
 
         Program.Tap("LobbyController.OnPlayNowClicked");
 
-        RunUntilScene(SceneName.GameScene);
+        StartTests.RunUntilScene(SceneName.GameScene);
         Assert.Single(_server.World.Games[0].Channels.SelectMany(c => c.Rooms), r => r.Viewers.Count == 1);
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 // Playing at a Hold'em table (JOBS.md §11), from the program's start: the menu's Play now, then a seat.
@@ -32,11 +31,6 @@ public class PokerTableJobsTests : IDisposable
         Host.Reset();
     }
 
-    static void RunUntilScene(string name)
-    {
-        StartTests.RunUntil(() => SceneManager.GetActiveScene().name == name && SceneManagerCustom.GetInstance().CurScene == name, 100f);
-    }
-
     GameServer.Player Me
     {
         get { return _server.World.Players[0]; }
@@ -53,9 +47,9 @@ public class PokerTableJobsTests : IDisposable
     {
         PlayerLocalSetting.GetInstance().DidPlayPoker = true;
         StartTests.StartAsGuest(_server.Port);
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
         Program.Tap("MenuSceneController.OnPokerPlayNowClicked");
-        RunUntilScene(SceneName.GameScene);
+        StartTests.RunUntilScene(SceneName.GameScene);
         _room = _server.World.Games[0].Channels.SelectMany(c => c.Rooms).Single(r => r.Viewers.Contains(Me));
         return UnityEngine.Object.FindObjectOfType<GameSceneController>();
     }
@@ -221,7 +215,7 @@ public class PokerTableJobsTests : IDisposable
         Assert.DoesNotContain(Me, _room.Seats);
         Assert.Equal(coins, Me.Money);
         game._panelSettingScript.OnCellSettingClicked((int)PanelSettingScript.TagCell.EXIT);
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
         Assert.DoesNotContain(Me, _room.Viewers);
     }
 
@@ -233,7 +227,7 @@ public class PokerTableJobsTests : IDisposable
 
         game._panelSettingScript.OnCellSettingClicked((int)PanelSettingScript.TagCell.EXIT);
 
-        RunUntilScene(SceneName.MenuScene);
+        StartTests.RunUntilScene(SceneName.MenuScene);
         Assert.Equal(coins, Me.Money);
         Assert.DoesNotContain(Me, _room.Seats);
     }

@@ -51,6 +51,12 @@ public class StartTests : IDisposable
         Assert.True(done());
     }
 
+    // Until the scene is loaded and the game's scene history stands on it; 100 game seconds leave the socket threads time enough.
+    internal static void RunUntilScene(string name)
+    {
+        RunUntil(() => SceneManager.GetActiveScene().name == name && SceneManagerCustom.GetInstance().CurScene == name, 100f);
+    }
+
     // Loads StartScene against the port and taps the guest button once the scene is ready.
     internal static StartSceneController StartAsGuest(int port)
     {
