@@ -35,7 +35,7 @@ public class GSocketTests : IDisposable
     }
 
     [Fact]
-    public void FrameSplitAcrossTwoWritesArrivesWhole()
+    public void EmptyFrameAndFrameSplitAcrossTwoWritesArriveWhole()
     {
         using (TcpClient peer = Accept())
         {
@@ -46,11 +46,14 @@ public class GSocketTests : IDisposable
             frame[1] = (byte)(300 >> 7);
             body.CopyTo(frame, 2);
             NetworkStream stream = peer.GetStream();
+            stream.Write(new byte[] { 0 }, 0, 1);
             stream.Write(frame, 0, 100);
             stream.Flush();
             Thread.Sleep(100);
             stream.Write(frame, 100, frame.Length - 100);
             byte[] got;
+            Assert.True(_frames.TryTake(out got, 5000));
+            Assert.Empty(got);
             Assert.True(_frames.TryTake(out got, 5000));
             Assert.Equal(body, got);
         }

@@ -233,7 +233,7 @@ namespace NetworkPlugin
                         if (OnStartReceive != null)
                             OnStartReceive(dataLength);
 
-                        isSuccess = SafeReceive(ref data, out receiveLength, dataLength);
+                        isSuccess = dataLength == 0 || SafeReceive(ref data, out receiveLength, dataLength);
                         if (isSuccess && OnReceived != null)
                             OnReceived(data, dataLength);
                     }
