@@ -60,24 +60,24 @@ public class AvatarDownloader : MonoBehaviour {
 
     IEnumerator StartDownloadAvatar(bool isWait, bool doMaskAvatar = true, System.Action callback = null)
     {
+        string path = _pathAvatar;
         if (isWait)
             yield return new WaitForEndOfFrame(); // wait on later frame to load image for obj local pos update
 
         // Another instance already owns this URL, so this one polls every 0.3 s until its flag
         // clears and then takes the sprite from the cache.
-        if (_listDownloading.ContainsKey(_pathAvatar))
+        if (_listDownloading.ContainsKey(path))
         {
-            while (_listDownloading[_pathAvatar])
+            while (_listDownloading.ContainsKey(path) && _listDownloading[path])
                 yield return new WaitForSeconds(0.3f);
 
-            if (TextureCache.GetInstance().ContainSprite(_pathAvatar))
-                UpdateSprite(TextureCache.GetInstance().GetSprite(_pathAvatar));
-            StopAllCoroutines();
+            if (path == _pathAvatar && TextureCache.GetInstance().ContainSprite(path))
+                UpdateSprite(TextureCache.GetInstance().GetSprite(path));
         }
         else
         {
-            _listDownloading.Add(_pathAvatar, true);
-            WWW w = new WWW(_pathAvatar);
+            _listDownloading.Add(path, true);
+            WWW w = new WWW(path);
 
             int bytesDownloaded = 0;
             int downloadFailCounter = 0;
@@ -99,15 +99,15 @@ public class AvatarDownloader : MonoBehaviour {
                     // request.
                     if (downloadFailCounter >= MAX_DOWLOAD_RETRY)
                         break;
-                    w = new WWW(_pathAvatar);
+                    w = new WWW(path);
                 }
             }
 
             // A failed download still adds a cache entry for the URL, passing null as the texture.
             if (downloadFailCounter >= MAX_DOWLOAD_RETRY)               // Download fail or unload object
-                TextureCache.GetInstance().AddSprite(null, _pathAvatar, doMaskAvatar);
+                TextureCache.GetInstance().AddSprite(null, path, doMaskAvatar);
             else
-                TextureCache.GetInstance().AddSprite(w.texture, _pathAvatar, doMaskAvatar);
+                TextureCache.GetInstance().AddSprite(w.texture, path, doMaskAvatar);
                 
             // Above 100 entries, removes one finished URL per download, breaking right after
             // Remove so the enumeration does not go on over the changed dictionary.
@@ -123,11 +123,11 @@ public class AvatarDownloader : MonoBehaviour {
                 }
             }
 
-            UpdateSprite(TextureCache.GetInstance().GetSprite(_pathAvatar));
+            if (path == _pathAvatar)
+                UpdateSprite(TextureCache.GetInstance().GetSprite(path));
             // The flag is cleared only after the sprite is cached, so waiting instances find it in
             // the cache.
-            _listDownloading[_pathAvatar] = false;
-            StopAllCoroutines();
+            _listDownloading[path] = false;
         }
         if (callback != null) callback();
     }
