@@ -368,8 +368,8 @@ public abstract class BaseScene : MonoBehaviour
         {
             Messenger.AddListener<int, BaseModel>(MessageCommand.MsgDispatchShop, OnShop);
         }
-        // The reconnect listener and the client exception listener are added here but UnRegister
-        // does not remove them.
+        // The reconnect listener and the client exception listener are added here and removed in
+        // UnRegister.
         Messenger.AddListener("SockerNotConnected", CheckReconnect);
         Messenger.AddListener<string>(Constant.CLIENT_EXCEPTION_OCCUR, HandleClientException);
         CheckNotitication();
@@ -407,6 +407,8 @@ public abstract class BaseScene : MonoBehaviour
         {
             Messenger.RemoveListener<int, BaseModel>(MessageCommand.MsgDispatchShop, OnShop);
         }
+        Messenger.RemoveListener("SockerNotConnected", CheckReconnect);
+        Messenger.RemoveListener<string>(Constant.CLIENT_EXCEPTION_OCCUR, HandleClientException);
         StopCoroutine("LoopBackAndroid");
     }
 
