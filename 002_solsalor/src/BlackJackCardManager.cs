@@ -82,8 +82,8 @@ public class BlackJackCardManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Reuses any inactive card from _listCard; newly made cards are never added to that list, so
-    /// each call with no inactive card creates a new instance.
+    /// Reuses any inactive card from _listCard; newly made cards are added to that list, so
+    /// a new instance is created only when no inactive card is left.
     /// </summary>
     private CardScript GetCard(bool isPlayerCard = true) {
         //Find existed card
@@ -110,6 +110,7 @@ public class BlackJackCardManager : MonoBehaviour
 
         newCard.gameObject.SetActive(false);
         newCard.SetShadow(false);
+        _listCard.Add(newCard);
 
         return newCard;
     }
@@ -396,27 +397,26 @@ public class BlackJackCardManager : MonoBehaviour
             yield return new WaitForSeconds(_timeCardMoveToStopPoint + TIME_CARD_MOVE / 2f + CardScript.GetTimeFlipCard3D() + 0.15f);
         }
         if (listSeatDeal[1]) {
-            // Every seat and the dealer are dealt from listCardId[0]; the other inner lists are
-            // never read here.
-            AddCardNormal(1, listCardId[0][0], false);
+            // Each seat is dealt from its own inner list, and the dealer from listCardId[3].
+            AddCardNormal(1, listCardId[1][0], false);
             yield return new WaitForSeconds(_timeCardMoveToStopPoint + TIME_CARD_MOVE / 2f + CardScript.GetTimeFlipCard3D() + 0.15f);
 
-            AddCardNormal(1, listCardId[0][1], false);
+            AddCardNormal(1, listCardId[1][1], false);
             yield return new WaitForSeconds(_timeCardMoveToStopPoint + TIME_CARD_MOVE / 2f + CardScript.GetTimeFlipCard3D() + 0.15f);
         }
         if (listSeatDeal[2]) {
-            AddCardNormal(2, listCardId[0][0], false);
+            AddCardNormal(2, listCardId[2][0], false);
             yield return new WaitForSeconds(_timeCardMoveToStopPoint + TIME_CARD_MOVE / 2f + CardScript.GetTimeFlipCard3D() + 0.15f);
 
-            AddCardNormal(2, listCardId[0][1], false);
+            AddCardNormal(2, listCardId[2][1], false);
             yield return new WaitForSeconds(_timeCardMoveToStopPoint + TIME_CARD_MOVE / 2f + CardScript.GetTimeFlipCard3D() + 0.15f);
         }
 
-        AddDealerCard(listCardId[0][0], false, false);
+        AddDealerCard(listCardId[3][0], false, false);
         yield return new WaitForSeconds(_timeCardMoveToStopPoint + TIME_CARD_MOVE / 2f + CardScript.GetTimeFlipCard3D() + 0.15f);
 
         // The dealer's second card is placed face down.
-        AddDealerCard(listCardId[0][0], true, false);
+        AddDealerCard(listCardId[3][1], true, false);
         yield return new WaitForSeconds(_timeCardMoveToStopPoint + TIME_CARD_MOVE / 2f + CardScript.GetTimeFlipCard3D() + 0.15f);
     }
     #endregion
