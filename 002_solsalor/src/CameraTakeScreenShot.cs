@@ -40,6 +40,7 @@ public class CameraTakeScreenShot : MonoBehaviour
         _normalCanvas.worldCamera = _camera;
 
         RenderTexture rt = new RenderTexture(Screen.width, Screen.height, 24);
+        RenderTexture previousActive = RenderTexture.active;
         _camera.targetTexture = rt;
         // ReadPixels reads from the active render texture, so it must be set before reading.
         RenderTexture.active = _camera.targetTexture;
@@ -48,6 +49,10 @@ public class CameraTakeScreenShot : MonoBehaviour
         Texture2D Image = new Texture2D(rt.width, rt.height, TextureFormat.RGB24, false);
         Image.ReadPixels(new Rect(0, 0, rt.width, rt.height), 0, 0);
         Image.Apply();
+        _camera.targetTexture = null;
+        RenderTexture.active = previousActive;
+        rt.Release();
+        Destroy(rt);
         Sprite sp = Sprite.Create(Image, new Rect(0, 0, Image.width, Image.height), new Vector2(0.5f, 0.5f));
 
         if (isTakingBeforeChange)

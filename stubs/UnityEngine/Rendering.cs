@@ -40,6 +40,7 @@ namespace UnityEngine
         public static RenderTexture active { get; set; }
         RenderTexture() { }
         public RenderTexture(int width, int height, int depth) { this.width = width; this.height = height; }
+        public void Release() { }
     }
 
     public sealed class Texture2D : Texture
