@@ -365,7 +365,7 @@ public class ChatController : MonoBehaviour
         ChatContentCell cell = null;
         for (int i = 0; i < _listChatCell.Count; i++)
         {
-            if (!_listChatCell[i].gameObject.activeInHierarchy)
+            if (!_listChatCell[i].gameObject.activeSelf)
             {
                 cell = _listChatCell[i];
                 break;
