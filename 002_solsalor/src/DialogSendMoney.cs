@@ -38,8 +38,11 @@ public class DialogSendMoney : BaseDialog {
 
     public void OnOkClick() {        
         string moneyText = Cut(_textboxMoney.text);
-        // long.Parse throws when the field is empty or not numeric once the commas are removed.
-        var value = long.Parse(moneyText);
+        // Nothing is sent when the field is empty or not numeric once the commas are removed.
+        long value;
+        if (!long.TryParse(moneyText, out value)) {
+            return;
+        }
         GlobalService.GetIntansce().OnProfileSendMoney(_textboxName.text, value);
         AudioManager.GetInstance().PlaySoundEffect(AudioName.BUTTON_TAP, 1.0f);
         BaseHide(null, 0.25f, iTween.EaseType.linear);
