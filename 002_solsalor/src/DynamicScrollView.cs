@@ -33,6 +33,7 @@ public class DynamicScrollView : MonoBehaviour
     int _nItems = 0;
     protected List<DynamicScrollViewItem> _pool = new List<DynamicScrollViewItem>();
     protected float resizeHeightFactor = 1f;
+    Coroutine _generateCoroutine;
 
     protected void BaseStart()
     {
@@ -61,22 +62,26 @@ public class DynamicScrollView : MonoBehaviour
         // Jumps to the top so the first rows are visible while they build.
         _scrollBar.value = 1;
 
-        // An earlier run is not stopped, so overlapping calls can both build items.
-        StartCoroutine(GenerateItemOneByOne(callback));
+        // An earlier run is stopped, so only the latest call builds items.
+        if (_generateCoroutine != null)
+        {
+            StopCoroutine(_generateCoroutine);
+        }
+        _generateCoroutine = StartCoroutine(GenerateItemOneByOne(callback));
     }
 
     IEnumerator GenerateItemOneByOne(System.Action callback)
     {
         for (int i = 0; i < _nItems; i++)
         {
-            // New slots are created and placed once; reused slots are moved again from their
-            // current x, so the column offset adds up on each reuse.
+            // New slots are created and placed once; reused slots are placed again from the
+            // template's base position.
             if (_pool.Count <= i)
                 AddNewItem(i);
             else
             {
-                _pool[i]._rectTransform.localPosition = new Vector2(_pool[i].transform.localPosition.x + (i % _nCollumns) * _pool[i]._width,
-                                                                   -_pool[i]._height * (i / _nCollumns) - _gapBetweenItems * i);
+                _pool[i]._rectTransform.localPosition = new Vector2(item.transform.position.x + (i % _nCollumns) * _pool[i]._width,
+                                                                   item.transform.position.y - _pool[i]._height * (i / _nCollumns) - _gapBetweenItems * (i / _nCollumns));
             }
             InitItem(i);
             yield return new WaitForSeconds(_genItemInterval);
@@ -106,7 +111,7 @@ public class DynamicScrollView : MonoBehaviour
         DynamicScrollViewItem newItem = GameObject.Instantiate(item);
         newItem._rectTransform = newItem.GetComponent<RectTransform>();
         newItem._rectTransform.position = new Vector2(newItem.transform.position.x + (index % _nCollumns) * newItem._width,
-                                                    newItem.transform.position.y - newItem._height * (index / _nCollumns) - _gapBetweenItems * index);
+                                                    newItem.transform.position.y - newItem._height * (index / _nCollumns) - _gapBetweenItems * (index / _nCollumns));
         newItem.transform.SetParent(this.gameObject.transform, false);
 
         _pool.Add(newItem);
