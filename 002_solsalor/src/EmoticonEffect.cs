@@ -40,7 +40,7 @@ public class EmoticonEffect : MonoBehaviour
 
         // A repeated Show while the emoticon is already playing only swaps the frames and model.
         // The running coroutines keep going, and the timer reads the new model.
-        if (_bIsFinish)
+        if (_bIsFinish && gameObject.activeInHierarchy)
         {
             _bIsFinish = false;
             StartCoroutine("StartTimeEffect");
