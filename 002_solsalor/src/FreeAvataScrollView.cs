@@ -11,6 +11,7 @@ public class FreeAvataScrollView : MonoBehaviour {
 	List<FreeAvatarScrollViewItem> _pool = new List<FreeAvatarScrollViewItem>();
 
 	float resizeHeightFactor = 1;
+	float _rowHeight;
 	void Start () {
 	}
 
@@ -23,8 +24,10 @@ public class FreeAvataScrollView : MonoBehaviour {
 		_listAvatarFreeLink = ProfileController.GetInstance().ListAvataFree;
 		var rectComponent = this.GetComponent<RectTransform>();
 		// First divides out the previous factor, bringing the height back to one row before it is
-		// scaled again.
-		rectComponent.sizeDelta = new Vector2(rectComponent.sizeDelta.x,rectComponent.sizeDelta.y/resizeHeightFactor);
+		// scaled again; a zero factor keeps the last known row height.
+		if (resizeHeightFactor != 0)
+			_rowHeight = rectComponent.sizeDelta.y/resizeHeightFactor;
+		rectComponent.sizeDelta = new Vector2(rectComponent.sizeDelta.x,_rowHeight);
 
 		DisableAllRecord ();
 		// Integer division happens before CeilToInt, so this yields rows = ceil(count/4); for
