@@ -248,11 +248,13 @@ public class FreeCoinModel
 
 	public void UpdateActivity(Dictionary<FreeCoinActivityAction.ActivityType, FreeCoinActivityAction> newList)
 	{
+		Dictionary<FreeCoinActivityAction.ActivityType, FreeCoinActivityAction> copy = new Dictionary<FreeCoinActivityAction.ActivityType, FreeCoinActivityAction>(newList);
+
 		_listDailyAction.Clear();
 
 		// Clear on the old dictionary also empties it for anyone still holding it, and the field
-		// is then replaced with a copy of newList.
-		_listDailyAction = new Dictionary<FreeCoinActivityAction.ActivityType, FreeCoinActivityAction>(newList);
+		// is then replaced with a copy of newList taken before the Clear.
+		_listDailyAction = copy;
 
 		_listInitedData.Add(FreeCoinType.ACTIVITY);
 	}
