@@ -278,6 +278,9 @@ public class FreeCoinSceneController : BaseScene
 		bool _shareSheet = _model.ListDailyAction.ContainsKey(FreeCoinActivityAction.ActivityType.SHARE_FB) && _model.ListDailyAction[FreeCoinActivityAction.ActivityType.SHARE_FB].RemainingChance > 0;
 		bool _inviteSheet = _model.ListDailyAction.ContainsKey(FreeCoinActivityAction.ActivityType.INVITE_FB) && _model.ListDailyAction[FreeCoinActivityAction.ActivityType.INVITE_FB].RemainingChance > 0;
 		bool _viewVideoSheet = _model.ListDailyAction.ContainsKey(FreeCoinActivityAction.ActivityType.VIDEO_REWARD) && _model.ListDailyAction[FreeCoinActivityAction.ActivityType.VIDEO_REWARD].CanBeReceived && AdsManager.GetInstancce().IsVideoAdsAvailable();
+		_shareActivity.gameObject.SetActive(_shareSheet);
+		_inviteActivity.gameObject.SetActive(_inviteSheet);
+		_viewVideoActivity.gameObject.SetActive(_viewVideoSheet);
 		int _visibleActivity = 0;
 		if(_shareSheet)
 		{
