@@ -124,6 +124,7 @@ public class IngameHistoryContainer : MonoBehaviour
                 item._rectTransform = item.GetComponent<RectTransform>();
                 item._rectTransform.localScale = Vector2.one;
                 _pool.Add(item);
+                _lastItemIndex = _pool.Count - 1;
                 item.Init(_pool.Count - 1, model);
             }
         }
