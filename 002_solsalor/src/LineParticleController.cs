@@ -60,7 +60,7 @@ public class LineParticleController : MonoBehaviour {
     /// </summary>
     public float TimeAnimateSpecialLine()
     {
-        return _timeMoveToLinePoint*12.25f + 0.25f;
+        return _timeMoveToLinePoint*13.6f + 0.25f;
     }
 	void Start () {
         _lineParticle.gameObject.SetActive(false);
