@@ -19,14 +19,14 @@ public class LogActionScrollView : MonoBehaviour {
     private List<LogActionItem> _pool = new List<LogActionItem>();
     private List<LogActionModel> _listPendingItem = new List<LogActionModel>();
     private RectTransform _rectTransform;
-    private int _lastItemIndex = 0;
+    private int _lastItemIndex = -1;
     private int _indexOfCurrentlyPendingItem = 0;
     public GameObject _parent;
 
     // Use this for initialization
     void Start () {
         _loadingDataText.SetActive(false);
-        _lastItemIndex = 0;
+        _lastItemIndex = -1;
         _indexOfCurrentlyPendingItem = 0;
         _rectTransform = GetComponent<RectTransform>();
         _rectTransform.sizeDelta = new Vector2(_rectTransform.sizeDelta.x, 0);
