@@ -99,8 +99,10 @@ public class MailBoxModel : BaseModel
 	/// </summary>
 	public void DeleteMails(List<int> mailIxdex)
 	{
-		for(int i=0 ; i < mailIxdex.Count; i++)
-			ListMail.Remove(ListMail[mailIxdex[i]]);
+		List<int> sortedIndex = new List<int>(mailIxdex);
+		sortedIndex.Sort();
+		for(int i = sortedIndex.Count - 1; i >= 0; i--)
+			ListMail.Remove(ListMail[sortedIndex[i]]);
 	}
 
 	public void DeleteMail(int mailIxdex)
