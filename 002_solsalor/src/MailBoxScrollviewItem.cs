@@ -61,6 +61,7 @@ public class MailBoxScrollviewItem : DynamicScrollViewItem {
         this._mailContent = mail;
 
         _content.gameObject.SetActive(true);
+        _shortDes.gameObject.SetActive(true);
         _title.text = this._mailContent.Title;
         _date.text = this._mailContent.Date;
         _shortDes.text = this._mailContent.ShortDescription;
