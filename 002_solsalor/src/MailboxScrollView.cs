@@ -67,6 +67,7 @@ public class MailBoxScrollView : DynamicScrollView
 				"y", 0,
 				"time", 1,
 				"oncomplete", "OnFadeMailReceiveItemComplete",
+				"oncompleteparams", _mailReceiveNcoinIndex,
 				"oncompletetarget", gameObject,
 				"easetype", iTween.EaseType.linear));
 		}
@@ -75,11 +76,11 @@ public class MailBoxScrollView : DynamicScrollView
 	/// <summary>
 	/// iTween calls this by name; scale goes back to 1 before the row is reused.
 	/// </summary>
-	private void OnFadeMailReceiveItemComplete()
+	private void OnFadeMailReceiveItemComplete(int mailIndex)
 	{
 		// Resetting the scale keeps the pooled item full size for whatever mail it shows next.
-		_pool[_mailReceiveNcoinIndex].transform.localScale = new Vector3(1,1);
-		Messenger.Broadcast("OnFadeMailReceiveItemComplete", _mailReceiveNcoinIndex);
+		_pool[mailIndex].transform.localScale = new Vector3(1,1);
+		Messenger.Broadcast("OnFadeMailReceiveItemComplete", mailIndex);
     }
 	/// <summary>
 	/// Remembers which row gave coins so the later money update fades that row.
