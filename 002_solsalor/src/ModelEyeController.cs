@@ -15,7 +15,7 @@ public class ModelEyeController : MonoBehaviour {
     IEnumerator<float> AnimEye() {
         float timeSleep = 0;
         bool lastTimeBlink = false;
-        while(true) {
+        while(this != null) {
                 // Roughly 40 percent of cycles play LiftEye; the others close both eyes.
                 if (Random.Range(0, 100) < 40) {
                     _animator.Play("LiftEye");
@@ -23,6 +23,7 @@ public class ModelEyeController : MonoBehaviour {
                     _animator.Play("ModelClose2EyesClip");
                 }
             yield return MovementEffects.Timing.WaitForSeconds(0.4f);
+            if (this == null) yield break;
             _animator.Play("ModelIdleClip");
             timeSleep = Random.Range(2.1f, 4.8f);
             yield return MovementEffects.Timing.WaitForSeconds(timeSleep * _accelerateFactor);
