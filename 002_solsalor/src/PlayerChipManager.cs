@@ -10,7 +10,7 @@ public class PlayerChipManager : MonoBehaviour {
     const int	MAX_CHIP_AMOUNT = 100;
     const string PATH_CHIP								= "Prefab/Player/PokerChip";
 
-    List<UIChip> _listChip;
+    List<UIChip> _listChip = new List<UIChip>();
 
     public List<Vector3> _listChipPos;
     void Start () {
