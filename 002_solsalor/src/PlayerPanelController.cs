@@ -106,15 +106,15 @@ public class PlayerPanelController : BasePlayerPanelController
     }
 
     /// <summary>
-    /// While a win payout is animating, the new stack is not applied here; the routine only waits
-    /// the remaining animation time.
+    /// While a win payout is animating, the new stack is applied only after the payout finishes.
     /// </summary>
     IEnumerator StartDelay(long money)
     {
         Debug.Log("seat " + _seat + "start " + money);
         if (_timeAnimatingWinMoney > 0)
         {
-            yield return new WaitForSeconds(_timeAnimatingWinMoney);
+            yield return new WaitWhile(() => _timeAnimatingWinMoney > 0);
+            _money.UpdateMoney(money);
         }
         else
         {
