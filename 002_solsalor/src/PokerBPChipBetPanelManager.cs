@@ -76,6 +76,7 @@ public class PokerBPChipBetPanelManager : MonoBehaviour {
 
     void ShowChipBetPanel() {
         gameObject.SetActive(true);
+        GetComponent<GridLayoutGroup>().enabled = true;
         StopCoroutine("DoJumpingEffect");
         StartCoroutine("DoJumpingEffect");
     }
@@ -105,8 +106,8 @@ public class PokerBPChipBetPanelManager : MonoBehaviour {
 
     IEnumerator DoJumpingEffect() {
         yield return new WaitForSeconds(0.5f);
-        // The grid is turned off so it does not snap chips back while they jump. Once off, it is
-        // never turned back on here.
+        // The grid is turned off so it does not snap chips back while they jump. It is turned
+        // back on each time the panel is shown.
         GetComponent<GridLayoutGroup>().enabled = false;
         while (true) {
             for (int i = 0; i < _listChip.Count; i++) {
