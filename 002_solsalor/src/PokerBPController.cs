@@ -26,8 +26,8 @@ public class PokerBPController : BaseGameController {
     private PokerBPRoomInfo _roomInfo = null;
     private PokerBPFirstJoin _dataFirstJoin = null;
     /// <summary>
-    /// Local copy of the balance taken at room info; each chip update subtracts from it so chip
-    /// buttons reflect what is still affordable.
+    /// Local copy of the balance taken at room info and at each server balance; each chip update
+    /// subtracts from it so chip buttons reflect what is still affordable.
     /// </summary>
     private long _nTempUserMoney;
     private List<PokerCardModel> _listComunityCard = null;
@@ -345,6 +345,8 @@ public class PokerBPController : BaseGameController {
         // The server's balance overwrites both the profile and the in-room player, so local chip
         // arithmetic is discarded here.
         ProfileController.GetInstance().MyData.Money = nUserMoney;
+        _nTempUserMoney = nUserMoney;
+        _chipButtonManager.UpdateState(_nTempUserMoney);
         UserGameModel myUserModel = _ingameController.GetMyPlayer();
         if (myUserModel != null) {
             myUserModel.Money = nUserMoney;
@@ -358,6 +360,8 @@ public class PokerBPController : BaseGameController {
         long nMyMoney = dt.GetValue<long>("MyMoney");
         int nTotalBetMoney = dt.GetValue<int>("BetMoney");
         ProfileController.GetInstance().MyData.Money = nMyMoney;
+        _nTempUserMoney = nMyMoney;
+        _chipButtonManager.UpdateState(_nTempUserMoney);
         _updateMoney.UpdateData(nMyMoney, nTotalBetMoney);
         commandModel.AddObjectData(_updateMoney);
     }
