@@ -74,9 +74,10 @@ public class PokerBPGamePlayingModel : BaseModel
 	public void UpdateData(int nTimeLimit, List<int> listComunityCard, List<UserGameModel> listUser, List<PokerBPButtonActionModel> listAction, PokerType.Hand eMyPokerHand, List<int> listBetMoney)
 	{
 		this._nTimeLimit = nTimeLimit;
-        // Unlike the other lists, community cards and users are appended without clearing. Calling
-        // this twice on one instance accumulates duplicates.
+        // Like the other lists, community cards and users are cleared before being refilled.
+        this._listComunityCard.Clear();
         this._listComunityCard.AddRange(listComunityCard);
+		this._listUser.Clear();
 		foreach(UserGameModel model in listUser)
 		{
 			// Each user must actually be a PokerBPModel; any other UserGameModel throws
