@@ -168,8 +168,8 @@ public class PokerTableJobsTests : IDisposable
         Assert.Equal(chips, Table.Stacks.Values.Sum() + Table.Bets.Values.Sum() + Table.Pot);
     }
 
-    // A raise, then a fold on the next turn: the stand-in takes the pot. Next hand, all-in: the cards are dealt
-    // out with no more turns.
+    // A raise, which hides the turn's buttons once sent, then a fold on the next turn: the stand-in takes the pot.
+    // Next hand, all-in: the cards are dealt out with no more turns.
     [Fact]
     public void RaiseFoldAndAllIn()
     {
@@ -177,7 +177,7 @@ public class PokerTableJobsTests : IDisposable
         bool raised = false;
         PlayTurnsUntil(game, () => Results.Count > 0,
             b => { if (raised) b.OnFoldClicked(); return raised; },
-            b => { if (b._raiseButton.activeSelf) { b.OnRaiseClicked(); b.OnOkClicked(); raised = true; } return raised; });
+            b => { if (b._raiseButton.activeSelf) { b.OnRaiseClicked(); b.OnOkClicked(); Assert.False(b._raiseButton.activeSelf || b._foldButton.activeSelf); raised = true; } return raised; });
         Assert.Contains(Results, r => r.IsWinner && r.UserID != Me.Id);
         Assert.Single(Results.Where(r => r.UserID == Me.Id && !r.IsWinner));
 

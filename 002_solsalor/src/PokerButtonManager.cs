@@ -278,6 +278,7 @@ public class PokerButtonManager : MonoBehaviour
         PokerModel.Action action = _bCheckLastBetButton ? PokerModel.Action.BET : PokerModel.Action.RAISE;
         GlobalService.GetIntansce().OnPokerRequestAction(action, _raisePanel.GetMoney());
         _raisePanel.Dismiss();
+        HideAllPokerButton();
     }
 
     void OnRaisePanelDismiss()
