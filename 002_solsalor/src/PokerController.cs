@@ -294,9 +294,11 @@ public class PokerController : BaseGameController
 		for ( int i = 0; i < listModel.Count; ++i )
 		{
 			PokerModel userData = listModel[i];
-			// FindUserWithID may return null for a player who is not in the local list. The lines
-			// below do not check for that.
+			// FindUserWithID may return null for a player who is not in the local list; such
+			// players are skipped.
 			PokerModel userModel = (PokerModel)_ingameController.FindUserWithID ( userData.UserID );
+			if ( userModel == null )
+				continue;
 			userModel.Stack = userData.Stack;
 			userModel.IsPlaying = userData.IsPlaying;
 			userModel.Status = userModel.IsPlaying ? UserGameModel.STT_IN_GAME.PLAYING : UserGameModel.STT_IN_GAME.WAITING;
@@ -537,11 +539,12 @@ public class PokerController : BaseGameController
 			if (i == ListAction.Count)
 				_bHasAutoAction = false;
 		}
-		// With an auto-action pending, the request goes to the server at once and the sub-command
-		// is set to HIDDEN_SUB_COMMAND so the turn prompt is not shown.
-		if(_bHasAutoAction)
+		// With an auto-action pending on the local player's turn, the request goes to the server at
+		// once and the sub-command is set to HIDDEN_SUB_COMMAND so the turn prompt is not shown.
+		if(_bHasAutoAction && UserID == _ingameController.MyPlayerModel.UserID)
 		{
 			GlobalService.GetIntansce().OnPokerRequestAction( _eAutoAction, 0 );
+			_bHasAutoAction = false;
 			dt[MessageCommand.SubCommand] = HIDDEN_SUB_COMMAND;	
 		}
 		else
