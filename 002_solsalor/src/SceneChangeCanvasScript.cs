@@ -104,10 +104,10 @@ public class SceneChangeCanvasScript : MonoBehaviour {
                 break;
             }
         }
-        // Paths with no '/' give an empty name.
+        // Paths with no '/' are used whole as the name.
         if (posLastSlash == -1)
         {
-            return str;
+            return path;
         }
         posLastSlash = posLastSlash+1;
         // Keeps the name plus a 3-character extension, e.g. "a/b.png" gives "b.png".
