@@ -214,6 +214,7 @@ public class SicboChatBubbleItem : MonoBehaviour {
         {
             Destroy(go);
         }
+        gameObject.SetActive(false);
     }
 
     IEnumerator MoveSin(GameObject go, float totalTime)
