@@ -37,6 +37,7 @@ public class SlotMachineImageManager : MonoBehaviour {
 
 	public void UpdateImage (List<SlotMachine.SlotMachinePicModel> listPic) {
 		_isFinishDownloadImage = false;
+		_listAllImageInColumn.Clear ();
 		prefixPath = Application.persistentDataPath + "/Save/Slot/";
 		if (!Directory.Exists (prefixPath)) {
 			Directory.CreateDirectory (prefixPath);
@@ -124,9 +125,9 @@ public class SlotMachineImageManager : MonoBehaviour {
 			_listTexture [id] = _defaultImage.sprite;
 		} else {
 			_listTexture [id] = Sprite.Create (w.texture, new Rect (0, 0, w.texture.width, w.texture.height), new Vector2 (0.5f, 0.5f));
+			SaveToDisk (w.texture, linkPic);
 		}
 		_currentDownloadedImageCount++;
-		SaveToDisk (w.texture, linkPic);
 	}
 
 	private void SaveToDisk (Texture2D text, string path) {
