@@ -156,7 +156,7 @@ public class SmartListView : MonoBehaviour {
             Transform child = transform.GetChild(i);
             // Children at or past _numChild are hidden when there are fewer data rows than
             // children.
-            if (i >= _numChild)
+            if (_numChild != -1 && i >= _numChild)
             {
                 child.gameObject.SetActive(false);
             }
@@ -187,7 +187,7 @@ public class SmartListView : MonoBehaviour {
 
         if (_currentMoveDir == ListViewMoveDirection.UP)
         {
-            if (_firstChild.position.y > _maxZone)
+            while (_firstChild.position.y > _maxZone)
             {
                 // In a bounded list, recycling stops once the last data row is placed.
                 if (_numChild != -1 && _currentRealIndex >= _numChild - 1)
@@ -214,7 +214,7 @@ public class SmartListView : MonoBehaviour {
         }
         else if (_currentMoveDir == ListViewMoveDirection.DOWN)
         {
-            if (_lastChild.position.y < _minZone)
+            while (_lastChild.position.y < _minZone)
             {
                 // In a bounded list, nothing recycles while data row 0 still sits in a child.
                 if (_numChild != -1 && _currentRealIndex <= transform.childCount - 1)
