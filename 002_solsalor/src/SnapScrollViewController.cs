@@ -55,8 +55,8 @@ public class SnapScrollViewController : MonoBehaviour, IBeginDragHandler, IDragH
 
             // Adds to the existing width, so each call widens the content again.
             _contentScrollView.GetComponent<RectTransform>().sizeDelta += new Vector2(rectPageTransform.sizeDelta.x, 0);
-            // colors has four entries, which bounds the page count here.
-            page.GetComponent<Image>().color = colors[ii];
+            // colors has four entries, which repeat across the pages.
+            page.GetComponent<Image>().color = colors[ii % colors.Length];
         }
     }
 
