@@ -74,7 +74,8 @@ public class SocialLoginController : MonoBehaviour {
         }
         // A stored last platform turns on auto sign-in and takes precedence over the tapped
         // button.
-        _isLoginSocialSuccess = _bIsAutoSync = lastLoginPlatform != SOCIAL_PLATFORM.NONE ? true : false;
+        _bIsAutoSync = lastLoginPlatform != SOCIAL_PLATFORM.NONE ? true : false;
+        _isLoginSocialSuccess = false;
 
 
         if (_bIsAutoSync) {
