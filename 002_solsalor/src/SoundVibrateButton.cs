@@ -18,7 +18,7 @@ public class SoundVibrateButton : MonoBehaviour {
     {
          // The stored state is one step behind what is displayed; Start's OnChangeState advances
          // it once to set the sprite and settings.
-         _eStateButton = PlayerLocalSetting.GetInstance().SoundVolume > 0 ? State.SOUND_ON : State.SOUND_OFF;        
+         _eStateButton = PlayerLocalSetting.GetInstance().SoundVolume > 0 ? State.SOUND_ON : (PlayerLocalSetting.GetInstance().IsVibrate ? State.VIBRATE : State.SOUND_OFF);        
     }
 
     void Start()
