@@ -112,8 +112,8 @@ public static class StringCipher
 		byte[] gZipBuffer = Convert.FromBase64String(compressedText);
 		using (var memoryStream = new MemoryStream())
 		{
-			// The length prefix sizes the output buffer; a single Read may return fewer bytes, and
-			// any unfilled bytes stay zero.
+			// The length prefix sizes the output buffer; reads repeat until it is full or the
+			// stream ends.
 			int dataLength = BitConverter.ToInt32(gZipBuffer, 0);
 			memoryStream.Write(gZipBuffer, 4, gZipBuffer.Length - 4);
 
@@ -122,7 +122,12 @@ public static class StringCipher
 			memoryStream.Position = 0;
 			using (var gZipStream = new GZipStream(memoryStream, CompressionMode.Decompress))
 			{
-				gZipStream.Read(buffer, 0, buffer.Length);
+				int offset = 0;
+				int read;
+				while (offset < buffer.Length && (read = gZipStream.Read(buffer, offset, buffer.Length - offset)) > 0)
+				{
+					offset += read;
+				}
 			}
 
 			return Encoding.UTF8.GetString(buffer);
