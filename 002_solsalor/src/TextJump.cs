@@ -53,7 +53,7 @@ public class TextJump : MonoBehaviour {
 			tmp.GetComponent<RectTransform>().localScale = Vector3.one;
 			tmp.gameObject.SetActive(true);
 
-			StartCoroutine("DoJump");
+			if (i == _listText.Count - 1) StartCoroutine("DoJump");
 
 		}
 	}
