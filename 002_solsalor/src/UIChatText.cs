@@ -54,6 +54,9 @@ public class UIChatText : MonoBehaviour
     {
         _chatText.text = content;
         gameObject.SetActive(true);
+        StopCoroutine("StartDelay");
+        StopCoroutine("StartTimeExist");
+        _bIsFinish = true;
         StartCoroutine("StartDelay", true);
     }
     /// <summary>
@@ -74,10 +77,9 @@ public class UIChatText : MonoBehaviour
         float widthText = 0;
         CalculateChatText (out widthText);
         CalculateChatBubble (widthText);
-        if (_bIsFinish) {
+        if (_bIsFinish && !bIsEndless) {
             _bIsFinish = false;
-            if(!bIsEndless)
-                StartCoroutine ("StartTimeExist");
+            StartCoroutine ("StartTimeExist");
         }
     }
     /// <summary>
