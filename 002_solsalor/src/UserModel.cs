@@ -21,7 +21,7 @@ public class UserModel : BaseModel
     protected List<int> _listBestHand;
 
     /// <summary>
-    /// Only this constructor creates the best-hand list. Clear and AddCard rely on that list
+    /// Both constructors create the best-hand list. Clear and AddCard rely on that list
     /// existing.
     /// </summary>
     public UserModel()
@@ -46,6 +46,7 @@ public class UserModel : BaseModel
         _sUsername = username;
         _nMoney = money;
         _nLevel = level;
+        _listBestHand = new List<int>();
     }
 
     public int UserID
