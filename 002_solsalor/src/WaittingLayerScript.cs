@@ -18,6 +18,10 @@ public class WaittingLayerScript : MonoBehaviour {
 
     private static GameObject _canvas;
 
+    private int _dismissSerial = 0;
+
+    private bool _fadingOut = false;
+
     /// <summary>
     /// Gets the instance.
     /// </summary>
@@ -55,9 +59,11 @@ public class WaittingLayerScript : MonoBehaviour {
 
     public void Show(float fTime = 10, System.Action OnTimeOutCallBack = null)
     {
-        // The fade-in plays only when the overlay was hidden, so repeat calls just restart the
-        // spin timer.
-        if (!gameObject.activeInHierarchy){
+        // The fade-in plays only when the overlay was hidden or fading out, so repeat calls just
+        // restart the spin timer.
+        if (!gameObject.activeInHierarchy || _fadingOut){
+            _fadingOut = false;
+            _dismissSerial++;
             gameObject.SetActive(true);
             uGUITweenAlpha.PlayWithName(gameObject, "FadeIn");
         }
@@ -71,9 +77,15 @@ public class WaittingLayerScript : MonoBehaviour {
     }
     public void Dismiss(System.Action OnTimeOutCallBack = null)
     {
+        int serial = ++_dismissSerial;
+        _fadingOut = true;
         uGUITweenAlpha.PlayWithName(gameObject, "FadeOut", delegate ()
         {
-        
+            if (serial != _dismissSerial)
+            {
+                return;
+            }
+            _fadingOut = false;
             StopAllCoroutines();
             iTween.Stop(gameObject);
             gameObject.SetActive(false);
