@@ -163,9 +163,8 @@ public class uGUITweenAlpha : MonoBehaviour
             }
         }
 
-        // Children are still faded even when this object has no CanvasRenderer; only the local
-        // coroutine is skipped.
-        if (_renderer == null) return;
+        // Children are still faded even when this object has no CanvasRenderer; the local
+        // coroutine then only tracks timing and fires the callbacks.
 
         // Stops a fade already in progress, so calling Play again restarts from _from instead of
         // running two fades at once.
@@ -200,7 +199,10 @@ public class uGUITweenAlpha : MonoBehaviour
                 // the first frame.
                 if (current <= _to) _isRunning = false;
             }
-            _renderer.SetAlpha(current);
+            if (_renderer != null)
+            {
+                _renderer.SetAlpha(current);
+            }
 
             // count is accumulated but the loop ends only on the alpha bound, not on elapsed time.
             count += Time.deltaTime;
