@@ -72,6 +72,7 @@ public class BoardController : BaseScene
         UnRegister();
         _sortModel.Reset();
         Messenger.RemoveListener<int>(Constant.Msg_Board_AfterClickCell, OnBoardCellClick);   
+        Messenger.RemoveListener("OnShopSceneBackClicked", OnShopSceneBackClicked);
         _boardList.OnUpdate -= new SmartListView.OnUpdateCell(OnUpdateCell);
         // StopCoroutine with a new enumerator instance does not match any running coroutine.
         StopCoroutine(AutoRefreshBoardList());

@@ -34,6 +34,7 @@ public class LobbyController : BaseScene
         // Unhooks the cell callback added in FecthData so the list stops calling into this
         // destroyed scene.
         _listTopCell.OnUpdate -= OnUpdateCell;
+        Messenger.RemoveListener("OnShopSceneBackClicked", OnShopSceneBackClicked);
     }
     
     void FecthData()
