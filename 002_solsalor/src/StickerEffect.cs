@@ -23,7 +23,7 @@ public class StickerEffect : MonoBehaviour
         gameObject.SetActive(true);
         // A new sticker while one is still showing swaps the image and model. The running timer
         // then follows the new model.
-        if (_bIsFinish)
+        if (_bIsFinish && gameObject.activeInHierarchy)
         {
             _bIsFinish = false;
             StartCoroutine("StartTimeDelay");
