@@ -64,7 +64,7 @@ public class SicboChipManager : MonoBehaviour
 
 	IEnumerator<float> UpdateTextNumberChip()
 	{
-		while(true)
+		while(this != null)
 		{
 			int count = 0;
 			foreach (var chip in _listChip)
