@@ -305,6 +305,8 @@ public class PokerBPController : BaseGameController {
         for (int i = 0; i < listPlayer.Count; i++) {
             int nUserID = listPlayer[i].UserID;
             PokerBPModel userModel = (PokerBPModel)_ingameController.FindUserWithID(nUserID);
+            if (userModel == null)
+                continue;
             userModel.ActionMoney = listPlayer[i].ActionMoney;
             userModel.CurAction = listPlayer[i].CurAction;
             userModel.SumBetMoney = listPlayer[i].SumBetMoney;
