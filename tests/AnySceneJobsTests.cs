@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
-// What can happen in any scene (JOBS.md §13) and at the start (§2 jobs 2, 4, 8): the server stand-in's pushes,
+// What can happen in any scene and at the start: the server stand-in's pushes,
 // a dropped connection, unanswered pings, auto-login and retrying, each from the program's start.
 [Collection("engine")]
 public class AnySceneJobsTests : IDisposable

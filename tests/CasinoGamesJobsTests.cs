@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Poker bonus, sicbo, blackjack and the slot machine (JOBS.md §14-16, §12 slot machine), from the program's start.
+// Poker bonus, sicbo, blackjack and the slot machine, from the program's start.
 [Collection("engine")]
 public class CasinoGamesJobsTests : IDisposable
 {

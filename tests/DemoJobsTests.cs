@@ -11,8 +11,8 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
-// The demo and test scenes (JOBS.md §17) reached from the program's start by the host's "load SCENE" line, and
-// StringCipher's public calls (§19.1).
+// The demo and test scenes reached from the program's start by the host's "load SCENE" line, and
+// StringCipher's public calls.
 [Collection("engine")]
 public class DemoJobsTests : IDisposable
 {

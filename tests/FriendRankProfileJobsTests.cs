@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 using SmartLocalization;
 using Xunit;
 
-// Friends, rank and profile (JOBS.md §6-8), each reached from the program's start by a guest's taps.
+// Friends, rank and profile, each reached from the program's start by a guest's taps.
 [Collection("engine")]
 public class FriendRankProfileJobsTests : IDisposable
 {

@@ -8,7 +8,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
-// The mail box and free coins (JOBS.md §9, §10), each from the program's start through the menu.
+// The mail box and free coins, each from the program's start through the menu.
 [Collection("engine")]
 public class MailFreeCoinJobsTests : IDisposable
 {

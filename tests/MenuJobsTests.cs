@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// The menu, the table lists, the lobby and joining a table (JOBS.md §3, §4, §5), from the program's start.
+// The menu, the table lists, the lobby and joining a table, from the program's start.
 [Collection("engine")]
 public class MenuJobsTests : IDisposable
 {
@@ -260,7 +260,7 @@ public class MenuJobsTests : IDisposable
         client.GetStream().Write(frame, 0, frame.Length);
     }
 
-    // The lobby is reached only by the profile's back from the lobby itself (JOBS.md §5): the test opens it
+    // The lobby is reached only by the profile's back from the lobby itself: the test opens it
     // as that back does, once the poker list has given the game its channels.
     void ToLobby()
     {

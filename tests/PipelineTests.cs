@@ -7,7 +7,7 @@ using solsalor.quamelia.proto;
 using UnityEngine;
 using Xunit;
 
-// The request/reply pipeline (JOBS.md §0): GlobalService → send thread → socket → a local listener,
+// The request/reply pipeline: GlobalService → send thread → socket → a local listener,
 // and a listener's frame → receive thread → controllers → DispatchManager → Messenger.
 [Collection("engine")]
 public class PipelineTests : IDisposable

@@ -4,7 +4,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Playing at a Hold'em table (JOBS.md §11), from the program's start: the menu's Play now, then a seat.
+// Playing at a Hold'em table, from the program's start: the menu's Play now, then a seat.
 [Collection("engine")]
 public class PokerTableJobsTests : IDisposable
 {

@@ -8,7 +8,7 @@ using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// The shop and the rewarded video (JOBS.md §12): each job from the program's start, a guest login, then the menu's
+// The shop and the rewarded video: each job from the program's start, a guest login, then the menu's
 // shop button.
 [Collection("engine")]
 public class ShopJobsTests : IDisposable

@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-// The program's start (JOBS.md §1): the host's scenes, StartScene, a guest tap, and where the login ends.
+// The program's start: the host's scenes, StartScene, a guest tap, and where the login ends.
 [Collection("engine")]
 public class StartTests : IDisposable
 {
