@@ -127,8 +127,8 @@ public class FriendCellScript : MonoBehaviour {
 		GlobalService.GetIntansce ().OnInGamePlayWithFriend (sendModel);
 	}
 
-    // Opens the friend's info panel: FriendSceneController listens for "abcxyz" with a FriendModel.
+    // Opens the friend's info panel: FriendSceneController listens for "OnCellClick" with a FriendModel.
     public void OnCellClick() {
-        Messenger.Broadcast<FriendModel>("abcxyz", _friendModel);
+        Messenger.Broadcast<FriendModel>("OnCellClick", _friendModel);
     }
 }

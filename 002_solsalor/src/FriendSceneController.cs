@@ -34,12 +34,12 @@ public class FriendSceneController : BaseScene {
 
         _friendInfoPanel.gameObject.SetActive(false);
 
-		// Selecting a friend (FriendCellScript.OnCellClick) arrives as the "abcxyz" message. tmpfunc
-		// moves the list and the invite button down 500 and opens the info panel.
-		Messenger.AddListener<FriendModel>("abcxyz", tmpfunc);
+		// Selecting a friend (FriendCellScript.OnCellClick) arrives as the "OnCellClick" message.
+		// ShowFriendInfo moves the list and the invite button down 500 and opens the info panel.
+		Messenger.AddListener<FriendModel>("OnCellClick", ShowFriendInfo);
 	}
 
-	void tmpfunc(FriendModel fm) {
+	void ShowFriendInfo(FriendModel fm) {
 		iTween.MoveBy(_inviteButton, iTween.Hash("y",-500,"time",0.45f,"islocal",true,"easetype",iTween.EaseType.easeOutCirc));
 		iTween.MoveBy(_friendContainer, iTween.Hash("y",-500,"time",0.45f,"islocal",true,"easetype",iTween.EaseType.easeOutCirc));
 		_friendInfoPanel.Show (fm);
@@ -48,7 +48,7 @@ public class FriendSceneController : BaseScene {
     void OnDestroy()
     {
         UnRegister();
-        Messenger.RemoveListener<FriendModel>("abcxyz", tmpfunc);
+        Messenger.RemoveListener<FriendModel>("OnCellClick", ShowFriendInfo);
     }
 
     /// <summary>
@@ -195,7 +195,7 @@ public class FriendSceneController : BaseScene {
 
 	/// <summary>
 	/// Slides the panel up while moving the list and the invite button back up 500, reversing
-	/// tmpfunc.
+	/// ShowFriendInfo.
 	/// </summary>
 	void CloseFriendPanel(){
 		_friendInfoPanel.Hide();

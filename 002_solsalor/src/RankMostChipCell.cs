@@ -67,6 +67,6 @@ public class RankMostChipCell : MonoBehaviour
     }
     public void OnCellClick()
     {
-        Messenger.Broadcast<int, float>("abcxyz", 1, 100);
+        Messenger.Broadcast<int, float>("OnCellClick", 1, 100);
     }
 }
