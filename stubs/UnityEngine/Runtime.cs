@@ -1,6 +1,6 @@
 // Stands in for the Unity engine: Debug (console log raising Application.logMessageReceived), Time (follows the
-// host's frames), PlayerPrefs (kept for the run), Application, SystemInfo, Screen and Input, answered plainly
-// for an Android player on this machine.
+// host's frames), PlayerPrefs (kept for the run), Application, Handheld, SystemInfo, Screen and Input, answered
+// plainly for an Android player on this machine.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -88,6 +88,12 @@ namespace UnityEngine
             get { var p = Path.Combine(Path.GetTempPath(), "UnityEngineStandIn", "persistent"); Directory.CreateDirectory(p); return p; }
         }
         public static void OpenURL(string url) { Debug.Log("OpenURL: " + url); }
+    }
+
+    // the device's vibrator: nothing buzzes here, the request is logged
+    public static class Handheld
+    {
+        public static void Vibrate() { Debug.Log("Vibrate"); }
     }
 
     public static class SystemInfo

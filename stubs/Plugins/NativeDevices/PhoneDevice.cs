@@ -1,6 +1,5 @@
 // Stand-in for the phone behind NativeUtilities.PhoneNative: its mail composer, SMS composer and
-// dialer, and its vibrator (Handheld.Vibrate). Nothing leaves the machine: each request is logged
-// and taken as sent.
+// dialer. Nothing leaves the machine: each request is logged and taken as sent.
 using UnityEngine;
 
 namespace NativeUtilities.PhoneNative {
@@ -15,12 +14,6 @@ namespace NativeUtilities.PhoneNative {
 
         public void MakeCall (string phoneNumber) {
             Debug.Log ("Call placed to '" + phoneNumber + "'");
-        }
-    }
-
-    internal static class Vibrator {
-        public static void Vibrate () {
-            Debug.Log ("Vibrate");
         }
     }
 }

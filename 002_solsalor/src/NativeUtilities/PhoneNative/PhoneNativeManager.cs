@@ -28,7 +28,7 @@ namespace NativeUtilities.PhoneNative {
         }
 
         public void Vibrate () {
-            Vibrator.Vibrate ();
+            UnityEngine.Handheld.Vibrate ();
         }
     }
 }
