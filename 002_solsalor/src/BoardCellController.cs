@@ -67,7 +67,7 @@ public class BoardCellController : MonoBehaviour {
         // Width scales with occupancy, e.g. 3 of 5 seats on a 200-wide bar gives 120; nMaxPerson
         // of zero yields NaN or infinity.
         float rate = (float)nCurPerson / (float)nMaxPerson;
-        float width = (float)(_widthFullStt * rate);
+        float width = _widthFullStt * rate;
 
         _sttNormal.GetComponent<RectTransform>().sizeDelta = new Vector2(width, _heightFullStt);
     }

@@ -34,7 +34,7 @@ public class DailyQuestScrollViewItem : DynamicScrollViewItem
             _status.text = LanguageManager.Instance.GetTextValue(LanguageKey.FreeCoin_ReceivedLabel);
         }
 
-        ((Component)this._actionButton).gameObject.SetActive(false);
+        this._actionButton.gameObject.SetActive(false);
         this._actionLink = model.Action;
     }
 

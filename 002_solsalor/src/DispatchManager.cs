@@ -27,7 +27,7 @@ public class DispatchManager : MonoBehaviour
 	{
 		if (_instance != null && _instance != this)
 		{
-			Destroy((UnityEngine.Object)gameObject);
+			Destroy(gameObject);
 			return;
 		}
 		_delayQueue = new List<DispatchModel>();
@@ -40,7 +40,7 @@ public class DispatchManager : MonoBehaviour
 	/// </summary>
 	public void Init()
 	{
-		UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object)_instance.gameObject);
+		UnityEngine.Object.DontDestroyOnLoad(_instance.gameObject);
 	}
 
 	public void AddDispatch(DispatchModel model)

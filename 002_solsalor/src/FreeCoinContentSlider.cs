@@ -62,7 +62,7 @@ public class FreeCoinContentSlider : MonoBehaviour
         this._listImplementedContent.Add(FreeCoinModel.FreeCoinType.FREE_NEW_USER, this._newUserPanel);
         this._listImplementedContent.Add(FreeCoinModel.FreeCoinType.ACHIEVEMENT, this._achievementPanel);
         this._listImplementedContent.Add(FreeCoinModel.FreeCoinType.NONE, this._tmp);
-        ((Transform)((Component)this).gameObject.GetComponent<RectTransform>()).localPosition = new Vector3(0f, _panelHeight / 2f, 0f);
+        GetComponent<RectTransform>().localPosition = new Vector3(0f, _panelHeight / 2f, 0f);
     }
 
     /// <summary>
@@ -76,7 +76,7 @@ public class FreeCoinContentSlider : MonoBehaviour
         {
             this._currentType = type;
             this._listImplementedContent[type].SetActive(true);
-            ((Transform)this._listImplementedContent[type].GetComponent<RectTransform>()).localPosition = (Vector2)new Vector2(0f, 0f);
+            this._listImplementedContent[type].GetComponent<RectTransform>().localPosition = new Vector2(0f, 0f);
         }
         else
         {
@@ -89,7 +89,7 @@ public class FreeCoinContentSlider : MonoBehaviour
 
             if (typePosY > currentTypePosY)
             {
-                ((Transform)this._listImplementedContent[type].GetComponent<RectTransform>()).localPosition = (Vector2)new Vector2(0f, -_panelHeight);
+                this._listImplementedContent[type].GetComponent<RectTransform>().localPosition = new Vector2(0f, -_panelHeight);
                 GameObjectUtils.LinearMoveTo(this._listImplementedContent[type].gameObject, new Vector3(0f, 0f, 0f), 0.4f, 0f, null);
                 GameObjectUtils.LinearMoveTo(this._listImplementedContent[this._currentType].gameObject, new Vector3(0f, _panelHeight, 0f), 0.4f, 0f, () =>
                 {
@@ -103,7 +103,7 @@ public class FreeCoinContentSlider : MonoBehaviour
             }
             else
             {
-                ((Transform)this._listImplementedContent[type].GetComponent<RectTransform>()).localPosition = (Vector2)new Vector2(0f, _panelHeight);
+                this._listImplementedContent[type].GetComponent<RectTransform>().localPosition = new Vector2(0f, _panelHeight);
                 GameObjectUtils.LinearMoveTo(this._listImplementedContent[type].gameObject, new Vector3(0f, 0f, 0f), 0.4f, 0f, null);
                 GameObjectUtils.LinearMoveTo(this._listImplementedContent[this._currentType].gameObject, new Vector3(0f, -_panelHeight, 0f), 0.4f, 0f, () =>
                 {

@@ -74,7 +74,7 @@ public class FriendCellScript : MonoBehaviour {
 				_botText.gameObject.SetActive(true);
 				// Shows the game and the stake as the room money and its double, e.g. a room money
 				// of 500 is shown as 500 and 1000 after ConvertToKM.
-				_midText.text = Utils.ConvertGameID(nGameId) + " | " + "<color=#FFDA6AFF>$" + Utils.ConvertToKM((int)nChannelMoney, false) + "/" + Utils.ConvertToKM(nChannelMoney*2, false) +"</color>";
+				_midText.text = Utils.ConvertGameID(nGameId) + " | " + "<color=#FFDA6AFF>$" + Utils.ConvertToKM(nChannelMoney, false) + "/" + Utils.ConvertToKM(nChannelMoney*2, false) +"</color>";
                 string channelLevelColor = "16FCFFFF";
                 // A level not listed here keeps the default colour, the same as amateur.
                 switch (nChannelLevel)

@@ -50,7 +50,7 @@ public class OnlineEventItem : MonoBehaviour {
     /// </summary>
     IEnumerator AnimateEffect(float remainingTime, float totalTime) {
         yield return new WaitForSeconds(0.35f);
-        float progress = remainingTime / (float)totalTime;
+        float progress = remainingTime / totalTime;
         float tmp = 0;
         while (tmp < progress) {
             tmp += 0.05f;

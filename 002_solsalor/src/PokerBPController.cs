@@ -66,7 +66,7 @@ public class PokerBPController : BaseGameController {
     /// model, just with no object data.
     /// </summary>
     public override void ProcessData(DataTable dt, out BaseModel model) {
-        PokerBonus subCmd = (PokerBonus)dt.GetValue<PokerBonus>("PokerBonusCommand");
+        PokerBonus subCmd = dt.GetValue<PokerBonus>("PokerBonusCommand");
         model = new PokerBPCommandModel(subCmd);
         switch (subCmd) {
             case PokerBonus.PB_ROOM_INFO:
@@ -164,10 +164,10 @@ public class PokerBPController : BaseGameController {
         int nMax = dt.GetValue<int>("Max");
         // Chip buttons are enabled against the profile balance at join time, and _nTempUserMoney
         // restarts from that balance here.
-        List<int> listChip = (List<int>)dt.GetValue<List<int>>("ListChip");
+        List<int> listChip = dt.GetValue<List<int>>("ListChip");
         long nUserMoney = ProfileController.GetInstance().MyData.Money;
         _nTempUserMoney = nUserMoney;
-        PokerBPRoomInfo.StatusJoin statusJoin = (PokerBPRoomInfo.StatusJoin)dt.GetValue<PokerBPRoomInfo.StatusJoin>("StatusJoin");
+        PokerBPRoomInfo.StatusJoin statusJoin = dt.GetValue<PokerBPRoomInfo.StatusJoin>("StatusJoin");
         _chipButtonManager.UpdateListChip(listChip, nUserMoney);
         _roomInfo.UpdateData(nMin, nMax, nUserMoney, _chipButtonManager, statusJoin);
         _dataFirstJoin.RoomInfo = _roomInfo;

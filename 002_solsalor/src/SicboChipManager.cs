@@ -273,7 +273,7 @@ public class SicboChipManager : MonoBehaviour
 
 	private UIChip InitNewChip(string name = "ChipNormal")
 	{
-		UIChip newChip = (UIChip)UIChip.Instantiate(_chipSample);
+		UIChip newChip = Instantiate(_chipSample);
 		newChip.transform.SetParent (_chipTransformParent);
 		newChip.transform.localScale = new Vector3 (0.6f, 0.6f, 0.6f);
 		newChip.transform.localPosition = new Vector3 (0, 600, 0);

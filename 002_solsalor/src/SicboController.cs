@@ -40,7 +40,7 @@ public class SicboController : BaseGameController {
     /// One command model is created per message and each handler attaches at most one object to it.
     /// </summary>
     public override void ProcessData(DataTable dt, out BaseModel model) {
-        SubCommand.Sicbo subCmd = (SubCommand.Sicbo)dt.GetValue<SubCommand.Sicbo>("TaiXiuCommand");
+        SubCommand.Sicbo subCmd = dt.GetValue<SubCommand.Sicbo>("TaiXiuCommand");
         model = new Sicbo.SicboCommandModel(subCmd);
         Sicbo.SicboCommandModel commandModel = (Sicbo.SicboCommandModel)model;
         switch (subCmd) {
@@ -101,7 +101,7 @@ public class SicboController : BaseGameController {
         // A playing snapshot marks the local player as playing before the board is rebuilt from
         // the server's bet list.
         _ingameController.MyPlayerModel.Status = UserGameModel.STT_IN_GAME.PLAYING;
-        Sicbo.RoomStt eRoomStt = (Sicbo.RoomStt)dt.GetValue<Sicbo.RoomStt>("RoomStt");
+        Sicbo.RoomStt eRoomStt = dt.GetValue<Sicbo.RoomStt>("RoomStt");
         int nTimeLeft = dt.GetValue<int>("TimeLeft");
         long nCurrentRoomBet = dt.GetValue<long>("TotalBet");
         long nMyMoney = dt.GetValue<long>("MyMoney");

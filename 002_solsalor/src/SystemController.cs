@@ -471,7 +471,7 @@ public class SystemController : BaseController
         string messContent = dt.GetValue<string>("Content");
         // An error is shown in-game while IngameController reports a game and on the login screen
         // otherwise.
-        NoticeMessageModel.Type eType = (NoticeMessageModel.Type)(IngameController.GetInstance().IsInGame ? NoticeMessageModel.Type.NOTICE_INGAME : NoticeMessageModel.Type.ERROR);
+        NoticeMessageModel.Type eType = IngameController.GetInstance().IsInGame ? NoticeMessageModel.Type.NOTICE_INGAME : NoticeMessageModel.Type.ERROR;
         model = new NoticeMessageModel(eType, messContent, string.Empty);
     }
 

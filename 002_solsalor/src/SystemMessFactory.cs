@@ -428,7 +428,7 @@ public class SystemMessFactory : BaseMessageFactory
     {
         ListMailBoxRequest.Builder mess = ListMailBoxRequest.CreateBuilder();
         // "typeId" must already be a MailBoxType.
-        mess.SetTypeId((MailBoxType)dt.GetValue<MailBoxType>("typeId"));
+        mess.SetTypeId(dt.GetValue<MailBoxType>("typeId"));
         mess.SetPageIndex(dt.GetValue<int>("pageIndex"));
         return mess;
     }

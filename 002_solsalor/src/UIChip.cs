@@ -44,7 +44,7 @@ public class UIChip : MonoBehaviour {
             _image = GetComponent<Image>();
         }
         string path = string.Empty;
-        switch((long) money)
+        switch(money)
         {
         case 1000:
             path = "Sicbo_Chip_1K";

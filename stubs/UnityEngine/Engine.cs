@@ -302,7 +302,7 @@ namespace UnityEngine
             foreach (var c in src.comps.Skip(1))
                 map[c] = go.Attach((Component)Activator.CreateInstance(c.GetType(), true));
             foreach (var ch in src.transform.children)
-                ((GameObject)CopyTree(ch.gameObject, map)).transform.SetParent(go.transform, false);
+                CopyTree(ch.gameObject, map).transform.SetParent(go.transform, false);
             return go;
         }
 
