@@ -223,7 +223,7 @@ public class AnySceneJobsTests : IDisposable
     [Fact]
     public void TheLastPlatformSignsInByItself()
     {
-        PlayerPrefs.SetInt(Constant.LAST_LOGIN, 3);
+        PlayerPrefs.SetInt(Constant.LAST_LOGIN, (int)SocialState.GUEST);
         SystemController.GetInstance().IsFirstStart = true;
         Program.Point("127.0.0.1", _server.Port);
 

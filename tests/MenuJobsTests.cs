@@ -244,9 +244,9 @@ public class MenuJobsTests : IDisposable
             Send(other, MessageCommand.MAIN_COMMAND.SYSTEM, SystemMessage.CreateBuilder().SetCommand(SystemCommand.LOGIN_GUEST)
                 .SetMsgLoginRequest(LoginRequest.CreateBuilder().SetToken("bob")).Build());
             Send(other, MessageCommand.MAIN_COMMAND.INGAME, InGameMessage.CreateBuilder().SetCommand(InGameCommand.SET_GAME_TYPE)
-                .SetSetGameTypeRequest(SetGameTypeRequest.CreateBuilder().SetGameId(24)).Build());
+                .SetSetGameTypeRequest(SetGameTypeRequest.CreateBuilder().SetGameId((int)GameModel.TYPE.POKER)).Build());
             Send(other, MessageCommand.MAIN_COMMAND.INGAME, InGameMessage.CreateBuilder().SetCommand(InGameCommand.JOIN_ROOM)
-                .SetRoomInfor(RoomInfor.CreateBuilder().SetChannelId(1).SetChannelLevel(0).SetRoomId(2411))
+                .SetRoomInfor(RoomInfor.CreateBuilder().SetChannelId(1).SetChannelLevel((int)ChannelModel.CHANNEL_LVL.BEGINNER).SetRoomId(2411))
                 .SetJoinBoardRequest(JoinBoardRequest.CreateBuilder().SetPassword(string.Empty)).Build());
 
             StartTests.RunUntil(() => Row(2411)._viewerText.text == "1");

@@ -159,7 +159,7 @@ public abstract class BaseScene : MonoBehaviour
             case NoticeMessageModel.Type.PUSH_CENTER:
             case NoticeMessageModel.Type.ERROR:
                 {
-                    DialogManager.GetInstance().AddDialog(messageModel.Title, messageModel.Content, 1);
+                    DialogManager.GetInstance().AddDialog(messageModel.Title, messageModel.Content, (int)TagDialog.ERROR);
                 }
                 break;
             // The banner content is read from SystemController.NotifiModel, not from this message.
@@ -208,7 +208,7 @@ public abstract class BaseScene : MonoBehaviour
         {
             case NoticeMessageModel.Type.ERROR:
                 {
-                    DialogManager.GetInstance().AddDialog(messageModel.Title, messageModel.Content, 1);
+                    DialogManager.GetInstance().AddDialog(messageModel.Title, messageModel.Content, (int)TagDialog.ERROR);
                 }
                 break;
             case NoticeMessageModel.Type.DISCONNECT:
@@ -226,16 +226,12 @@ public abstract class BaseScene : MonoBehaviour
         WaittingLayerScript.GetInstance().Dismiss();
     }
 
-    /// <summary>
-    /// Dialog tag 2 here and tag 1 for errors line up with how AfterClickYesDialog switches on
-    /// TagDialog.
-    /// </summary>
     protected void CreateDisconnectDialog()
     {
         WaittingLayerScript.GetInstance().Dismiss();
         DialogManager.GetInstance().AddDialog(
             LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_NoticeTitle)
-           , LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_Disconnect), 2);
+           , LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_Disconnect), (int)TagDialog.DISCONNECT);
     }
 
     /// <summary>

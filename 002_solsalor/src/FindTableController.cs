@@ -5,7 +5,7 @@ using SmartLocalization;
 public class FindTableController : BaseDialog
 {
 	/// <summary>
-	/// Must match the length of _listSB and the 12/11 bounds in PlusMoneyClicked.
+	/// Must match the length of _listSB.
 	/// </summary>
 	const int SIZE_LIST_SB = 12;
 	private long[] _listSB;
@@ -109,8 +109,8 @@ public class FindTableController : BaseDialog
 	public void PlusMoneyClicked()
 	{
 		_nCurIndexListSB++;
-		if(_nCurIndexListSB >= 12)
-			_nCurIndexListSB = 11;
+		if(_nCurIndexListSB >= SIZE_LIST_SB)
+			_nCurIndexListSB = SIZE_LIST_SB - 1;
 
         _moneySlider.value = _nCurIndexListSB;
 

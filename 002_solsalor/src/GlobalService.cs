@@ -324,7 +324,7 @@ public class GlobalService
     }
     /// <summary>
     /// Switching FlowGame to NORMAL happens before the request is queued. The channel is fixed to 1
-    /// at AMATEUR level and the GameID to 24. Only the small blind and buy-max choice come from the
+    /// at AMATEUR level and the GameID to POKER. Only the small blind and buy-max choice come from the
     /// caller.
     /// </summary>
     public void OnInGameRequestQuickPlay(int smallBlind, bool isBuyMaxMoney)
@@ -342,7 +342,7 @@ public class GlobalService
         dt.Add("IsBuyMax", isBuyMaxMoney);
         dt.Add("IsQuickPlay", false);
         dt.Add("IsPrivateTable", false);
-        dt.Add("GameID", 24);
+        dt.Add("GameID", (int)GameModel.TYPE.POKER);
         SendData(dt);
     }
     /// <summary>

@@ -452,9 +452,7 @@ public class ResourceManager
 		{
 			return;
 		}
-		// This uses a literal path where the other loaders use a constant; it equals
-		// Image.Freecoin_DailyReward, so the two must be kept in step.
-		Sprite[] listIcons = Resources.LoadAll<Sprite>("Image/FreeCoin/Freecoin_DailyReward");
+		Sprite[] listIcons = Resources.LoadAll<Sprite>(ResourcesDefine.Image.Freecoin_DailyReward);
 		foreach (Sprite icon in listIcons)
 		{
 			if (_listFreeCoin.ContainsKey(icon.name))

@@ -89,7 +89,7 @@ public class StartSceneController : BaseScene
         GoogleAnalyticsV4.instance.LogScreen("Start Scene");
 
         _isSocketConnected = false;
-        _lastSocialLoginTag = 2;
+        _lastSocialLoginTag = (int)SocialState.GAME_CENTER;
         _socialLoginController = GetComponent<SocialLoginController>();
         _socialLoginController.OnFinishLogin += OnFinishSocialLogin;
 

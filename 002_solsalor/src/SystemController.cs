@@ -21,8 +21,7 @@ public class SystemController : BaseController
     /// </summary>
     private const int NUMBER_FLOW_APPSFLYER = 2;
     /// <summary>
-    /// Pings that may be outstanding without a reply; Ping compares against the literal 1, so
-    /// changing this alone changes nothing.
+    /// Pings that may be outstanding without a reply.
     /// </summary>
     private const int PING_LIMIT = 1;
     private bool _bSendAppflyer;
@@ -498,7 +497,7 @@ public class SystemController : BaseController
     /// </summary>
     public void Ping()
     {
-        if (_countPing >= 1)
+        if (_countPing >= PING_LIMIT)
         {
             GlobalService.GetIntansce().CloseSocket("ping");
             return;
