@@ -34,9 +34,8 @@ public static class Program
         Host.SceneLoaded += name => Print("scene loaded: " + name);
         foreach (MessageCommand.MAIN_COMMAND main in Enum.GetValues(typeof(MessageCommand.MAIN_COMMAND)))
         {
-            MessageCommand.MAIN_COMMAND command = main;
             Messenger.AddListener<int, BaseModel>("MsgDispatch" + Capitalized(main.ToString()),
-                (sub, model) => Print("dispatch " + command + " " + SubCommandName(command, sub) + " " + (model == null ? "-" : model.GetType().Name)));
+                (sub, model) => Print("dispatch " + main + " " + SubCommandName(main, sub) + " " + (model == null ? "-" : model.GetType().Name)));
         }
         GameScenes.Register();
         UnityEngine.SceneManagement.SceneManager.LoadScene(SceneName.LoginScene);

@@ -110,8 +110,7 @@ public class EventController : MonoBehaviour {
         // The action button stays hidden until the full image has finished downloading.
         _textAction.transform.parent.gameObject.SetActive(false);
 
-        bool isHttp = false;
-        _fullImage.Download(eventModel.ImageFull, isHttp, false, () => {
+        _fullImage.Download(eventModel.ImageFull, false, false, () => {
             _textAction.transform.parent.gameObject.SetActive(true);
             // The button is sized to its label plus 30 units of padding.
             _buttonActionTransform.sizeDelta = new Vector2(_textAction.preferredWidth + 30, _buttonActionTransform.sizeDelta.y);

@@ -253,7 +253,6 @@ public class UserGameModel : UserModel
     /// </summary>
     public override string GetDescript()
     {
-        string a = base.GetDescript() + " -- Ready: " + _bReady + " -- Host: " + _bHost + " -- SeatNumber: " + _nSeatNumber + " -- SeatDisplay: " + _nSeatDisplay + " -- VerifySTT: " + _eVerifySTT + " -- StatusGame: " + _eStatus;
-        return a;
+        return base.GetDescript() + " -- Ready: " + _bReady + " -- Host: " + _bHost + " -- SeatNumber: " + _nSeatNumber + " -- SeatDisplay: " + _nSeatDisplay + " -- VerifySTT: " + _eVerifySTT + " -- StatusGame: " + _eStatus;
     }
 }

@@ -204,7 +204,6 @@ public class UserModel : BaseModel
     /// </summary>
     public override string GetDescript()
     {
-        string a = "UserID: " + _nUserID + " -- DisplayName: " + _sDisplayName + " -- UserName: " + _sUsername + " -- Money: " + _nMoney + " -- Level: " + _nLevel;
-        return a;
+        return "UserID: " + _nUserID + " -- DisplayName: " + _sDisplayName + " -- UserName: " + _sUsername + " -- Money: " + _nMoney + " -- Level: " + _nLevel;
     }
 }
