@@ -67,8 +67,8 @@ namespace NetworkPlugin
 
         public void Connect()
         {
-            Thread thead = new Thread(ConnectThread);
-            thead.Start();
+            Thread thread = new Thread(ConnectThread);
+            thread.Start();
         }
 
         private void ConnectThread()

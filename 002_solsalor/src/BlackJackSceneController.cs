@@ -247,7 +247,7 @@ public class BlackJackSceneController : BaseScene {
 		this._betPanelSlider.minValue = min;
 	}
 
-	#region shit where god abandon us
+	#region bet panel
 	private void ShowBetPanel(){
 		// The last bet is reused whenever the player can afford it; otherwise the slider resets to
 		// the room range and starts at its midpoint, e.g. 1000 and 10000 give 5500.

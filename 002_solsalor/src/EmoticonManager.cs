@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class EmoticonManager
 {
-    private const int FARM_PER_ANIM = 8;
+    private const int FRAMES_PER_ANIM = 8;
 
     private static EmoticonManager _instance = null;
 
@@ -58,8 +58,8 @@ public class EmoticonManager
         // whole multiple of 8 sprites. An empty sheet adds nothing.
         while (nMaxIndex != listSprite.Count)
         {
-            nMinIndex = FARM_PER_ANIM * i;
-            nMaxIndex = nMinIndex + FARM_PER_ANIM;
+            nMinIndex = FRAMES_PER_ANIM * i;
+            nMaxIndex = nMinIndex + FRAMES_PER_ANIM;
             List<Sprite> listSpriteSub = new List<Sprite>();
             for (int j = nMinIndex; j < nMaxIndex; j++)
             {

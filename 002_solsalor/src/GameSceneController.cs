@@ -1124,7 +1124,7 @@ public class GameSceneController : BaseScene
         while (count < timeStart)
         {
             count++;
-            int tmp = timeStart - count;
+            int secondsLeft = timeStart - count;
 
 
             // The countdown stops silently once only one player is still in play.
@@ -1134,8 +1134,8 @@ public class GameSceneController : BaseScene
             }
 
             // Countdown art and sound appear only for the last three seconds. For timeStart 5, the
-            // loop waits quietly on tmp 4 and 3, then shows 3, 2, 1.
-            if (tmp >= 3)
+            // loop waits quietly on secondsLeft 4 and 3, then shows 3, 2, 1.
+            if (secondsLeft >= 3)
             {
                 yield return new WaitForSeconds(1f);
             }
@@ -1144,7 +1144,7 @@ public class GameSceneController : BaseScene
                 _countDownImage.gameObject.SetActive(true);
 
                 AudioManager.GetInstance().PlaySoundEffect(AudioName.COUNT_DOWN);
-                switch (tmp)
+                switch (secondsLeft)
                 {
                     case (0):
                         img.sprite = ResourceManager.GetInstance().GetImagePokerWithName("Poker_CountDown1");
@@ -1158,7 +1158,7 @@ public class GameSceneController : BaseScene
                         img.sprite = ResourceManager.GetInstance().GetImagePokerWithName("Poker_CountDown3");
                         break;
 
-                    // Any other value would only come from a negative tmp, which the loop guard
+                    // Any other value would only come from a negative secondsLeft, which the loop guard
                     // prevents. The 3 sprite is a fallback.
                     default:
                         img.sprite = ResourceManager.GetInstance().GetImagePokerWithName("Poker_CountDown3");

@@ -125,7 +125,7 @@ public class GlobalMessageHandler
 	void ProcessReceiveMessage(byte[] data, int size)
 	{
 		object message = null;
-		int messageID = 0;
+		int subCommand = 0;
 		MessageCommand.MAIN_COMMAND mainCommand = MessageCommand.MAIN_COMMAND.NONE;
 		
 		try
@@ -133,12 +133,12 @@ public class GlobalMessageHandler
 			//convert byte to message
 			ProtoUtils.GetInstance().ParseToMessage(size, data, out message, ref mainCommand);
 			
-			DataTable dt = MessageFactory.GetInstance().CreateMessageReceive(message, mainCommand, ref messageID);
+			DataTable dt = MessageFactory.GetInstance().CreateMessageReceive(message, mainCommand, ref subCommand);
 
 			BaseModel model = null;
-			MainController.GetInstance().ProcessData(mainCommand, ref messageID, dt, out model);
+			MainController.GetInstance().ProcessData(mainCommand, ref subCommand, dt, out model);
 			
-			DispatchModel dispatchModel = new DispatchModel(mainCommand, messageID, model);
+			DispatchModel dispatchModel = new DispatchModel(mainCommand, subCommand, model);
 			DispatchManager.GetInstance().AddDispatch(dispatchModel);
 		}
 		catch (Exception e) {
@@ -150,15 +150,15 @@ public class GlobalMessageHandler
 	{
 		// The state's enum value becomes the sub command, for example TIME_OUT gives 1 and SUCCESS
 		// gives 8.
-		int messageID = (int)state;
+		int subCommand = (int)state;
 		MessageCommand.MAIN_COMMAND mainCommand = MessageCommand.MAIN_COMMAND.NETWORK;
 
 		BaseModel model = null;
-		MainController.GetInstance().ProcessData(mainCommand, ref messageID, null, out model);
+		MainController.GetInstance().ProcessData(mainCommand, ref subCommand, null, out model);
 
 		// The model produced by ProcessData is discarded; network dispatches always carry a null
 		// model.
-		DispatchModel dispatchModel = new DispatchModel(mainCommand, messageID, null);
+		DispatchModel dispatchModel = new DispatchModel(mainCommand, subCommand, null);
 		DispatchManager.GetInstance().AddDispatch(dispatchModel);
 	}
 

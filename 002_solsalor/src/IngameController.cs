@@ -304,20 +304,20 @@ public class IngameController : BaseController
         int nSeatStart = -1;//Starting positon to arrange list user display
         // This is an index into the list, not a seat number. It is used as a fallback start when
         // there is no seated own player, and it is -1 when no seat is empty.
-        int nCurBet = FindIndexEmptySeat();
+        int nIndexEmptySeat = FindIndexEmptySeat();
 
         if (ViewStatus == STATE.SIT)
         {
             // This requires _myPlayer to be non-null whenever ViewStatus is SIT.
             UserGameModel userIngame = FindUserWithID(_myPlayer.UserID);
             if (userIngame == null)//In case user is not found in list bet player on server !!!
-                nSeatStart = nCurBet;
+                nSeatStart = nIndexEmptySeat;
             else
                 nSeatStart = userIngame.SeatNumber;
         }
         else
         {
-            nSeatStart = nCurBet;//Client is not yet bet !!!!
+            nSeatStart = nIndexEmptySeat;//Client is not yet bet !!!!
         }
 
         //Arrange again.

@@ -99,10 +99,10 @@ public class LogActionScrollView : MonoBehaviour {
             {
                 if (i != _lastItemIndex)
                 {
-                    LogActionItem i1 = _pool[i];
-                    i1.transform.SetParent(null, false);
-                    i1._rectTransform.position = new Vector2(_itemStartX, i1._rectTransform.position.y + item._heightIncrease);
-                    i1.transform.SetParent(gameObject.transform, false);
+                    LogActionItem record = _pool[i];
+                    record.transform.SetParent(null, false);
+                    record._rectTransform.position = new Vector2(_itemStartX, record._rectTransform.position.y + item._heightIncrease);
+                    record.transform.SetParent(gameObject.transform, false);
                 }                
             }
             

@@ -415,18 +415,18 @@ public class MenuSceneController : BaseScene
 		Vector3 transPos = Vector3.zero;
 		for (int i = 0; i < _listButton.Count; i++) 
 		{
-			// tmp is declared inside the loop, so each callback hides its own icon and not the
+			// gameIcon is declared inside the loop, so each callback hides its own icon and not the
 			// last one.
-			GameObject tmp = _listButton[i];
+			GameObject gameIcon = _listButton[i];
 			transPos = (i <= 1 ) ? posRight : posLeft;
 			
 			callback = delegate()
 			{
 				
-				tmp.SetActive(false);
+				gameIcon.SetActive(false);
 				
 			};
-			GameObjectUtils.LinearMoveTo(tmp, transPos, fTime, 0, callback, false);
+			GameObjectUtils.LinearMoveTo(gameIcon, transPos, fTime, 0, callback, false);
 		}
 	}
 
@@ -513,8 +513,8 @@ public class MenuSceneController : BaseScene
 	{
 		AudioManager.GetInstance().PlaySoundEffect(AudioName.BUTTON_TAP, 1);
 		// True here means the help was already seen, so the game is requested at once.
-		bool bIsFirstPlay = PlayerLocalSetting.GetInstance().DidPlayPokerBP;
-		if (bIsFirstPlay)
+		bool bDidPlayBefore = PlayerLocalSetting.GetInstance().DidPlayPokerBP;
+		if (bDidPlayBefore)
 		{
 			WaittingLayerScript.GetInstance().Show(10.0f, null);
 			GlobalService.GetIntansce().OnInGameRequest(GameModel.TYPE.POKER_BONUS_PROGRESSIVE);
@@ -620,8 +620,8 @@ public class MenuSceneController : BaseScene
 		AudioManager.GetInstance().PlaySoundEffect(AudioName.BUTTON_TAP, 1);
 		// True here means the help was already seen. Otherwise the help opens first and starts
 		// play when closed.
-		bool bIsFirstPlay = PlayerLocalSetting.GetInstance().DidPlayPoker;
-		if (bIsFirstPlay)
+		bool bDidPlayBefore = PlayerLocalSetting.GetInstance().DidPlayPoker;
+		if (bDidPlayBefore)
 		{
 			WaittingLayerScript.GetInstance().Show(10.0f, null);
 			_playNowSettingScript.PlayNowClicked();

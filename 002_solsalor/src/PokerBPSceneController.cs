@@ -864,10 +864,10 @@ public class PokerBPSceneController : BaseScene
         // Leaving during a hand asks for confirmation first; spectators leave at once.
         if (_isPlaying)
         {
-            string content = LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_LeaveRoomTitle);
-            string title = LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_LeaveRoom);
+            string title = LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_LeaveRoomTitle);
+            string content = LanguageManager.Instance.GetTextValue(LanguageKey.Dialog_LeaveRoom);
 
-            DialogManager.GetInstance().AddDialog(content, title, 1, (bool isYes) =>
+            DialogManager.GetInstance().AddDialog(title, content, 1, (bool isYes) =>
             {
                 if (isYes)
                 {

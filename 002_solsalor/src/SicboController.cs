@@ -113,11 +113,11 @@ public class SicboController : BaseGameController {
 
     private void ProcessGameResult(DataTable dt, ref Sicbo.SicboCommandModel model) {
         _ingameController.MyPlayerModel.Status = UserGameModel.STT_IN_GAME.WAITING;
-        Sicbo.SicboResultModel model1 = dt.GetValue<Sicbo.SicboResultModel>("Result");
-        model.AddObjectData(model1);
+        Sicbo.SicboResultModel resultModel = dt.GetValue<Sicbo.SicboResultModel>("Result");
+        model.AddObjectData(resultModel);
         // The result's balance becomes the profile balance after the result is queued for the
         // screen.
-        ProfileController.GetInstance().MyData.Money = model1.MyMoney;
+        ProfileController.GetInstance().MyData.Money = resultModel.MyMoney;
     }
 
     private void ProcessSicboRoomInfo(DataTable dt) {

@@ -60,8 +60,8 @@ namespace NetworkNative
         }
         public void Connect()
         {
-            Thread threadReceive = new Thread(ConnectThread);
-            threadReceive.Start();
+            Thread connectThread = new Thread(ConnectThread);
+            connectThread.Start();
         }
         private void ConnectThread()
         {
