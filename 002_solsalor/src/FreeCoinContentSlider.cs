@@ -34,8 +34,8 @@ public class FreeCoinContentSlider : MonoBehaviour
     public float _panelHeight;
 
     /// <summary>
-    /// This dictionary is filled nowhere in the code shown; SlideTo throws KeyNotFoundException for
-    /// a type missing from it.
+    /// FreeCoinSceneController fills this with one position per category shown; SlideTo throws
+    /// KeyNotFoundException for a type missing from it.
     /// </summary>
     public Dictionary<FreeCoinModel.FreeCoinType, int> _contentPosY = new Dictionary<FreeCoinModel.FreeCoinType, int>();
 

@@ -202,7 +202,7 @@ public class MenuSettingController : MonoBehaviour
 	}
 
 	/// <summary>
-	/// This is not called from code shown here. The layer is hidden and touch restored only when
+	/// No code in the project calls this. The layer is hidden and touch restored only when
 	/// this runs after the reverse slide.
 	/// </summary>
 	void OnDismissCompleted()
