@@ -1,5 +1,5 @@
 // Stand-in for the parts of the Facebook SDK for Unity (sign-in service) that the SDK files left in
-// 002_solsalor/src/Facebook/Unity name and that are not in the tree: IFacebook, IFacebookCallbackHandler,
+// solsalor/src/Facebook/Unity name and that are not in the tree: IFacebook, IFacebookCallbackHandler,
 // AccessToken, IAppInviteResult, IPayResult, Constants and ComponentFactory (GraphResult is beside this file).
 // The game itself signs in through NativeUtilities' SocialManager, so only what those files need is here.
 using UnityEngine;
