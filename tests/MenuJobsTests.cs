@@ -184,6 +184,9 @@ public class MenuJobsTests : IDisposable
 
         StartTests.RunUntil(() => UnityEngine.Object.FindObjectOfType<MenuSceneController>()._eventController.gameObject.activeSelf);
         Assert.Equal("Top up", UnityEngine.Object.FindObjectOfType<MenuSceneController>()._eventController._textAction.text);
+
+        Program.Tap("EventController.Dismiss");
+        StartTests.RunUntil(() => !UnityEngine.Object.FindObjectOfType<MenuSceneController>()._eventController.gameObject.activeSelf);
     }
 
     static BoardCellController Row(int roomId)

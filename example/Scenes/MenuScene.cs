@@ -17,6 +17,15 @@ public static partial class GameScenes
         events._buttonActionTransform = button.GetComponent<RectTransform>();
         events._textAction = Part<Text>(events._buttonActionTransform, "_textAction");
         events._listEventItem = new List<AvatarDownloader> { Part<AvatarDownloader>(events, "Event0"), Part<AvatarDownloader>(events, "Event1"), Part<AvatarDownloader>(events, "Event2") };
+        // it fades in when shown and out when dismissed, as the events layer (LayerEvent.json) does
+        foreach (string fade in new[] { "FadeIn", "FadeOut" })
+        {
+            uGUITweenAlpha tween = events.gameObject.AddComponent<uGUITweenAlpha>();
+            tween._name = fade;
+            tween._from = fade == "FadeIn" ? 0 : 1;
+            tween._to = 1 - tween._from;
+            tween._duration = 0.2f;
+        }
         // the choice of table list or play now (poker, blackjack) waits hidden with its two buttons
         PokerPlayChoicePanel choice = menu._pokerPlayChoicePanel = Hidden(menu.gameObject, "_pokerPlayChoicePanel").AddComponent<PokerPlayChoicePanel>();
         choice._listButton = new List<RectTransform> { Hidden(choice.gameObject, "TableList").GetComponent<RectTransform>(), Hidden(choice.gameObject, "PlayNow").GetComponent<RectTransform>() };
