@@ -80,8 +80,7 @@ public class DynamicScrollView : MonoBehaviour
                 AddNewItem(i);
             else
             {
-                _pool[i]._rectTransform.localPosition = new Vector2(item.transform.position.x + (i % _nCollumns) * _pool[i]._width,
-                                                                   item.transform.position.y - _pool[i]._height * (i / _nCollumns) - _gapBetweenItems * (i / _nCollumns));
+                _pool[i]._rectTransform.localPosition = ItemPosition(i);
             }
             InitItem(i);
             yield return new WaitForSeconds(_genItemInterval);
@@ -106,12 +105,21 @@ public class DynamicScrollView : MonoBehaviour
     }
 
 
+    /// <summary>
+    /// Where slot index sits: the template's position, one item width per column across and one
+    /// item height plus the gap per row down.
+    /// </summary>
+    Vector2 ItemPosition(int index)
+    {
+        return new Vector2(item.transform.position.x + (index % _nCollumns) * item._width,
+                           item.transform.position.y - item._height * (index / _nCollumns) - _gapBetweenItems * (index / _nCollumns));
+    }
+
     void AddNewItem(int index)
     {
         DynamicScrollViewItem newItem = GameObject.Instantiate(item);
         newItem._rectTransform = newItem.GetComponent<RectTransform>();
-        newItem._rectTransform.position = new Vector2(newItem.transform.position.x + (index % _nCollumns) * newItem._width,
-                                                    newItem.transform.position.y - newItem._height * (index / _nCollumns) - _gapBetweenItems * (index / _nCollumns));
+        newItem._rectTransform.position = ItemPosition(index);
         newItem.transform.SetParent(this.gameObject.transform, false);
 
         _pool.Add(newItem);
