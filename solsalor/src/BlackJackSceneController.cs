@@ -205,6 +205,7 @@ public class BlackJackSceneController : BaseScene {
 
     private void ShowDealerChatText(string text) {
         ChatTextModel m = new ChatTextModel();
+        m.UpdateData(LanguageManager.Instance.GetTextValue(text));
         this._dealerChatText.Show(m);
     }
 
