@@ -300,11 +300,16 @@ public class PokerTableJobsTests : IDisposable
         game.OnStartClicked();
         StartTests.RunUntil(() => IsMyTurn(), 100f);
 
-        GameServer.Player guest = _server.World.SignIn("bob", "facebook", "Bob", string.Empty);
+        GameServer.Player[] others = new[] { "Bob", "Carol", "Dave", "Erin" }.Select(n => _server.World.SignIn(n.ToLower(), "facebook", n, string.Empty)).ToArray();
         game._panelInvite.Show();
-        StartTests.RunUntil(() => IngameController.GetInstance().ListWaiting.Any(w => w.UserID == guest.Id), 100f);
-        game._panelInvite.AfterTouchCell(IngameController.GetInstance().ListWaiting.FindIndex(w => w.UserID == guest.Id), true);
+        StartTests.RunUntil(() => IngameController.GetInstance().ListWaiting.Count == others.Length, 100f);
+        // the fourth player waiting stands first in the list's second row
+        GameServer.Player guest = others.Single(p => p.Id == IngameController.GetInstance().ListWaiting[3].UserID);
+        InvitePlayerUI slot = game._panelInvite.GetComponentsInChildren<InviteCellUI>()[1]._listPlayer[0];
+        StartTests.RunUntil(() => slot._username.text == guest.DisplayName, 100f);
+        slot.OnPlayerClick();
         game._panelInvite.OnInviteClicked();
-        StartTests.RunUntil(() => Table.Invited.Contains(guest), 100f);
+        StartTests.RunUntil(() => Table.Invited.Count > 0, 100f);
+        Assert.Equal(new[] { guest }, Table.Invited);
     }
 }

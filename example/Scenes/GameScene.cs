@@ -32,6 +32,10 @@ public static partial class GameScenes
         log._item._listCardHand = new List<CardScript>();
         for (int i = 0; i < 5; i++) log._item._listCardHand.Add(Part<CardScript>(log._item, "Card" + i));
         PanelnviteController invite = game._panelInvite = Part<PanelnviteController>(game, "_panelInvite");
+        // the invite list's rows, each with three players' slots
+        invite._listInvite = Rows<InviteCellUI>(invite, "_listInvite", 2);
+        foreach (InviteCellUI row in invite._listInvite.GetComponentsInChildren<InviteCellUI>())
+            for (int i = 0; i < 3; i++) row._listPlayer.Add(Part<InvitePlayerUI>(row, "Player" + i));
         TableTabs(chat, invite);
         // the report dialog's lists of names and reasons show their entries in cells made from a first one
         ReportDialogController report = game._reportDialog = Part<ReportDialogController>(game, "_reportDialog");

@@ -123,7 +123,7 @@ public class PanelnviteController : MonoBehaviour
         model.ResetIndex();
         if (script != null)
         {
-            script.UpdateData(model, index);
+            script.UpdateData(model, index * script._listPlayer.Count);
         }
     }
 
