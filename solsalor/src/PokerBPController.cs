@@ -334,6 +334,10 @@ public class PokerBPController : BaseGameController {
         for (int i = 0; i < listUserResult.Count; i++) {
             int nSeatDisplay = _ingameController.FindSeatDisplay(listUserResult[i].UserID);
             listUserResult[i].Seat = nSeatDisplay;
+            PokerBPModel userModel = (PokerBPModel)_ingameController.FindUserWithID(listUserResult[i].UserID);
+            if (userModel != null) {
+                userModel.CurResult = listUserResult[i].Result;
+            }
             if (nSeatDisplay == 0) {
                 strDealerChat = listUserResult[i].Result == PokerBPModel.RESULT.WIN ? DealerText.WinText : DealerText.LoseText;
             }

@@ -39,8 +39,8 @@ public class PokerBPModel : UserGameModel {
 	public PokerBPModel() 
 		:base()
 	{
-		// Starts at NONE with no money moved. CurResult is left at its default 0, which is not a
-		// defined RESULT value.
+		// Starts at NONE with no money moved. CurResult stays at its default 0, which is not a
+		// defined RESULT value, until the first round's result sets it.
 		this._eCurAction = ACTION.NONE;
 		this._nActionMoney = 0;
 		this._nSumBetMoney = 0;
@@ -82,6 +82,7 @@ public class PokerBPModel : UserGameModel {
 	public RESULT CurResult
 	{
 		get{return this._eCurResult;}
+		set{this._eCurResult = value;}
 	}
 
     /// <summary>
