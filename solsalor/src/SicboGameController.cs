@@ -799,15 +799,14 @@ public class SicboGameController : BaseScene
                     _chipManagers.ReturnChipToOtherUser(item.UserID, item.Slot, item.MoneyBet);
                 }
             }
-            // Stops the paced loop once `i` reaches the cap. The item at index countList has
-            // already been applied here, and the second loop starts on that same index.
+            // Stops the paced loop once the first countList items are applied; the second loop
+            // starts on the next one.
+            i++;
             if (i >= countList)
                 break;
             yield return new WaitForSeconds(updateInterval);
-            i++;
         }
-        // Applies whatever is left without waiting. The same `i >= countList` check ends this loop
-        // right after its first pass, so this loop handles only one item.
+        // Applies whatever is left without waiting.
         while (i < model.ListUpdateBoardUI.Count)
         {
             item = model.ListUpdateBoardUI[i];
@@ -824,8 +823,6 @@ public class SicboGameController : BaseScene
                     _chipManagers.ReturnChipToOtherUser(item.UserID, item.Slot, item.MoneyBet);
                 }
             }
-            if (i >= countList)
-                break;
             i++;
         }
     }
