@@ -123,6 +123,20 @@ public class MailFreeCoinJobsTests : IDisposable
         Assert.False(Rows()[0]._receiveButton.gameObject.activeSelf);
     }
 
+    // a top-up the server marks for deletion counts once however often its row is filled
+    [Fact]
+    public void ACardTopUpMarkedForDeletionCountsOnce()
+    {
+        MailBoxSceneController mailBox = OpenMailBox();
+        _server.World.Players[0].Mails.Single(m => m.Type == MailBoxType.MAIL_CARDPAY).Status = MailBoxStatus.DELETE;
+        for (int i = 0; i < 2; i++)
+        {
+            Program.Tap("MailBoxSceneController.OnCardPayButtonClick");
+            StartTests.RunUntil(() => Rows().Length == 1 && !WaittingLayerScript.GetInstance().gameObject.activeInHierarchy);
+        }
+        Assert.Equal("Delete (1)", mailBox._deleteMailButtonText.text);
+    }
+
     [Fact]
     public void ClaimingAfterTheMailBoxWasOpenedBeforeTakesOneMail()
     {

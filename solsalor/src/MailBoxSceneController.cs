@@ -321,12 +321,15 @@ public class MailBoxSceneController : BaseScene
         MailBoxContent mailContent = _mailModel.ListMail[index];
         mailItem.UpdateData(mailContent , index, _mailModel.Type);
         
-        // Card-pay mails the server marks DELETE are queued for deletion as soon as their row is
-        // filled.
+        // Card-pay mails the server marks DELETE are queued for deletion the first time their row
+        // is filled.
         if (_mailModel.Type == MailBoxType.MAIL_CARDPAY && mailContent.Status == MailBoxStatus.DELETE)
         {
-            _IdOfCardpayMail2bDeleted.Add(mailContent.Id);
-            _IndexOfCardpayMail2bDeleted.Add(index);
+            if (!_IdOfCardpayMail2bDeleted.Contains(mailContent.Id))
+            {
+                _IdOfCardpayMail2bDeleted.Add(mailContent.Id);
+                _IndexOfCardpayMail2bDeleted.Add(index);
+            }
             _deleteMailButton.gameObject.SetActive(true);
             _deleteMailButtonText.text = "Delete (" + _IdOfCardpayMail2bDeleted.Count + ")";
         }
@@ -472,8 +475,17 @@ public class MailBoxSceneController : BaseScene
             _IdOfCardpayMail2bDeleted.Remove(mailID);
             _IndexOfCardpayMail2bDeleted.Remove(mailIndex);
         }
-        // Every tick or untick sends a delete request straight away with the current id list.
-        OnDeleteButtonClick();
+        // A tick (also sent by a row's own delete button) sends a delete request straight away with
+        // the current id list; an untick only updates the delete button.
+        if (isTicked)
+        {
+            OnDeleteButtonClick();
+        }
+        else
+        {
+            _deleteMailButton.gameObject.SetActive(_IdOfCardpayMail2bDeleted.Count != 0);
+            _deleteMailButtonText.text = "Delete (" + _IdOfCardpayMail2bDeleted.Count + ")";
+        }
     }
     
     private void OnFadeMailReceiveItemComplete(int mailIndex)
